@@ -1,0 +1,50 @@
+using DiskCardGame;
+using InscryptionAPI.Card;
+using SauriaSigils;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace SauriaCards
+{
+    /// <summary>
+    /// Adult Brachiosaurus, the card the BrachiosaurusB hatchling evolves into.
+    /// </summary>
+    internal static class Brachiosaurus
+    {
+        public static void Init()
+        {
+            string name = "Brachio";
+            string title = "Brachiosaurus";
+            string code = null;
+            // The hatchling is 0/4 for 1 blood and this form is 2/8 for 3 blood, so evolving adds
+            // 2 attack and 4 health.
+            int attack = 2;
+            int health = 8;
+            string description = "The mighty Brachiosaurus. It can use its immense size to draw aggressors away from allies.";
+            int bloodCost = 3;
+            int bonesCost = 0;
+            int energyCost = 0;
+            int cardID = 1;
+            Texture2D textureIdle = SauriaCardsMain.Tools.LoadTexture("Sauria_Brachio.png");
+            Texture2D textureEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Brachio_emission.png");
+            Texture2D texturePixel = SauriaCardsMain.Tools.LoadTexture("Sauria_BrachioP.png");
+            List<CardMetaCategory> metaCategories = new List<CardMetaCategory> { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
+            // The two NevernamedsSigils ability ids are read when Init runs, so that plugin has to
+            // be loaded before this.
+            List<Ability> specialAbilities = new List<Ability> { NevernamedsSigils.TemptingTarget.ability, NevernamedsSigils.Bastion.ability, Ability.Submerge };
+            // Sauropod is shared with the hatchling, Brontosaurus and Camarasaurus.
+            List<SpecialTriggeredAbility> specTrigAbilities = new List<SpecialTriggeredAbility> { SauriaCardsSpec.Sauropod.ability };
+            List<Tribe> tribe = new List<Tribe>() { Tribe.Reptile };
+            List<Trait> traits = null;
+            string flipPortrait = null;
+            string evolveParams = null;
+            string temple = null;
+            List<CardAppearanceBehaviour.Appearance> appearanceBehaviour = null;
+
+            SigilSetupUtility.SimpleCard(name, title, attack, health, metaCategories, description, bloodCost, bonesCost, energyCost,
+                specialAbilities, textureIdle: textureIdle, textureEmission: textureEmission, texturePixel: texturePixel, appearanceBehaviour: appearanceBehaviour,
+                tribe: tribe, traits: traits, flipPortraitTextureName: flipPortrait, evolveParams: evolveParams, code: code, cardID: cardID, temple: temple,
+                specTrigAbilities: specTrigAbilities, specStatIcon: SpecialStatIcon.None);
+        }
+    }
+}

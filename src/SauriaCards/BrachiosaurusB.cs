@@ -1,0 +1,51 @@
+using DiskCardGame;
+using SauriaCardsSpec;
+using InscryptionAPI.Card;
+using SauriaSigils;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace SauriaCards
+{
+    /// <summary>
+    /// Hatchling that starts with Evolve and grows into the adult Brachiosaurus card.
+    /// </summary>
+    internal static class BrachiosaurusB
+    {
+        public static void Init()
+        {
+            string name = "BrachioB";
+            string title = "Brachiosaurus Hatchling";
+            string code = null;
+            // With 0 attack it deals no damage until it evolves into the 2/8 adult, a gain of 2
+            // attack and 4 health.
+            int attack = 0;
+            int health = 4;
+            string description = "A Brachiosaurus hatchling. It will take some time for it to reach its full size.";
+            int bloodCost = 1;
+            int bonesCost = 0;
+            int energyCost = 0;
+            int cardID = 2;
+            Texture2D textureIdle = SauriaCardsMain.Tools.LoadTexture("Sauria_BrachioB.png");
+            Texture2D textureEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_BrachioB_emission.png");
+            Texture2D texturePixel = SauriaCardsMain.Tools.LoadTexture("Sauria_BrachioBP.png");
+            List<CardMetaCategory> metaCategories = new List<CardMetaCategory> { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
+            List<Ability> specialAbilities = new List<Ability> { Ability.Evolve };
+            // Carries the same Sauropod ability as the adult, so both forms have it.
+            List<SpecialTriggeredAbility> specTrigAbilities = new List<SpecialTriggeredAbility> { Sauropod.ability };
+            List<Tribe> tribe = new List<Tribe>() { Tribe.Reptile };
+            List<Trait> traits = null;
+            string flipPortrait = null;
+            // Names the adult card in full. If the adult's name changes, this string has to change
+            // with it.
+            string evolveParams = "Sauria_Brachio";
+            string temple = null;
+            List<CardAppearanceBehaviour.Appearance> appearanceBehaviour = null;
+
+            SigilSetupUtility.SimpleCard(name, title, attack, health, metaCategories, description, bloodCost, bonesCost, energyCost,
+                specialAbilities, textureIdle: textureIdle, textureEmission: textureEmission, texturePixel: texturePixel, appearanceBehaviour: appearanceBehaviour,
+                tribe: tribe, traits: traits, flipPortraitTextureName: flipPortrait, evolveParams: evolveParams, code: code, cardID: cardID, temple: temple,
+                specTrigAbilities: specTrigAbilities, specStatIcon: SpecialStatIcon.None);
+        }
+    }
+}

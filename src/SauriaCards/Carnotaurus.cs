@@ -1,0 +1,50 @@
+using DiskCardGame;
+using InscryptionAPI.Card;
+using SauriaSigils;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace SauriaCards
+{
+    /// <summary>
+    /// Carnotaurus is a 2/2 for 5 bones and belongs to the theropod pool.
+    /// </summary>
+    internal static class Carnotaurus
+    {
+        public static void Init()
+        {
+            string name = "Carno";
+            string title = "Carnotaurus";
+            string code = null;
+            int attack = 2;
+            int health = 2;
+            string description = "Though not as swift as commonly believed, this beast can hardly be stopped once it gains momentum.";
+            int bloodCost = 0;
+            int bonesCost = 5;
+            int energyCost = 0;
+            int cardID = 1;
+            Texture2D textureIdle = SauriaCardsMain.Tools.LoadTexture("Sauria_Carno.png");
+            Texture2D textureEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Carno_emission.png");
+            Texture2D texturePixel = SauriaCardsMain.Tools.LoadTexture("Sauria_CarnoP.png");
+            List<CardMetaCategory> metaCategories = new List<CardMetaCategory> { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
+            // Both sigils are read from NevernamedsSigils when Init runs, so that plugin must be
+            // loaded first.
+            List<Ability> specialAbilities = new List<Ability> { NevernamedsSigils.Bonelust.ability, NevernamedsSigils.Trampler.ability };
+            List<SpecialTriggeredAbility> specTrigAbilities = null;
+            List<Tribe> tribe = new List<Tribe>() { Tribe.Reptile };
+            List<Trait> traits = null;
+            string flipPortrait = null;
+            string evolveParams = null;
+            string temple = null;
+            List<CardAppearanceBehaviour.Appearance> appearanceBehaviour = null;
+
+            // Prepared with SimpleCardPrep and then passed to ACard, so the pool flag is on the
+            // CardInfo before ACard gets it. SetExtendedProperty returns the same CardInfo, which
+            // lets the call chain. Coelophysis names this key as its gift pool.
+            SigilSetupUtility.ACard(SigilSetupUtility.SimpleCardPrep(name, title, attack, health, metaCategories, description, bloodCost, bonesCost, energyCost,
+                specialAbilities, textureIdle: textureIdle, textureEmission: textureEmission, texturePixel: texturePixel, appearanceBehaviour: appearanceBehaviour,
+                tribe: tribe, traits: traits, flipPortraitTextureName: flipPortrait, evolveParams: evolveParams, code: code, cardID: cardID, temple: temple,
+                specTrigAbilities: specTrigAbilities, specStatIcon: SpecialStatIcon.None).SetExtendedProperty("Sauria_TheropodPool", "true"));
+        }
+    }
+}

@@ -1,0 +1,50 @@
+using DiskCardGame;
+using InscryptionAPI.Card;
+using SauriaSigils;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace SauriaCards
+{
+    /// <summary>
+    /// Cartorhynchus is the only card here with two tribes.
+    /// </summary>
+    internal static class Cartorhynchus
+    {
+        public static void Init()
+        {
+            string name = "Cart";
+            string title = "Cartorhynchus";
+            string code = null;
+            int attack = 0;
+            // As a 0/1 for 2 bones it adds no damage of its own.
+            int health = 1;
+            string description = "This Cartorhynchus may be tiny, but there is bigger fish following its trail.";
+            int bloodCost = 0;
+            int bonesCost = 2;
+            int energyCost = 0;
+            int cardID = 1;
+            Texture2D textureIdle = SauriaCardsMain.Tools.LoadTexture("Sauria_Cart.png");
+            Texture2D textureEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Cart_emission.png");
+            Texture2D texturePixel = SauriaCardsMain.Tools.LoadTexture("Sauria_CartP.png");
+            List<CardMetaCategory> metaCategories = new List<CardMetaCategory> { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
+            // void_TribalTutor is read from AllTheSigils when Init runs, so that plugin has to be
+            // loaded first.
+            List<Ability> specialAbilities = new List<Ability> { AllTheSigils.void_TribalTutor.ability, Ability.DrawCopyOnDeath };
+            List<SpecialTriggeredAbility> specTrigAbilities = null;
+            // AquaticTribe comes from BundleOfTotems, so that plugin must be loaded before Init
+            // reads it.
+            List<Tribe> tribe = new List<Tribe>() { Tribe.Reptile, BundleOfTotems.Plugin.AquaticTribe };
+            List<Trait> traits = null;
+            string flipPortrait = null;
+            string evolveParams = null;
+            string temple = null;
+            List<CardAppearanceBehaviour.Appearance> appearanceBehaviour = null;
+
+            SigilSetupUtility.SimpleCard(name, title, attack, health, metaCategories, description, bloodCost, bonesCost, energyCost,
+                specialAbilities, textureIdle: textureIdle, textureEmission: textureEmission, texturePixel: texturePixel, appearanceBehaviour: appearanceBehaviour,
+                tribe: tribe, traits: traits, flipPortraitTextureName: flipPortrait, evolveParams: evolveParams, code: code, cardID: cardID, temple: temple,
+                specTrigAbilities: specTrigAbilities, specStatIcon: SpecialStatIcon.None);
+        }
+    }
+}

@@ -1,0 +1,48 @@
+using DiskCardGame;
+using InscryptionAPI.Card;
+using SauriaSigils;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace SauriaCards
+{
+    /// <summary>
+    /// Ceratodus is the one card here whose name and title are the same string.
+    /// </summary>
+    internal static class Ceratodus
+    {
+        public static void Init()
+        {
+            string name = "Ceratodus";
+            string title = "Ceratodus";
+            string code = null;
+            int attack = 1;
+            int health = 1;
+            string description = "The peculiar Ceratodus, a fish with the ability to live on land. Makes for a fine meal.";
+            int bloodCost = 0;
+            int bonesCost = 3;
+            int energyCost = 0;
+            int cardID = 1;
+            Texture2D textureIdle = SauriaCardsMain.Tools.LoadTexture("Sauria_Ceratodus.png");
+            Texture2D textureEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Ceratodus_emission.png");
+            Texture2D texturePixel = SauriaCardsMain.Tools.LoadTexture("Sauria_CeratodusP.png");
+            List<CardMetaCategory> metaCategories = new List<CardMetaCategory> { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
+            // TrainedSwimmer is read from NevernamedsSigils when Init runs, so that plugin must be
+            // loaded first.
+            List<Ability> specialAbilities = new List<Ability> { NevernamedsSigils.TrainedSwimmer.ability, Ability.SplitStrike };
+            List<SpecialTriggeredAbility> specTrigAbilities = null;
+            // Aquatic only. AquaticTribe is read from BundleOfTotems when Init runs.
+            List<Tribe> tribe = new List<Tribe>() { BundleOfTotems.Plugin.AquaticTribe };
+            List<Trait> traits = null;
+            string flipPortrait = null;
+            string evolveParams = null;
+            string temple = null;
+            List<CardAppearanceBehaviour.Appearance> appearanceBehaviour = null;
+
+            SigilSetupUtility.SimpleCard(name, title, attack, health, metaCategories, description, bloodCost, bonesCost, energyCost,
+                specialAbilities, textureIdle: textureIdle, textureEmission: textureEmission, texturePixel: texturePixel, appearanceBehaviour: appearanceBehaviour,
+                tribe: tribe, traits: traits, flipPortraitTextureName: flipPortrait, evolveParams: evolveParams, code: code, cardID: cardID, temple: temple,
+                specTrigAbilities: specTrigAbilities, specStatIcon: SpecialStatIcon.None);
+        }
+    }
+}

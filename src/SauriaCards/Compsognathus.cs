@@ -1,0 +1,56 @@
+using DiskCardGame;
+using InscryptionAPI.Card;
+using SauriaCardsSpec;
+using SauriaSigils;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace SauriaCards
+{
+    /// <summary>
+    /// Compsognathus is a 1/1 for 3 bones with no sigils. Its behaviour comes only from the Comp
+    /// special ability.
+    /// </summary>
+    internal static class Compsognathus
+    {
+        public static void Init()
+        {
+            string name = "Comp";
+            string title = "Compsognathus";
+            string code = null;
+            int attack = 1;
+            int health = 1;
+            string description = "The diminutive Compsognathus. It can hardly pose a threat while alone.";
+            int bloodCost = 0;
+            int bonesCost = 3;
+            int energyCost = 0;
+            int cardID = 1;
+            Texture2D textureIdle = SauriaCardsMain.Tools.LoadTexture("Sauria_Comp.png");
+            Texture2D textureEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Comp_emission.png");
+            Texture2D texturePixel = SauriaCardsMain.Tools.LoadTexture("Sauria_CompP.png");
+            List<CardMetaCategory> metaCategories = new List<CardMetaCategory> { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
+            // Left null, so no ordinary sigils are passed. Only the special triggered ability
+            // below is.
+            List<Ability> specialAbilities = null;
+            List<SpecialTriggeredAbility> specTrigAbilities = new List<SpecialTriggeredAbility> { Comp.ability };
+            List<Tribe> tribe = new List<Tribe>() { Tribe.Reptile };
+            List<Trait> traits = null;
+            string flipPortrait = null;
+            string evolveParams = null;
+            string temple = null;
+            List<CardAppearanceBehaviour.Appearance> appearanceBehaviour = null;
+
+            CardInfo name1 = SigilSetupUtility.SimpleCardPrep(name, title, attack, health, metaCategories, description, bloodCost, bonesCost, energyCost,
+                specialAbilities, textureIdle: textureIdle, textureEmission: textureEmission, texturePixel: texturePixel, appearanceBehaviour: appearanceBehaviour,
+                tribe: tribe, traits: traits, flipPortraitTextureName: flipPortrait, evolveParams: evolveParams, code: code, cardID: cardID, temple: temple, 
+                specTrigAbilities: specTrigAbilities, specStatIcon: SpecialStatIcon.None);
+            // Joins the theropod pool, which makes it a possible gift from Coelophysis's
+            // GiftBearerCustom.
+            name1.SetExtendedProperty("Sauria_TheropodPool", "true");
+            // Of the cards here, only this one sets SauriaSpecialMerge.
+            name1.SetExtendedProperty("SauriaSpecialMerge", true);
+            // Both properties are set before ACard receives the card.
+            SigilSetupUtility.ACard(name1);
+        }
+    }
+}

@@ -1,0 +1,75 @@
+using System.Collections.Generic;
+using SauriaSigils;
+using SauriaCardsMain;
+using DiskCardGame;
+using InscryptionAPI.Card;
+using UnityEngine;
+
+namespace SauriaCards
+{
+    /// <summary>
+    /// Registers Pachyrhinosaurus, the only card among these tagged for the ceratopsian pool.
+    /// </summary>
+    internal static class Pachyrhinosaurus
+    {
+        public static void Init()
+        {
+            string name = "Pach";
+            string displayedName = "Pachyrhinosaurus";
+            string bossName = null;
+            int cost = 2;
+            int attack = 3;
+            List<CardMetaCategory> category = new List<CardMetaCategory> { CardMetaCategory.TraderOffer, CardMetaCategory.ChoiceNode };
+            string description = "The nomadic Pachyrhinosaurus. It lost many brothers during its travels. It cannot bear to lose more.";
+            int decal = 2;
+            int health = 0;
+            int iceCube = 0;
+            int artOrder = 1;
+            Texture2D texture = Tools.LoadTexture("Sauria_Pach.png");
+            Texture2D emission = Tools.LoadTexture("Sauria_Pach_emission.png");
+            Texture2D pixel = Tools.LoadTexture("Sauria_PachP.png");
+
+            // Both abilities are SauriaSigils fields read here, so they must be assigned before
+            // Init runs.
+            List<Ability> ability = new List<Ability> { Concerned.ability, Avenging.ability };
+            List<SpecialTriggeredAbility> special = null;
+
+            List<Tribe> tribeOverride = new List<Tribe>() { Tribe.Reptile };
+            List<Trait> forceTraits = null;
+
+            string abilityLearningText = null;
+            string onewayEvolveTo = null;
+            string twowayEvolveTo = null;
+            List<CardAppearanceBehaviour.Appearance> cardAppearance = null;
+            // SimpleCardPrep hands back the CardInfo so the tag can be set before ACard.
+            CardInfo card = SigilSetupUtility.SimpleCardPrep(
+                name,
+                displayedName,
+                cost,
+                attack,
+                category,
+                description,
+                decal,
+                health,
+                iceCube,
+                ability,
+                texture,
+                emission,
+                pixel,
+                cardAppearance,
+                tribeOverride,
+                forceTraits,
+                abilityLearningText,
+                onewayEvolveTo,
+                bossName,
+                artOrder,
+                twowayEvolveTo,
+                special,
+                SpecialStatIcon.None);
+            // "Sauria_CeratopsPool" appears only once here, and a misspelling still compiles.
+            // Check it against the key wherever it is read.
+            CardExtensions.SetExtendedProperty(card, "Sauria_CeratopsPool", "true");
+            SigilSetupUtility.ACard(card);
+        }
+    }
+}

@@ -1,0 +1,78 @@
+using BepInEx;
+using BundleOfTotems;
+using DiskCardGame;
+using Infiniscryption.PackManager;
+using InscryptionAPI;
+using InscryptionAPI.Card;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace SauriaCards
+
+{
+    /// <summary>
+    /// Defines Quercylurus. The card is built in one SimpleCard call with no extended properties.
+    /// </summary>
+    static class Quercylurus
+    {
+        public static void Init()
+        {
+            #region Variables
+            string cardId = "Que";
+            string cardName = "Quercylurus";
+            string ModPrefix = null;
+            int cost = 3;
+            int decalID = 1;
+            string flavor = "Quercylurus, a massive beast resembling saber-toothed cats. It gnaws on the many bones of its numerous victims.";
+            int health = 3;
+            int power = 3;
+            int ratLord = 0;
+            int terrainLayer = 0;
+            Texture2D cardTexture = SauriaCardsMain.Tools.LoadTexture("Sauria_Que.png");
+            Texture2D cardEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Que_emission.png");
+            Texture2D cardPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_QueP.png");
+
+            List<CardMetaCategory> CardMetaCategories = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
+            // Three abilities from two sigil libraries, in this list order. Each .ability field is
+            // read when Init runs.
+            List<Ability> Abilities = new List<Ability> { NevernamedsSigils.Bonelust.ability, SauriaSigils.Dismember.ability, SauriaSigils.BoneGift.ability };
+            List<SpecialTriggeredAbility> SpecialAbilities = null;
+            // FelineTribe is read from Plugin rather than being a named member of the Tribe enum.
+            // Sansanosmilus uses the same value.
+            List<Tribe> Tribes = new List<Tribe> { Plugin.FelineTribe };
+            List<Trait> Traits = null;
+            // The same "Tail_Furry" string is passed by Sansanosmilus. Any other card meant to
+            // share that entry needs the identical spelling.
+            string MoreInfo = "Tail_Furry";
+            string SingleAnimation = null;
+            string PortraitBG = null;
+            List<CardAppearanceBehaviour.Appearance> Appearance = null;
+            #endregion
+
+            SauriaSigils.SigilSetupUtility.SimpleCard(
+                cardId,
+                cardName,
+                power,
+                health,
+                CardMetaCategories,
+                flavor,
+                cost,
+                ratLord,
+                terrainLayer,
+                Abilities,
+                cardTexture,
+                cardEmission,
+                cardPortrait,
+                Appearance,
+                Tribes,
+                Traits,
+                MoreInfo,
+                SingleAnimation,
+                ModPrefix,
+                decalID,
+                PortraitBG,
+                SpecialAbilities
+                );
+        }
+    }
+}

@@ -1,0 +1,58 @@
+using InscryptionAPI.Card;
+using AllTheSigils;
+using SauriaSigils;
+using Pixelplacement;
+using UnityEngine;
+using DiskCardGame;
+using System.Collections.Generic;
+using NevernamedsSigils;
+using Infiniscryption.PackManager;
+using static SauriaCardsMain.Tools;
+
+namespace SauriaCards
+{
+    /// <summary>
+    /// Registers Simosuchus, a common Reptile card offered at choice nodes and by the trader.
+    /// </summary>
+    internal static class Simosuchus
+    {
+        public static void Init()
+        {
+            //Card Data
+            string rulebookName = "Simo";
+            string cardName = "Simosuchus";
+            string cardDescription = "Simosuchus, an adorable and completely harmless crocodilian. It protects itself with its thick scales.";
+            // cost is a price separate from blood and bone. It is 1 here, while both of those are
+            // 0.
+            int cost = 1;
+            // This is declared before bone, but the call below passes bone ahead of blood. The
+            // arguments are positional, so keep that order or the two costs swap.
+            int blood = 0;
+            int bone = 0;
+            int attack = 0;
+            int health = 1;
+            string portrait = "Sauria_Simo.png";
+            string emissivePortrait = "Sauria_Simo_emission.png";
+            string pixelPortrait = "Sauria_SimoP.png";
+            string evoName = null;
+            int biomod1Index = 1;
+            string evoDescription = null;
+            List<CardAppearanceBehaviour.Appearance> appearanceBehavior = null;
+            string decal = null;
+            string animatedPortrait = null;
+            List<CardMetaCategory> metaCategories = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
+            
+            // Ability(ies)
+            List<Ability> abilities = new List<Ability>() { void_ThickShell.ability , Ability.Sharp };
+            List<SpecialTriggeredAbility> specAbils = null;
+            //Tribe(s)
+            List<Tribe> tribes = new List<Tribe>() { Tribe.Reptile };
+
+            //Traits
+            List<Trait> traits = null;
+
+            //Card
+            SigilSetupUtility.SimpleCard(rulebookName, cardName, attack, health, metaCategories, cardDescription, cost, bone, blood, abilities, LoadTexture(portrait), LoadTexture(emissivePortrait), LoadTexture(pixelPortrait), appearanceBehavior, tribes, traits, decal, animatedPortrait, evoName, biomod1Index, evoDescription, specAbils);
+        }
+    }
+}

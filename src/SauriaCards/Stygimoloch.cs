@@ -1,0 +1,59 @@
+using InscryptionAPI.Card;
+using AllTheSigils;
+using SauriaSigils;
+using Pixelplacement;
+using UnityEngine;
+using DiskCardGame;
+using System.Collections.Generic;
+using NevernamedsSigils;
+using Infiniscryption.PackManager;
+using SauriaCards;
+using static SauriaCardsMain.Tools;
+
+namespace SauriaCards
+{
+    /// <summary>
+    /// Registers Stygimoloch for the common pools and the theropod pool.
+    /// </summary>
+    internal static class Stygimoloch
+    {
+        public static void Init()
+        {
+            //Card Data
+            string rulebookName = "Styg";
+            string cardName = "Stygimoloch";
+            string cardDescription = "Stygimoloch, a stubborn beast with an unpleasant attitude. It won't go down without a fight.";
+            int cost = 1;
+            int blood = 0;
+            int bone = 0;
+            int attack = 1;
+            int health = 1;
+            string portrait = "Sauria_Styg.png";
+            string emissivePortrait = "Sauria_Styg_emission.png";
+            string pixelPortrait = "Sauria_StygP.png";
+            string evoName = null;
+            int biomod1Index = 1;
+            string evoDescription = null;
+            List<CardAppearanceBehaviour.Appearance> appearanceBehavior = null;
+            string decal = null;
+            // This stays null here. The prep call passes "Sauria_Pachy" in this slot instead, a
+            // Sauria_-prefixed key for a card registered elsewhere.
+            string animatedPortrait = null;
+            List<CardMetaCategory> metaCategories = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
+
+            // Ability(ies)
+            List<Ability> abilities = new List<Ability>() { void_Ram.ability, DesperatePush.ability };
+            // The chain below sets the theropod flag on the prepared card and hands
+            // SetExtendedProperty's result straight to ACard.
+            List<SpecialTriggeredAbility> specAbils = null;
+            //Tribe(s)
+            List<Tribe> tribes = new List<Tribe>() { Tribe.Reptile};
+
+            //Traits
+            List<Trait> traits = null;
+
+            //Card
+            SigilSetupUtility.ACard(SigilSetupUtility.SimpleCardPrep(rulebookName, cardName, attack, health, metaCategories, cardDescription, cost, bone, blood, abilities, LoadTexture(portrait), LoadTexture(emissivePortrait), LoadTexture(pixelPortrait), appearanceBehavior, tribes, traits, decal, "Sauria_Pachy", evoName, biomod1Index, evoDescription, specAbils).SetExtendedProperty("Sauria_TheropodPool", "true"));
+        }
+    }
+}

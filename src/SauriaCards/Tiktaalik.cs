@@ -1,0 +1,57 @@
+using DiskCardGame;
+using InscryptionAPI.Card;
+using System.Collections.Generic;
+using UnityEngine;
+using static SauriaSigils.SigilSetupUtility;
+using SauriaSigils;
+using NevernamedsSigils;
+using static BundleOfTotems.Plugin;
+
+namespace SauriaCards
+{
+    /// <summary>
+    /// Registers Tiktaalik, whose only tribe comes from another plugin.
+    /// </summary>
+    internal static class Tiktaalik
+    {
+        public static void Init()
+        {
+            string value = "Tik";
+            string displayname = "Tiktaalik";
+            string dewscope = null;
+            // It is a 1/1 costing 1 blood and offered at choice nodes and by the trader.
+            int attack = 1;
+            int health = 1;
+            string description = "Tiktaalik, the great progenitor. You may thank it for your ability to live on land.";
+            int bloodcost = 1;
+            int bonecost = 0;
+            int dancost = 0;
+            int oldborder = 1;
+            Texture2D portrait = SauriaCardsMain.Tools.LoadTexture("Sauria_Tik.png");
+            Texture2D emission = SauriaCardsMain.Tools.LoadTexture("Sauria_Tik_emission.png");
+            Texture2D pixelref = SauriaCardsMain.Tools.LoadTexture("Sauria_TikP.png");
+            List<CardMetaCategory> metacategories = new List<CardMetaCategory>()
+            {
+                CardMetaCategory.ChoiceNode,
+                CardMetaCategory.TraderOffer,
+            };
+            List<Ability> basesigils = new List<Ability>()
+            {
+                TrainedSwimmer.ability,
+                GiftBearerCustom.ability,
+            };
+            List<SpecialTriggeredAbility> specsigil = null;
+            List<Tribe> tribes = new List<Tribe>()
+            {
+                AquaticTribe,
+            };
+            List<Trait> traits = null;
+            string evoname = null;
+            string regionspecific = null;
+            string animsource = null;
+            List<CardAppearanceBehaviour.Appearance> decorations = null;
+            // The card is added through SimpleCard alone, with no extended properties.
+            SimpleCard(value, displayname, attack, health, metacategories, description, bloodcost, bonecost, dancost, basesigils, portrait, emission, pixelref, decorations, tribes, traits, evoname, regionspecific, dewscope, oldborder, animsource, specsigil);
+        }
+    }
+}

@@ -1,0 +1,106 @@
+using DiskCardGame;
+using SauriaCardsMain;
+using System.Collections.Generic;
+using SauriaCardsSpec;
+using SauriaSigils;
+using InscryptionAPI.Card;
+
+namespace SauriaCards
+{
+    /// <summary>
+    /// Adult Triceratops, the evolution target of TriceratopsB.
+    /// </summary>
+    internal static class Triceratops
+    {
+        /// <summary>
+        /// Creates the card tagged for the ceratops pool and adds it.
+        /// </summary>
+        public static void Init()
+        {
+			// TriceratopsB's defaultEvolution "Sauria_Tricera" depends on this exact name.
+			string name = "Tricera";
+			string displayedName = "Triceratops";
+			string titleTextCol = null;
+			int slotStat = 3;
+			int hp = 5;
+			string description = "Many have tried to best this lone Triceratops. Few could walk away.";
+			int atk = 3;
+			int bloodCost = 0;
+			int bonesCost = 0;
+			int energyCost = 0;
+			int tier = 1;
+			var cardArt = Tools.LoadTexture("Sauria_Tricera.png");
+			var cardArtEmission = Tools.LoadTexture("Sauria_Tricera_emission.png");
+			var portraitTex = Tools.LoadTexture("Sauria_TriceraP.png");
+			// Offered at choice nodes and by the trader, like its hatchling.
+			var metaCategories = new List<CardMetaCategory> { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
+			var sigils = new List<Ability> { NevernamedsSigils.ReturnStrike.ability, NevernamedsSigils.Piercing.ability };
+			List<SpecialTriggeredAbility> specAb = null;
+			var tribes = new List<Tribe> { Tribe.Reptile };
+			List<Trait> traits = null;
+			string defaultEvolution = null;
+			string decal = null;
+			string evolveParams = null;
+
+			List<CardAppearanceBehaviour.Appearance> ptvCoverageAppearances = null;
+
+
+			// Tagged with the string value "true" for the ceratops pool.
+			var card = SigilSetupUtility.SimpleCardPrep(name, displayedName, slotStat, hp, metaCategories, description, atk, bloodCost, bonesCost, sigils,
+				cardArt, cardArtEmission, portraitTex, ptvCoverageAppearances, tribes, traits, evolveParams, defaultEvolution, titleTextCol, tier, decal, specAb).SetExtendedProperty("Sauria_CeratopsPool", "true");
+
+			// The prefix "Sauria" combined with the name gives the evolution key "Sauria_Tricera".
+			CardManager.Add("Sauria", card);
+
+		}
+    }
+
+	/// <summary>
+	/// Hatchling form that evolves into Tricera. It shares the ceratops pool tag with the adult.
+	/// </summary>
+	internal static class TriceratopsB
+	{
+		/// <summary>
+		/// Same build, tag and add sequence as the adult.
+		/// </summary>
+		public static void Init()
+		{
+			// A distinct name is required so it does not collide with the adult in the catalogue.
+			string name = "TriceraB";
+			string displayedName = "Triceratops Hatchling";
+			string titleTextCol = null;
+			int slotStat = 1;
+			int hp = 2;
+			string description = "A playful Triceratops hatchling. Cherish these moments before it turns into a fierce behemoth.";
+			int atk = 1;
+			int bloodCost = 0;
+			int bonesCost = 0;
+			int energyCost = 0;
+			// Tier 2 hatchling, while the adult is tier 1.
+			int tier = 2;
+			var cardArt = Tools.LoadTexture("Sauria_TriceraB.png");
+			var cardArtEmission = Tools.LoadTexture("Sauria_TriceraB_emission.png");
+			var portraitTex = Tools.LoadTexture("Sauria_TriceraBP.png");
+			var metaCategories = new List<CardMetaCategory> { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
+			var sigils = new List<Ability> { Ability.Strafe, Ability.Sharp };
+			List<SpecialTriggeredAbility> specAb = null;
+			var tribes = new List<Tribe> { Tribe.Reptile };
+			List<Trait> traits = null;
+			// Must be the "Sauria" prefix plus the adult's name "Tricera".
+			string defaultEvolution = "Sauria_Tricera";
+			string decal = null;
+			string evolveParams = null;
+
+			List<CardAppearanceBehaviour.Appearance> ptvCoverageAppearances = null;
+
+
+			// Tagged into the ceratops pool alongside Tricera and Toro.
+			var card = SigilSetupUtility.SimpleCardPrep(name, displayedName, slotStat, hp, metaCategories, description, atk, bloodCost, bonesCost, sigils,
+				cardArt, cardArtEmission, portraitTex, ptvCoverageAppearances, tribes, traits, evolveParams, defaultEvolution, titleTextCol, tier, decal, specAb).SetExtendedProperty("Sauria_CeratopsPool", "true");
+
+			// Both classes in this file must be initialized for the evolution to resolve.
+			CardManager.Add("Sauria", card);
+
+		}
+	}
+}

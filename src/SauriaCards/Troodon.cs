@@ -1,0 +1,58 @@
+using DiskCardGame;
+using SauriaCardsMain;
+using System.Collections.Generic;
+using SauriaSigils;
+using SauriaCardsSpec;
+using InscryptionAPI.Card;
+
+namespace SauriaCards
+{
+	/// <summary>
+	/// Flying theropod-pool card built with SimpleCard and then added explicitly.
+	/// </summary>
+	internal static class Troodon
+	{
+		/// <summary>
+		/// Tags the SimpleCard result for the theropod pool, then adds it under "Sauria".
+		/// </summary>
+		public static void Init()
+		{
+			string name = "Trood";
+			string displayedName = "Troodon";
+			string titleTextCol = null;
+			int slotStat = 1;
+			int hp = 1;
+			string description = "New life shall spring from those unfortunate to feel its venomous bite.";
+			int atk = 1;
+			int bloodCost = 0;
+			int bonesCost = 0;
+			int energyCost = 0;
+			int tier = 1;
+			var cardArt = Tools.LoadTexture("Sauria_Trood.png");
+			var cardArtEmission = Tools.LoadTexture("Sauria_Trood_emission.png");
+			var portraitTex = Tools.LoadTexture("Sauria_TroodP.png");
+			var metaCategories = new List<CardMetaCategory> { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
+			// Mixes sigils from AllTheSigils with the set's own ParasitoidPropagation.
+			var sigils = new List<Ability> { AllTheSigils.void_Toxin_Sickness.ability, ParasitoidPropagation.ability };
+			// The Raptor special ability is shared with Utahraptor and Velociraptor.
+			var specAb = new List<SpecialTriggeredAbility> { Raptor.ability };
+			var tribes = new List<Tribe> { Tribe.Reptile, Tribe.Bird };
+			// Flying is set as a trait here, not as a sigil.
+			var traits = new List<Trait> { Trait.Flying};
+			string defaultEvolution = null;
+			string decal = null;
+			string evolveParams = null;
+
+			List<CardAppearanceBehaviour.Appearance> ptvCoverageAppearances = null;
+
+
+			// Unlike the rare cards, this one uses SimpleCard's return value and chains the pool
+			// tag onto it.
+			var card = SigilSetupUtility.SimpleCard(name, displayedName, slotStat, hp, metaCategories, description, atk, bloodCost, bonesCost, sigils,
+				cardArt, cardArtEmission, portraitTex, ptvCoverageAppearances, tribes, traits, evolveParams, defaultEvolution, titleTextCol, tier, decal, specAb).SetExtendedProperty("Sauria_TheropodPool", "true");
+
+			// Uses the same "Sauria" prefix as the rest of the set.
+			CardManager.Add("Sauria", card);
+		}
+	}
+}

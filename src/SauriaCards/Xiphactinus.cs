@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+using UnityEngine;
+using DiskCardGame;
+using InscryptionAPI.Card;
+using BepInEx;
+using GBC;
+using HarmonyLib;
+using SauriaCardsMain;
+using SauriaSigils;
+using AllTheSigils;
+using AssemblyBase;
+
+namespace SauriaCards
+{
+    /// <summary>
+    /// Registers the Xiphactinus card with no extended tags.
+    /// </summary>
+    internal static class Xiphactinus
+    {
+        public static void Init()
+        {
+            string name = "Xi";
+            string displayname = "Xiphactinus";
+            string portraitFile = null;
+            int attack = 2;
+            int health = 2;
+            string description = "Xiphactinus, a monstrous fish with endless appetite. A single bite is not enough to sate it.";
+            int cost = 2;
+            int BloodCost = 0;
+            int BoneCost = 0;
+            int Decals = 1;
+            // Texture names follow one pattern: the base file, the base plus "_emission", and the
+            // base plus "P" for the pixel version.
+            Texture2D mainImage = SauriaCardsMain.Tools.LoadTexture("Sauria_Xi.png");
+            Texture2D emission = SauriaCardsMain.Tools.LoadTexture("Sauria_Xi_emission.png");
+            Texture2D pixel = SauriaCardsMain.Tools.LoadTexture("Sauria_XiP.png");
+            var type = new List<CardMetaCategory> { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
+            var sigils = new List<Ability> { void_DoubleAttack.ability, Ability.MadeOfStone };
+            List<SpecialTriggeredAbility> sigils2 = null;
+            // The tribe comes from BundleOfTotems and is read when Init runs, so that plugin's
+            // tribe must be set by then.
+            var tribes = new List<Tribe> { BundleOfTotems.Plugin.AquaticTribe };
+            List<Trait> traits = null;
+            string altPortrait = null;
+            string animated = null;
+            string animatedpaint = null;
+            List<CardAppearanceBehaviour.Appearance> appearances = null;
+            SigilSetupUtility.SimpleCard(name, displayname, attack, health, type, description, cost, BloodCost, BoneCost, sigils, mainImage, emission, pixel, appearances, tribes, traits, altPortrait, animated, portraitFile, Decals, animatedpaint, sigils2);
+        }
+    }
+}

@@ -1,0 +1,79 @@
+using BepInEx;
+using DiskCardGame;
+using Infiniscryption.PackManager;
+using InscryptionAPI;
+using InscryptionAPI.Card;
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+
+namespace SauriaRareCards
+
+{
+    /// <summary>
+    /// Defines the rare Rhedosaurus, which is limited to one copy per deck.
+    /// </summary>
+    static class Rhedosaurus
+    {
+        public static void Init()
+        {
+            #region Variables
+            string cardId = "Rhed";
+            string cardName = "Rhedosaurus";
+            string ModPrefix = null;
+            int cost = 3;
+            int decalID = 1;
+            string flavor = "A Rhedosaurus from a distant world. The plague it carries in its blood is much too alien for most creatures to bear.";
+            int health = 6;
+            int power = 2;
+            int ratLord = 0;
+            int terrainLayer = 0;
+            Texture2D cardTexture = SauriaCardsMain.Tools.LoadTexture("Sauria_Rhed.png");
+            Texture2D cardEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Rhed_emission.png");
+            Texture2D cardPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_RhedP.png");
+
+            // Rare category, paired with the RareCardBackground appearance below.
+            List<CardMetaCategory> CardMetaCategories = new List<CardMetaCategory>() { CardMetaCategory.Rare };
+            // No regular sigils: Abilities is null, and the card's only ability comes from the
+            // special ability list.
+            List<Ability> Abilities = null;
+            List<SpecialTriggeredAbility> SpecialAbilities = new List<SpecialTriggeredAbility> { SauriaCardsSpec.Rhed.ability };
+            List<Tribe> Tribes = new List<Tribe> { Tribe.Reptile };
+            List<Trait> Traits = null;
+            string MoreInfo = null;
+            string SingleAnimation = null;
+            string PortraitBG = null;
+            List<CardAppearanceBehaviour.Appearance> Appearance = new List<CardAppearanceBehaviour.Appearance> { CardAppearanceBehaviour.Appearance.RareCardBackground };
+            #endregion
+
+            // SetOnePerDeck(true) is chained onto SimpleCard's result and returns the card. That
+            // same card is then passed to ACard.
+            var rhedCard = SauriaSigils.SigilSetupUtility.SimpleCard(
+                cardId,
+                cardName,
+                power,
+                health,
+                CardMetaCategories,
+                flavor,
+                cost,
+                ratLord,
+                terrainLayer,
+                Abilities,
+                cardTexture,
+                cardEmission,
+                cardPortrait,
+                Appearance,
+                Tribes,
+                Traits,
+                MoreInfo,
+                SingleAnimation,
+                ModPrefix,
+                decalID,
+                PortraitBG,
+                SpecialAbilities
+                ).SetOnePerDeck(true);
+
+            SauriaSigils.SigilSetupUtility.ACard(rhedCard);
+        }
+    }
+}

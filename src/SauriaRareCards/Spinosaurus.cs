@@ -1,0 +1,66 @@
+using InscryptionAPI.Card;
+using AllTheSigils;
+using SauriaSigils;
+using Pixelplacement;
+using UnityEngine;
+using DiskCardGame;
+using System.Collections.Generic;
+using NevernamedsSigils;
+using Infiniscryption.PackManager;
+using SauriaCards;
+using static SauriaCardsMain.Tools;
+
+namespace SauriaRareCards
+{
+    /// <summary>
+    /// Registers the first Spinosaurus form, a rare card. Spinosaurus2 shares its display name but
+    /// is registered under the key "Spino2".
+    /// </summary>
+    internal static class Spinosaurus
+    {
+        public static void Init()
+        {
+            //Card Data
+            string rulebookName = "Spino";
+            string cardName = "Spinosaurus";
+            string cardDescription = "A bizarre reptile of monstrous size, few marine animals can evade its narrow jaws.";
+            int cost = 2;
+            int blood = 0;
+            int bone = 0;
+            int attack = 2;
+            int health = 4;
+            string portrait = "Sauria_Spino.png";
+            string emissivePortrait = "Sauria_Spino_emission.png";
+            string pixelPortrait = "Sauria_SpinoP.png";
+            string evoName = null;
+            int biomod1Index = 1;
+            string evoDescription = null;
+            List<CardAppearanceBehaviour.Appearance> appearanceBehavior = new List<CardAppearanceBehaviour.Appearance> { CardAppearanceBehaviour.Appearance.RareCardBackground };
+            string decal = null;
+            string animatedPortrait = null;
+            List<CardMetaCategory> metaCategories = new List<CardMetaCategory>() { CardMetaCategory.Rare };
+
+            // Ability(ies)
+            List<Ability> abilities = new List<Ability>() { SauriaCardsSpec.FisherStrike.ability, Diver.ability };
+            // Only this form gets Spino as a special triggered ability; Spinosaurus2 passes null.
+            List<SpecialTriggeredAbility> specAbils = new List<SpecialTriggeredAbility>() { SauriaCardsSpec.Spino.ability };
+            //Tribe(s)
+            List<Tribe> tribes = new List<Tribe>() { Tribe.Reptile };
+
+            //Traits
+            List<Trait> traits = null;
+
+            //Card
+            var card = SigilSetupUtility.SimpleCardPrep(rulebookName, cardName, attack, health, metaCategories, cardDescription, cost, bone, blood, abilities, LoadTexture(portrait), LoadTexture(emissivePortrait), LoadTexture(pixelPortrait), appearanceBehavior, tribes, traits, decal, animatedPortrait, evoName, biomod1Index, evoDescription, specAbils);
+            // Both Spinosaurus forms set this flag, so it marks either one of them.
+            card.SetExtendedProperty("Sauria_Spino", "true");
+            // This names another card by its Sauria_-prefixed key. Both forms point at the same
+            // one.
+            card.SetExtendedProperty("SauriaFisherOverride", "Sauria_Mawsonia2");
+            // This is stored as a bool, unlike the string "true" flags. Besides this form, only
+            // Stegosaurus sets it.
+            card.SetExtendedProperty("SauriaSpecialMerge", true);
+            SigilSetupUtility.ACard(card);
+        }
+    }
+}
