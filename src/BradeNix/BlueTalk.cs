@@ -19,9 +19,9 @@ namespace BradeNix
     {
         /// <summary>
         /// Read on every DialogueAbility access, so the card gets whatever is stored here at that
-        /// moment; it starts as null.
+        /// moment; it starts as None.
         /// </summary>
-        public static SpecialTriggeredAbility specialAbility = null;
+        public static SpecialTriggeredAbility specialAbility = SpecialTriggeredAbility.None;
 
         public override string CardName => "Sauria_HBlue";
         public override FaceInfo FaceInfo => new FaceInfo(2f, null, 1f, "sauria_hblue.wav");
@@ -105,7 +105,7 @@ namespace BradeNix
             [Opponent.Type.LeshyBoss] = "Sauria_HBlueLeshy",
             [Opponent.Type.RoyalBoss] = "Sauria_HBlueRoyal",
             [Opponent.Type.TotemOpponent] = "Sauria_HBlueTotem",
-            [Opponent.Type.WoodCarverBoss] = "Sauria_HBlueWoodcarver",
+            [Opponent.Type.WoodcarverBoss] = "Sauria_HBlueWoodcarver",
             [Opponent.Type.MycologistsBoss] = "Sauria_HBlueMycologists"
         };
 

@@ -18,7 +18,7 @@ namespace BradeNix
         /// The new modifier hides the base field, so this copy keeps its own ability apart from
         /// BlueTalk's.
         /// </summary>
-        public new static SpecialTriggeredAbility specialAbility = null;
+        public new static SpecialTriggeredAbility specialAbility = SpecialTriggeredAbility.None;
 
         public override string CardName => "Sauria_HBlue2";
         public override SpecialTriggeredAbility DialogueAbility => specialAbility;

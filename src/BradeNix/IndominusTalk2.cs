@@ -2,7 +2,6 @@ using DiskCardGame;
 using Pixelplacement;
 using SauriaSigils;
 using UnityEngine;
-using SELNELIA;
 using BradeNix;
 using SauriaCardsSpec;
 

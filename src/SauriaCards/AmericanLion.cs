@@ -6,7 +6,6 @@ using SauriaSigilsAch;
 using SauriaSigils;
 using NevernamedsSigils;
 using AllTheSigils;
-using static SauriaRareCards.ColorTint;
 using InscryptionAPI.Card;
 
 namespace SauriaCards

@@ -4,7 +4,6 @@ using HarmonyLib;
 using SauriaCardsMain;
 using SauriaSigilsAch;
 using SauriaSigils;
-using static SauriaRareCards.ColorTint;
 
 namespace SauriaCards
 {

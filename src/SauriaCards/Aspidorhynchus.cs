@@ -29,7 +29,7 @@ namespace SauriaCards {
             List<Ability> abls = new() { AllTheSigils.void_SubmergedAmbush.ability, Ability.SplitStrike, };
             List<SpecialTriggeredAbility> spAbls = null;
             // Plugin resolves to BundleOfTotems.Plugin through the using at the top of this file.
-            List<Tribe> tribe = new() { Plugin.AquaticTribe, };
+            List<Tribe> tribe = new() { BundleOfTotems.Plugin.AquaticTribe, };
             List<Trait> traits = null;
             string altPortrait = null;
             string altFullPortrait = null;

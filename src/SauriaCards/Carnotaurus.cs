@@ -42,9 +42,9 @@ namespace SauriaCards
             // CardInfo before ACard gets it. SetExtendedProperty returns the same CardInfo, which
             // lets the call chain. Coelophysis names this key as its gift pool.
             SigilSetupUtility.ACard(SigilSetupUtility.SimpleCardPrep(name, title, attack, health, metaCategories, description, bloodCost, bonesCost, energyCost,
-                specialAbilities, textureIdle: textureIdle, textureEmission: textureEmission, texturePixel: texturePixel, appearanceBehaviour: appearanceBehaviour,
-                tribe: tribe, traits: traits, flipPortraitTextureName: flipPortrait, evolveParams: evolveParams, code: code, cardID: cardID, temple: temple,
-                specTrigAbilities: specTrigAbilities, specStatIcon: SpecialStatIcon.None).SetExtendedProperty("Sauria_TheropodPool", "true"));
+                specialAbilities, textureIdle, textureEmission, texturePixel, appearanceBehaviour,
+                tribe, traits, flipPortrait, evolveParams, code, cardID, temple,
+                specTrigAbilities, SpecialStatIcon.None).SetExtendedProperty("Sauria_TheropodPool", "true"));
         }
     }
 }

@@ -40,9 +40,9 @@ namespace SauriaCards
             List<CardAppearanceBehaviour.Appearance> appearanceBehaviour = null;
 
             SigilSetupUtility.SimpleCard(name, title, attack, health, metaCategories, description, bloodCost, bonesCost, energyCost,
-                specialAbilities, textureIdle: textureIdle, textureEmission: textureEmission, texturePixel: texturePixel, appearanceBehaviour: appearanceBehaviour,
-                tribe: tribe, traits: traits, flipPortraitTextureName: flipPortrait, evolveParams: evolveParams, code: code, cardID: cardID, temple: temple,
-                specTrigAbilities: specTrigAbilities, specStatIcon: SpecialStatIcon.None);
+                specialAbilities, textureIdle, textureEmission, texturePixel, appearanceBehaviour,
+                tribe, traits, flipPortrait, evolveParams, code, cardID, temple,
+                specTrigAbilities, SpecialStatIcon.None);
         }
     }
 }

@@ -40,9 +40,9 @@ namespace SauriaCards
             // Prepared first and then passed to ACard, so the pool flag is already set. This is
             // the key Coelophysis names for its gift pool.
             SigilSetupUtility.ACard(SigilSetupUtility.SimpleCardPrep(name, title, attack, health, metaCategories, description, bloodCost, bonesCost, energyCost,
-                specialAbilities, textureIdle: textureIdle, textureEmission: textureEmission, texturePixel: texturePixel, appearanceBehaviour: appearanceBehaviour,
-                tribe: tribe, traits: traits, flipPortraitTextureName: flipPortrait, evolveParams: evolveParams, code: code, cardID: cardID, temple: temple,
-                specTrigAbilities: specTrigAbilities, specStatIcon: SpecialStatIcon.None).SetExtendedProperty("Sauria_TheropodPool", "true"));
+                specialAbilities, textureIdle, textureEmission, texturePixel, appearanceBehaviour,
+                tribe, traits, flipPortrait, evolveParams, code, cardID, temple,
+                specTrigAbilities, SpecialStatIcon.None).SetExtendedProperty("Sauria_TheropodPool", "true"));
         }
     }
 }

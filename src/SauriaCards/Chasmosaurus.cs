@@ -41,9 +41,9 @@ namespace SauriaCards
             // Uses Sauria_CeratopsPool instead of the theropod key. Like the other pool flags, the
             // value is the string "true".
             SigilSetupUtility.ACard(SigilSetupUtility.SimpleCardPrep(name, title, attack, health, metaCategories, description, bloodCost, bonesCost, energyCost,
-                specialAbilities, textureIdle: textureIdle, textureEmission: textureEmission, texturePixel: texturePixel, appearanceBehaviour: appearanceBehaviour,
-                tribe: tribe, traits: traits, flipPortraitTextureName: flipPortrait, evolveParams: evolveParams, code: code, cardID: cardID, temple: temple,
-                specTrigAbilities: specTrigAbilities, specStatIcon: SpecialStatIcon.None).SetExtendedProperty("Sauria_CeratopsPool", "true"));
+                specialAbilities, textureIdle, textureEmission, texturePixel, appearanceBehaviour,
+                tribe, traits, flipPortrait, evolveParams, code, cardID, temple,
+                specTrigAbilities, SpecialStatIcon.None).SetExtendedProperty("Sauria_CeratopsPool", "true"));
         }
     }
 }

@@ -3,11 +3,9 @@ using UnityEngine;
 using DiskCardGame;
 using InscryptionAPI.Card;
 using BepInEx;
-using GBC;
 using HarmonyLib;
 using SauriaCardsMain;
 using SauriaSigils;
-using AssemblyBase;
 using AllTheSigils;
 
 namespace SauriaCards

@@ -41,9 +41,9 @@ namespace SauriaCards
             List<CardAppearanceBehaviour.Appearance> appearanceBehaviour = null;
 
             CardInfo name1 = SigilSetupUtility.SimpleCardPrep(name, title, attack, health, metaCategories, description, bloodCost, bonesCost, energyCost,
-                specialAbilities, textureIdle: textureIdle, textureEmission: textureEmission, texturePixel: texturePixel, appearanceBehaviour: appearanceBehaviour,
-                tribe: tribe, traits: traits, flipPortraitTextureName: flipPortrait, evolveParams: evolveParams, code: code, cardID: cardID, temple: temple, 
-                specTrigAbilities: specTrigAbilities, specStatIcon: SpecialStatIcon.None);
+                specialAbilities, textureIdle, textureEmission, texturePixel, appearanceBehaviour,
+                tribe, traits, flipPortrait, evolveParams, code, cardID, temple, 
+                specTrigAbilities, SpecialStatIcon.None);
             // Joins the theropod pool, which makes it a possible gift from Coelophysis's
             // GiftBearerCustom.
             name1.SetExtendedProperty("Sauria_TheropodPool", "true");

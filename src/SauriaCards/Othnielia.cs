@@ -38,7 +38,7 @@ namespace SauriaCards
 
             // SetExtendedProperty returns the same CardInfo, so the prepared card is tagged for
             // the theropod pool and then kept for the later steps.
-            CardInfo othnielia = CardExtensions.SetExtendedProperty(SigilSetupUtility.SimpleCardPrep(saurialanguage, englishname, attack, health, Categories, tribortext, bloodcost, bonecost, energycost, Abilities, mainspriteRex, emissionspriteRex, pixelspriteRex, Tribes: Tribes, budget: budamount),
+            CardInfo othnielia = CardExtensions.SetExtendedProperty(SigilSetupUtility.SimpleCardPrep(saurialanguage, englishname, attack, health, Categories, tribortext, bloodcost, bonecost, energycost, Abilities, mainspriteRex, emissionspriteRex, pixelspriteRex, tribes: Tribes, abCost: budamount),
                 "Sauria_TheropodPool", "true");
 
             // These three keys point gut-producing sigils at Sauria_Meat for this card.

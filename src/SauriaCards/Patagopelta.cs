@@ -3,13 +3,11 @@ using UnityEngine;
 using DiskCardGame;
 using InscryptionAPI.Card;
 using BepInEx;
-using GBC;
 using HarmonyLib;
 using SauriaCardsMain;
 using SauriaSigils;
 using System.Linq;
 using AllTheSigils;
-using AssemblyBase;
 
 namespace SauriaCards
 {

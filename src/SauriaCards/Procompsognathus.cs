@@ -30,9 +30,9 @@ namespace SauriaCards
 			var abilities = new List<DiskCardGame.Ability>() { void_Toxin_Deadly.ability };
 			List<SpecialTriggeredAbility> abilityFlags = null;
 			var tribes = new List<Tribe>() { Tribe.Reptile };
-			// Plugin.wildborn is also a static field read at this moment, so it must already hold
+			// SauriaSigils.Plugin.wildborn is also a static field read at this moment, so it must already hold
 			// its registered trait.
-			var traits = new List<Trait>() { Plugin.wildborn };
+			var traits = new List<Trait>() { SauriaSigils.Plugin.wildborn };
 			string none = null;
 			string none2 = null;
 			string none3 = null;

@@ -28,9 +28,9 @@ namespace SauriaCards
 			var abilities = new List<DiskCardGame.Ability>() { Memento.ability };
 			List<SpecialTriggeredAbility> abilityFlags = null;
 			var tribes = new List<Tribe>() { Tribe.Reptile };
-			// Plugin.neutran must already hold its registered trait when this runs, since its
+			// SauriaSigils.Plugin.neutran must already hold its registered trait when this runs, since its
 			// value is copied into the list here.
-			var traits = new List<Trait>() { Plugin.neutran };
+			var traits = new List<Trait>() { SauriaSigils.Plugin.neutran };
 			string none = null;
 			string none2 = null;
 			string none3 = null;

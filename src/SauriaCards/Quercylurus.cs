@@ -1,7 +1,6 @@
 using BepInEx;
 using BundleOfTotems;
 using DiskCardGame;
-using Infiniscryption.PackManager;
 using InscryptionAPI;
 using InscryptionAPI.Card;
 using System.Collections.Generic;

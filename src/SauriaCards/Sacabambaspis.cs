@@ -2,7 +2,6 @@ using AllTheSigils;
 using BepInEx;
 using BundleOfTotems;
 using DiskCardGame;
-using Infiniscryption.PackManager;
 using InscryptionAPI;
 using InscryptionAPI.Card;
 using System.Collections.Generic;

@@ -39,7 +39,7 @@ namespace SauriaCards
 
 
             // Tagged for the ceratops pool rather than the theropod pool the other cards use.
-            CardInfo styracosaurus = CardExtensions.SetExtendedProperty(SigilSetupUtility.SimpleCardPrep(saurialanguage, englishname, attack, health, Categories, tribortext, bloodcost, bonecost, energycost, Abilities, mainspriteRex, emissionspriteRex, pixelspriteRex, Tribes: Tribes, budget: budamount),
+            CardInfo styracosaurus = CardExtensions.SetExtendedProperty(SigilSetupUtility.SimpleCardPrep(saurialanguage, englishname, attack, health, Categories, tribortext, bloodcost, bonecost, energycost, Abilities, mainspriteRex, emissionspriteRex, pixelspriteRex, tribes: Tribes, abCost: budamount),
                 "Sauria_CeratopsPool", "true");
 
             // Registered only after the pool tag is set.

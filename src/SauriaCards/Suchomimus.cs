@@ -43,7 +43,7 @@ namespace SauriaCards
 
             // This card has no SauriaFisherOverride, so its MarineShuffle conjures
             // Sauria_Ceratodus.
-            CardInfo suchomimus = CardExtensions.SetExtendedProperty(SigilSetupUtility.SimpleCardPrep(saurialanguage, englishname, attack, health, Categories, tribortext, bloodcost, bonecost, energycost, Abilities, mainspriteRex, emissionspriteRex, pixelspriteRex, Tribes: Tribes, budget: budamount),
+            CardInfo suchomimus = CardExtensions.SetExtendedProperty(SigilSetupUtility.SimpleCardPrep(saurialanguage, englishname, attack, health, Categories, tribortext, bloodcost, bonecost, energycost, Abilities, mainspriteRex, emissionspriteRex, pixelspriteRex, tribes: Tribes, abCost: budamount),
                 "Sauria_TheropodPool", "true");
 
             // Registered only after the pool tag is applied.

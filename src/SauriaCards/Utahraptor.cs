@@ -3,13 +3,10 @@ using UnityEngine;
 using DiskCardGame;
 using InscryptionAPI.Card;
 using BepInEx;
-using GBC;
 using HarmonyLib;
 using SauriaCardsMain;
 using SauriaSigils;
-using AlmostEveryMechanic;
 using NevernamedsSigils;
-using AssemblyBase;
 
 namespace SauriaCards
 {

@@ -41,7 +41,7 @@ namespace SauriaCards
 
             // SimpleCard prepares and registers in one call. This card has no extended properties,
             // so it gets no pool tag.
-            SigilSetupUtility.SimpleCard(saurialanguage, englishname, attack, health, Categories, tribortext, bloodcost, bonecost, energycost, Abilities, mainspriteRex, emissionspriteRex, pixelspriteRex, Tribes: Tribes, budget: budamount);
+            SigilSetupUtility.SimpleCard(saurialanguage, englishname, attack, health, Categories, tribortext, bloodcost, bonecost, energycost, Abilities, mainspriteRex, emissionspriteRex, pixelspriteRex, tribes: Tribes, abCost: budamount);
         }
     }
 }

@@ -1,7 +1,6 @@
 using AllTheSigils;
 using BepInEx;
 using DiskCardGame;
-using Infiniscryption.PackManager;
 using InscryptionAPI;
 using InscryptionAPI.Card;
 using System.Collections.Generic;

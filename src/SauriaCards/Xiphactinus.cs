@@ -3,12 +3,10 @@ using UnityEngine;
 using DiskCardGame;
 using InscryptionAPI.Card;
 using BepInEx;
-using GBC;
 using HarmonyLib;
 using SauriaCardsMain;
 using SauriaSigils;
 using AllTheSigils;
-using AssemblyBase;
 
 namespace SauriaCards
 {

@@ -3,13 +3,11 @@ using UnityEngine;
 using DiskCardGame;
 using InscryptionAPI.Card;
 using BepInEx;
-using GBC;
 using HarmonyLib;
 using SauriaCardsMain;
 using SauriaSigils;
 using AllTheSigils;
 using NevernamedsSigils;
-using AssemblyBase;
 
 namespace SauriaCards
 {

@@ -3,10 +3,8 @@ using UnityEngine;
 using DiskCardGame;
 using InscryptionAPI.Dialogue;
 using InscryptionAPI;
-using GBC;
 using InscryptionAPI.Card;
 using HarmonyLib;
-using InscryptionCommunityPatch.Card;
 using NevernamedsSigils;
 
 namespace SauriaCardsMain;

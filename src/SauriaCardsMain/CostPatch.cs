@@ -1,6 +1,6 @@
 using DiskCardGame;
+using InscryptionAPI.Card;
 using Pixelplacement;
-using Pixelplacement.TweenSystem;
 using HarmonyLib;
 using SauriaSigils;
 using System;

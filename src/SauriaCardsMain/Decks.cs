@@ -5,12 +5,8 @@ using HarmonyLib;
 using Pixelplacement;
 using DiskCardGame;
 using System.Collections.Generic;
-using SauriaCards.Scripts.General;
-using SauriaCards.Scripts.Patchers;
 using InscryptionAPI.Card;
 using InscryptionAPI.Guid;
-using InscryptionAPI.RuleBook;
-using InscryptionAPI.Helpers.Extensions;
 using InscryptionAPI.Ascension;
 using InscryptionAPI.Helpers;
 

@@ -7,7 +7,6 @@ using Pixelplacement;
 using System.Linq;
 using HarmonyLib;
 using BepInEx.Bootstrap;
-using InscryptionAPI.Boons;
 using InscryptionAPI.Card;
 using SauriaCards;
 using SauriaRareCards;

@@ -11,7 +11,6 @@ using UnityEngine;
 using SauriaSigils;
 using InscryptionAPI.Helpers;
 using HarmonyLib;
-using InscryptionAPI.Totems;
 using System.Collections;
 using NevernamedsSigils;
 using AllTheSigils;
@@ -38,7 +37,7 @@ namespace SauriaCardsMain
                 return ba;
             }
         }
-        public static Create.FaceAnim MakeFaceAnim(string openName, string closedName = null)
+        public static FaceAnim MakeFaceAnim(string openName, string closedName = null)
         {
             Texture2D tex = LoadTexture(openName);
             Rect rec = new Rect(0, 0, tex.width, tex.height);

@@ -34,7 +34,7 @@ namespace SauriaCardsSpec
                 {
                     // Matches a chicken by card name or by the JustChicken sigil, never itself.
                     // IsOtherChicken applies the same test and the two must stay in step.
-                    return Singleton<BoardManager>.Instance.CardsOnBoard.FindAll((PlayableCard x) => Util.CheckReal(x) && x != PlayableCard && (x.Info.name == "AP_Chicken" || x.HasAbility(Plugin.JustChicken.ability))).Count > 0;
+                    return Singleton<BoardManager>.Instance.CardsOnBoard.FindAll((PlayableCard x) => Util.CheckReal(x) && x != PlayableCard && (x.Info.name == "AP_Chicken" || x.HasAbility(SauriaSigils.Plugin.JustChicken.ability))).Count > 0;
                 }
             }
             return false;
@@ -83,13 +83,13 @@ namespace SauriaCardsSpec
             {
                 if (Util.CheckReal(PlayableCard))
                 {
-                    return card.Info.name == "AP_Chicken" || card.HasAbility(Plugin.JustChicken.ability);
+                    return card.Info.name == "AP_Chicken" || card.HasAbility(SauriaSigils.Plugin.JustChicken.ability);
                 }
             }
             return false;
         }
 
-        bool IsOtherChicken(PlayableCard x) => Util.CheckReal(x) && x != PlayableCard && (x.Info.name == "AP_Chicken" || x.HasAbility(Plugin.JustChicken.ability));
+        bool IsOtherChicken(PlayableCard x) => Util.CheckReal(x) && x != PlayableCard && (x.Info.name == "AP_Chicken" || x.HasAbility(SauriaSigils.Plugin.JustChicken.ability));
 
         public override IEnumerator OnTurnEnd(bool playerTurnEnd)
         {

@@ -1,8 +1,6 @@
 using DiskCardGame;
 using InscryptionAPI.Card;
 using InscryptionAPI.Dialogue;
-using InscryptionAPI.Helpers.Extensions;
-using SELNELIA.Sigils;
 using SauriaSigils;
 using System.Collections.Generic;
 using UnityEngine;

@@ -1,4 +1,5 @@
 using DiskCardGame;
+using InscryptionAPI.Card;
 using SauriaCardsMain;
 using SauriaSigils;
 using System.Collections;

@@ -17,7 +17,7 @@ namespace SauriaCardsSpec
     /// only. With it, the growth is kept in the run deck, and the card becomes Sauria_IRex at the
     /// threshold.
     /// </summary>
-    public class Nourishment : BloodActivatedSigils
+    public partial class Nourishment : BloodActivatedSigils
     {
         public static void Init() {
 
@@ -27,10 +27,10 @@ namespace SauriaCardsSpec
                 "A small sacrifice for small growth.", 
                 typeof(Nourishment), 
                 new List<AbilityMetaCategory> {AbilityMetaCategory.Part1Rulebook},
-                cost: 2,
-                architecture: false, 
-                canStack: false,  
-                animation: "sauriaheal").ability;
+                2,
+                false, 
+                false,  
+                "sauriaheal", true).ability;
 
             // This line is played when the card turns into Sauria_IRex.
             DialogueEventGenerator.GenerateEvent("SauriaIRexLearned", new List<InscryptionAPI.Dialogue.CustomLine> {"What an abhorent creature, crafted by the hands of madmen..."}, null);

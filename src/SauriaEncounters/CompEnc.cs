@@ -1,9 +1,7 @@
 using System.Collections.Generic;
-using InscryptionAPI.Boons;
 using UnityEngine;
 using DiskCardGame;
 using BepInEx;
-using GBC;
 using HarmonyLib;
 using InscryptionAPI.Card;
 

@@ -6,7 +6,6 @@ using HarmonyLib;
 using InscryptionAPI;
 using InscryptionAPI.Card;
 using BepInEx;
-using GBC;
 using EncounterManager = InscryptionAPI.Encounters.EncounterManager;
 using EncounterExtensions = InscryptionAPI.Encounters.EncounterExtensions;
 using InscryptionAPI.Encounters;

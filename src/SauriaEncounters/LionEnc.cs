@@ -1,11 +1,9 @@
 using System.Collections.Generic;
 using DiskCardGame;
 using HarmonyLib;
-using InscryptionAPI.Boons;
 using SpecialNodeHandler = DiskCardGame.SpecialNodeHandler;
 using InscryptionAPI.Card;
 using SauriaSigils;
-using static SauriaRareCards.ColorTint;
 
 namespace SauriaEncounters
 {
@@ -136,7 +134,7 @@ namespace SauriaEncounters
 				},
 			};
 
-			Encounters.BuildEncounter(name: name, creatures: tribelist, abilities: abilities, Boss: BossBattle, minStrength: 0, maxStrength: 30, rDeck: RandomCards, enemySlots: Enemy_Buildout);
+			Encounters.BuildEncounter(name, tribelist, abilities, BossBattle, 0, 30, RandomCards, Enemy_Buildout);
 
 		}
 	}

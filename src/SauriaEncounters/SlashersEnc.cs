@@ -1,12 +1,9 @@
 using BepInEx;
-using Infiniscryption.PackManager;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using DiskCardGame;
 using InscryptionAPI.Helpers;
-using Sauria.DataMods;
-using Sauria;
 
 namespace SauriaEncounters
 {

@@ -7,7 +7,6 @@ using SauriaCardsSpec;
 using SauriaSigils;
 using NevernamedsSigils;
 using AllTheSigils;
-using static SauriaRareCards.ColorTint;
 
 namespace SauriaRareCards
 {

@@ -31,7 +31,7 @@ namespace SauriaRareCards {
             // This special ability is passed through SimpleCard's spAbls parameter.
             List<SpecialTriggeredAbility> spAbls = new() { SauriaCardsSpec.Basilo.ability, };
             // Plugin is BundleOfTotems.Plugin, brought in by the using at the top.
-            List<Tribe> tribe = new() { Plugin.AquaticTribe, };
+            List<Tribe> tribe = new() { BundleOfTotems.Plugin.AquaticTribe, };
             List<Trait> traits = null;
             string altPortrait = null;
             string altFullPortrait = null;

@@ -1,6 +1,5 @@
 using DiskCardGame;
 using UnityEngine;
-using Sigils;
 using System.Collections.Generic;
 
 namespace SauriaRareCards

@@ -6,7 +6,6 @@ using UnityEngine;
 using DiskCardGame;
 using System.Collections.Generic;
 using NevernamedsSigils;
-using Infiniscryption.PackManager;
 using SauriaCards;
 using static SauriaCardsMain.Tools;
 

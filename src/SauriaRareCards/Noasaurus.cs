@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using InscryptionAPI.Saves;
 using DiskCardGame;
 using UnityEngine;
 using Pixelplacement;
@@ -26,11 +25,11 @@ namespace SauriaRareCards
                             { CardMetaCategory.Rare },
                         "Valley of the Dinosaurs is in danger... Alas, few heed its words.",
                         2,
-                        0, 0, abilities: new List<Ability> { Ability.DebuffEnemy },
-                        tex: Tools.LoadTexture("Sauria_Noa.png"), emissive: Tools.LoadTexture("Sauria_Noa_emission.png"), titleGraphic: Tools.LoadTexture("Sauria_NoaP.png"),
-                        appearanceBehaviour: new List<CardAppearanceBehaviour.Appearance> { CardAppearanceBehaviour.Appearance.RareCardBackground },
+                        0, 0, abilityAdd: new List<Ability> { Ability.DebuffEnemy },
+                        abilityTex: Tools.LoadTexture("Sauria_Noa.png"), abilityLearned: Tools.LoadTexture("Sauria_Noa_emission.png"), tex: Tools.LoadTexture("Sauria_NoaP.png"),
+                        animations: new List<CardAppearanceBehaviour.Appearance> { CardAppearanceBehaviour.Appearance.RareCardBackground },
                         tribes: new List<Tribe> { Tribe.Reptile },
-                        addSpecialAbilities: new List<SpecialTriggeredAbility> { SauriaCardsSpec.Noa.ability })
+                        talkingAbility: new List<SpecialTriggeredAbility> { SauriaCardsSpec.Noa.ability })
                         .SetOnePerDeck(true));
         }
     }

@@ -1,6 +1,5 @@
 using BepInEx;
 using DiskCardGame;
-using Infiniscryption.PackManager;
 using InscryptionAPI;
 using InscryptionAPI.Card;
 using System.Collections.Generic;

@@ -50,7 +50,7 @@ namespace SauriaRareCards
 
             // Null categories keep this card out of choice and trader offers. It also gets no pool
             // tag.
-            CardInfo spinoraptor = SigilSetupUtility.SimpleCardPrep(saurialanguage, englishname, attack, health, null, tribortext, bloodcost, bonecost, energycost, Abilities, mainspriteRex, emissionspriteRex, pixelspriteRex, appearances, Tribes, budget: budamount, specialAbilities: specialAbilities);
+            CardInfo spinoraptor = SigilSetupUtility.SimpleCardPrep(saurialanguage, englishname, attack, health, null, tribortext, bloodcost, bonecost, energycost, Abilities, mainspriteRex, emissionspriteRex, pixelspriteRex, appearances, Tribes, abCost: budamount, talkingAbility: specialAbilities);
             // Sigils that read this key, as PartingFish and MarineShuffle do, conjure
             // Sauria_Mawsonia2 for this card instead of Sauria_Ceratodus.
             CardExtensions.SetExtendedProperty(spinoraptor, "SauriaFisherOverride", "Sauria_Mawsonia2");

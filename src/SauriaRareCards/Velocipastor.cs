@@ -50,7 +50,7 @@ namespace SauriaRareCards
             };
 
             // SetOnePerDeck(true) limits a deck to one copy of each form.
-            CardInfo velocipastor = CardExtensions.SetOnePerDeck(SigilSetupUtility.SimpleCardPrep(saurialanguage, englishname, attack, health, Categories, tribortext, bloodcost, bonecost, energycost, Abilities, mainspriteRex, emissionspriteRex, pixelspriteRex, appearances, Tribes, otherPortrait: "Sauria_Bone", budget: budamount, specialAbilities: SpecialAbilities), true);
+            CardInfo velocipastor = CardExtensions.SetOnePerDeck(SigilSetupUtility.SimpleCardPrep(saurialanguage, englishname, attack, health, Categories, tribortext, bloodcost, bonecost, energycost, Abilities, mainspriteRex, emissionspriteRex, pixelspriteRex, appearances, Tribes, alternatePortraitTex: "Sauria_Bone", abCost: budamount, talkingAbility: SpecialAbilities), true);
             // The two forms name each other, so TransformerCustom swaps back and forth between
             // Sauria_Velocip and Sauria_Velocip2.
             CardExtensions.SetExtendedProperty(velocipastor, "CustomTransformerTransformation", "Sauria_Velocip2");
@@ -68,7 +68,7 @@ namespace SauriaRareCards
             };
             // The second form has no categories, so it only arises through transformation. It
             // shares the English name, tribe, costs and Raptor special ability, but is 3/3.
-            CardInfo velocip2 = CardExtensions.SetOnePerDeck(SigilSetupUtility.SimpleCardPrep("Velocip2", englishname, 3, 3, null, tribortext, bloodcost, bonecost, energycost, Velocip2Abilities, sauriaCybeckfidence, sauriaCybeckfideommisn, sauriaCybeckcidipixel, appearances, Tribes, budget: budamount, specialAbilities: SpecialAbilities), true);
+            CardInfo velocip2 = CardExtensions.SetOnePerDeck(SigilSetupUtility.SimpleCardPrep("Velocip2", englishname, 3, 3, null, tribortext, bloodcost, bonecost, energycost, Velocip2Abilities, sauriaCybeckfidence, sauriaCybeckfideommisn, sauriaCybeckcidipixel, appearances, Tribes, abCost: budamount, talkingAbility: SpecialAbilities), true);
             // Points back to the first form to complete the cycle.
             CardExtensions.SetExtendedProperty(velocip2, "CustomTransformerTransformation", "Sauria_Velocip");
             SigilSetupUtility.ACard(velocip2);
