@@ -53,6 +53,7 @@ namespace InscryptionAPI.Card
             newCard.extendedProperties["ModPrefix"] = modPrefix;
             CardLoader.AllData.RemoveAll(c => c.name == newCard.name);
             CardLoader.AllData.Add(newCard);
+            NewCards.RemoveAll(c => c.name == newCard.name);
             NewCards.Add(newCard);
             return newCard;
         }
@@ -85,6 +86,8 @@ namespace InscryptionAPI.Card
             info.name = pluginGuid + "_" + rulebookName;
             info.icon = tex;
             info.ability = GuidManager.GetEnumValue<Ability>(pluginGuid, rulebookName);
+            AllAbilities.RemoveAll(a => a.Id == info.ability);
+            AbilitiesUtil.AllData.RemoveAll(a => a.ability == info.ability);
             AllAbilities.Add(new FullAbility { Id = info.ability, Info = info, AbilityBehavior = behavior, Texture = tex });
             AbilitiesUtil.AllData.Add(info);
             return info;

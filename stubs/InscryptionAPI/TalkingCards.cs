@@ -145,6 +145,7 @@ namespace InscryptionAPI.TalkingCards
                 Voice = face.CustomVoice ?? (Path.HasExtension(face.VoiceType) ? Sound.SoundManager.LoadAudioClip("talking", face.VoiceType) : null)
             };
             UnityEngine.Object.Destroy(host);
+            AllTalkingCards.RemoveAll(t => t.CardName == info.CardName);
             AllTalkingCards.Add(info);
             return info;
         }
