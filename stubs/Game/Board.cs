@@ -21,6 +21,7 @@ namespace DiskCardGame
         /// <summary>One fixed-update tick, as the game's behaviour manager gives every live managed behaviour.</summary>
         public static void FixedUpdateAll()
         {
+            Coroutine.NextFrame();
             foreach (ManagedBehaviour b in GameObject.All.ToList().Where(g => g).SelectMany(g => g.components.OfType<ManagedBehaviour>()).ToList())
                 if (b) b.ManagedFixedUpdate();
         }

@@ -78,15 +78,43 @@ namespace UnityEngine
         public bool enabled { get; set; } = true;
     }
 
-    public sealed class Coroutine { }
+    /// <summary>A started coroutine: it runs at once, and from a wait on it goes on a step each frame.</summary>
+    public sealed class Coroutine
+    {
+        internal static readonly List<Coroutine> Waiting = new List<Coroutine>();
+        private readonly Stack<IEnumerator> stack = new Stack<IEnumerator>();
+        private readonly MonoBehaviour owner;
+        internal Coroutine(MonoBehaviour owner, IEnumerator routine) { this.owner = owner; stack.Push(routine); }
 
-    /// <summary>Coroutines run to their end at once, nested enumerators included.</summary>
+        /// <summary>Runs until the routine ends (true) or waits for a later frame (false).</summary>
+        internal bool Step()
+        {
+            while (stack.Count > 0)
+            {
+                IEnumerator top = stack.Peek();
+                if (!top.MoveNext()) { stack.Pop(); continue; }
+                if (top.Current is IEnumerator inner) stack.Push(inner);
+                else if (top.Current is WaitForSeconds || top.Current == null) return false;
+            }
+            return true;
+        }
+
+        /// <summary>One frame: each waiting coroutine whose object still lives goes on.</summary>
+        public static void NextFrame()
+        {
+            foreach (Coroutine c in Waiting.ToList())
+                if (!c.owner || c.Step()) Waiting.Remove(c);
+        }
+    }
+
+    /// <summary>Coroutines that never wait run to their end at once, nested enumerators included.</summary>
     public class MonoBehaviour : Behaviour
     {
         public Coroutine StartCoroutine(IEnumerator routine)
         {
-            Run(routine);
-            return new Coroutine();
+            var c = new Coroutine(this, routine);
+            if (!c.Step()) Coroutine.Waiting.Add(c);
+            return c;
         }
         public void StopAllCoroutines() { }
 
