@@ -20,9 +20,9 @@ namespace SauriaCardsSpec
         }
         public override bool RespondsToTurnEnd(bool playerTurnEnd)
         {
-            // Fires only at the end of the turn belonging to this card's own side, and only while
-            // this card is still real.
-            return base.PlayableCard.OpponentCard != playerTurnEnd && Util.CheckReal(base.PlayableCard, true, true) && Singleton<BoardManager>.Instance.GetSlots(base.PlayableCard.OpponentCard).Exists(x => Util.CheckReal(x.Card, true, true) && !x.Card.FaceDown);
+            // Fires only at the end of the turn belonging to this card's own side, only while this
+            // card is still real, and only when a face-down enemy is there to be struck.
+            return base.PlayableCard.OpponentCard != playerTurnEnd && Util.CheckReal(base.PlayableCard, true, true) && Singleton<BoardManager>.Instance.GetSlots(base.PlayableCard.OpponentCard).Exists(x => Util.CheckReal(x.Card, true, true) && x.Card.FaceDown);
         }
         public override IEnumerator OnTurnEnd(bool playerTurnEnd)
         {

@@ -28,7 +28,7 @@ namespace SauriaCardsSpec
 				// one of the three ailments does.
 				if (PlayableCard.MaxHealth <= 5)
 				{
-					return !PlayableCard.HasAnyOfAbilities(void_Injured.ability, void_Paralysis.ability, Hydra.ability);
+					return PlayableCard.HasAnyOfAbilities(void_Injured.ability, void_Paralysis.ability, Hydra.ability);
 				}
 				return true;
 			}
@@ -43,7 +43,7 @@ namespace SauriaCardsSpec
 		{
 			if (PlayableCard.MaxHealth <= 5)
 			{
-				return !PlayableCard.HasAnyOfAbilities(void_Injured.ability, void_Paralysis.ability, Hydra.ability);
+				return PlayableCard.HasAnyOfAbilities(void_Injured.ability, void_Paralysis.ability, Hydra.ability);
 			}
 			return true;
 		}

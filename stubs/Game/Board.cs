@@ -392,6 +392,7 @@ namespace DiskCardGame
                 case Trigger.OtherCardDie: return r.RespondsToOtherCardDie((PlayableCard)a[0], (CardSlot)a[1], (bool)a[2], (PlayableCard)a[3]);
                 case Trigger.TakeDamage: return r.RespondsToTakeDamage((PlayableCard)a[0]);
                 case Trigger.OtherCardDealtDamage: return r.RespondsToOtherCardDealtDamage((PlayableCard)a[0], (int)a[1], (PlayableCard)a[2]);
+                case Trigger.ActivatedAbility: return r.RespondsToActivatedAbility((Ability)a[0]);
                 case Trigger.Drawn: return r.RespondsToDrawn();
                 case Trigger.OtherCardDrawn: return r.RespondsToOtherCardDrawn((PlayableCard)a[0]);
                 default: return false;
@@ -411,6 +412,7 @@ namespace DiskCardGame
                 case Trigger.OtherCardDie: return r.OnOtherCardDie((PlayableCard)a[0], (CardSlot)a[1], (bool)a[2], (PlayableCard)a[3]);
                 case Trigger.TakeDamage: return r.OnTakeDamage((PlayableCard)a[0]);
                 case Trigger.OtherCardDealtDamage: return r.OnOtherCardDealtDamage((PlayableCard)a[0], (int)a[1], (PlayableCard)a[2]);
+                case Trigger.ActivatedAbility: return r.OnActivatedAbility();
                 case Trigger.Drawn: return r.OnDrawn();
                 case Trigger.OtherCardDrawn: return r.OnOtherCardDrawn((PlayableCard)a[0]);
                 default: return null;

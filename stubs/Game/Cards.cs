@@ -194,6 +194,8 @@ namespace DiskCardGame
         public virtual IEnumerator OnTakeDamage(PlayableCard source) { yield break; }
         public virtual bool RespondsToOtherCardDealtDamage(PlayableCard attacker, int amount, PlayableCard target) => false;
         public virtual IEnumerator OnOtherCardDealtDamage(PlayableCard attacker, int amount, PlayableCard target) { yield break; }
+        public virtual bool RespondsToActivatedAbility(Ability ability) => false;
+        public virtual IEnumerator OnActivatedAbility() { yield break; }
         public virtual bool RespondsToDrawn() => false;
         public virtual IEnumerator OnDrawn() { yield break; }
         public virtual bool RespondsToOtherCardDrawn(PlayableCard card) => false;
@@ -217,6 +219,12 @@ namespace DiskCardGame
         public PlayableCard PlayableCard => GetComponent<PlayableCard>();
         public Card Card => GetComponent<Card>();
         public virtual void OnShownForCardChoiceNode() { }
+    }
+
+    /// <summary>A sigil the player activates by clicking it.</summary>
+    public abstract class ActivatedAbilityBehaviour : AbilityBehaviour
+    {
+        public override bool RespondsToActivatedAbility(Ability ability) => ability == Ability;
     }
 
     /// <summary>The game's random sigil: when drawn it becomes another sigil.</summary>

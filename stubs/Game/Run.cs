@@ -129,6 +129,8 @@ namespace DiskCardGame
     {
         public static void Load()
         {
+            foreach (GameObject old in GameObject.All.ToList())
+                if (!old.components.Any(c => c is BepInEx.BaseUnityPlugin)) UnityEngine.Object.Destroy(old);
             RunState.Run = new RunState();
             SaveManager.SaveFile = new SaveFile();
             var table = new GameObject("GameTable");

@@ -165,12 +165,12 @@ namespace SauriaSigils
     }
 
     /// <summary>A sigil activated by paying blood: the player sacrifices that many of its other cards, then it acts.</summary>
-    public abstract class BloodActivatedSigils : AbilityBehaviour
+    public abstract class BloodActivatedSigils : ActivatedAbilityBehaviour
     {
         public virtual int BloodRequired() => 1;
         public virtual IEnumerator OnBloodAbilityPostAllSacrifices() { yield break; }
 
-        public IEnumerator ActivateWithBlood()
+        public override IEnumerator OnActivatedAbility()
         {
             List<PlayableCard> sacrifices = BoardManager.Instance.GetSlots(!Card.OpponentCard)
                 .Where(s => s.Card != null && s.Card != Card).Select(s => s.Card).Take(BloodRequired()).ToList();

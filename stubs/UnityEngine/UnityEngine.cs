@@ -36,6 +36,8 @@ namespace UnityEngine
             obj.destroyed = true;
             if (obj is GameObject go)
             {
+                GameObject.All.Remove(go);
+                Coroutine.Waiting.RemoveAll(c => c.Owner?.gameObject == go);
                 foreach (Component c in go.components) c.destroyed = true;
                 foreach (Transform child in go.transform.children.ToList()) Destroy(child.gameObject);
                 go.transform.SetParent(null);
@@ -84,6 +86,7 @@ namespace UnityEngine
         internal static readonly List<Coroutine> Waiting = new List<Coroutine>();
         private readonly Stack<IEnumerator> stack = new Stack<IEnumerator>();
         private readonly MonoBehaviour owner;
+        internal MonoBehaviour Owner => owner;
         internal Coroutine(MonoBehaviour owner, IEnumerator routine) { this.owner = owner; stack.Push(routine); }
 
         /// <summary>Runs until the routine ends (true) or waits for a later frame (false).</summary>
