@@ -8,6 +8,7 @@ using System;
 namespace SauriaCardsMain;
 
 
+[HarmonyPatch]
 internal static class CostPatch
 {
 

@@ -144,12 +144,14 @@ namespace SauriaCardsMain
         }
     }
 
+    [HarmonyPatch(typeof(AscensionUnlockSchedule), "StarterDeckIsUnlockedForLevel")]
     internal static class DeckPatch
     {
         /// <summary>
         /// This has the Harmony __result shape. It overrides the unlock state only when
         /// achievements are enabled and the list exists. Otherwise the incoming result stands.
         /// </summary>
+        [HarmonyPostfix]
         public static void StarterDeckIsUnlockedForLevel(string id, int level, ref bool __result)
         {
             if (SauriaSigilsAch.AchievementsMain.Enabled && SaveManager.SaveFile.unlockedAchievements != null)
