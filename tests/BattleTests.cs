@@ -12,12 +12,6 @@ namespace SauriaCards.Tests
     {
         public BattleTests() => Start();
 
-        private static PlayableCard InHand(string name)
-        {
-            PlayableCard card = CardSpawner.SpawnPlayableCard(CardLoader.GetCardByName(name));
-            PlayerHand.Instance.AddCardToHand(card);
-            return card;
-        }
 
         [Fact]
         public void ArchGivesAlliesWithoutThickShellTheSigil()

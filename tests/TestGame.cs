@@ -37,6 +37,13 @@ namespace SauriaCards.Tests
             return card;
         }
 
+        public static PlayableCard InHand(string name)
+        {
+            PlayableCard card = CardSpawner.SpawnPlayableCard(CardLoader.GetCardByName(name));
+            PlayerHand.Instance.AddCardToHand(card);
+            return card;
+        }
+
         public static CardSlot Player(int i) => BoardManager.Instance.playerSlots[i];
         public static CardSlot Opponent(int i) => BoardManager.Instance.opponentSlots[i];
     }

@@ -15,12 +15,6 @@ namespace SauriaCards.Tests
 
         private static void Attack(CardSlot from, CardSlot to) => Run(CombatPhaseManager.Instance.SlotAttackSlot(from, to));
         private static void TurnEnd(bool player) => Run(TurnManager.Instance.DoTurnEnd(player));
-        private static PlayableCard InHand(string name)
-        {
-            PlayableCard card = CardSpawner.SpawnPlayableCard(CardLoader.GetCardByName(name));
-            PlayerHand.Instance.AddCardToHand(card);
-            return card;
-        }
 
         [Fact]
         public void BasiloFlipsFaceDownEnemiesAndStrikesThem()

@@ -1,11 +1,4 @@
-using BepInEx;
-using HarmonyLib;
 using DiskCardGame;
-using InscryptionAPI.TalkingCards;
-using SauriaCardsMain;
-using InscryptionAPI.TalkingCards.Create;
-using UnityEngine;
-using SauriaSigils;
 
 namespace BradeNix
 {

@@ -1,5 +1,3 @@
-using InscryptionAPI.Dialogue;
-using SauriaSigils;
 using static SauriaSigils.DialogueEventGenerator;
 
 namespace BradeNix

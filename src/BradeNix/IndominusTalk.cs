@@ -4,7 +4,6 @@ using DiskCardGame;
 using UnityEngine;
 using System.Collections.Generic;
 using static SauriaCardsMain.Tools;
-using BepInEx.Logging;
 
 namespace BradeNix
 {

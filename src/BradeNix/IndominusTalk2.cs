@@ -1,9 +1,4 @@
 using DiskCardGame;
-using Pixelplacement;
-using SauriaSigils;
-using UnityEngine;
-using BradeNix;
-using SauriaCardsSpec;
 
 namespace BradeNix
 {

@@ -1,12 +1,7 @@
-using BepInEx;
 using DiskCardGame;
 using InscryptionAPI.Card;
-using InscryptionAPI.Helpers;
 using InscryptionAPI.TalkingCards;
-using InscryptionAPI.TalkingCards.Create;
 using System.Collections.Generic;
-using UnityEngine;
-using UnityEngine.Events;
 namespace BradeNix
 {
     /// <summary>

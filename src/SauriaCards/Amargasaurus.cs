@@ -1,5 +1,4 @@
 using UnityEngine;
-using InscryptionAPI.Card;
 using SauriaSigils;
 using DiskCardGame;
 using SauriaCardsSpec;

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using DiskCardGame;
-using HarmonyLib;
-using SauriaCardsMain;
-using SauriaSigilsAch;
 using SauriaSigils;
 
 namespace SauriaCards

@@ -1,4 +1,3 @@
-using BundleOfTotems;
 using DiskCardGame;
 using SauriaCardsMain;
 using SauriaSigils;

@@ -2,7 +2,6 @@ using DiskCardGame;
 using UnityEngine;
 using System.Collections.Generic;
 using InscryptionAPI.Card;
-using InscryptionAPI.Dialogue;
 
 namespace SauriaCards
 {

@@ -1,6 +1,5 @@
 using DiskCardGame;
 using SauriaCardsSpec;
-using InscryptionAPI.Card;
 using SauriaSigils;
 using System.Collections.Generic;
 using UnityEngine;

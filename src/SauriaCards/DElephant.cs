@@ -1,10 +1,8 @@
 using SauriaSigils;
 using static DiskCardGame.CardMetaCategory;
-using UnityEngine;
 using System.Collections.Generic;
 using DiskCardGame;
 using SauriaCardsMain;
-using NevernamedsSigils;
 
 namespace SauriaCards
 {

@@ -1,4 +1,3 @@
-using AllTheSigils;
 using DiskCardGame;
 using System.Collections.Generic;
 using UnityEngine;

@@ -1,5 +1,3 @@
-using AllTheSigils;
-using BepInEx.Configuration;
 using DiskCardGame;
 using InscryptionAPI.Card;
 using NevernamedsSigils;

@@ -1,11 +1,9 @@
 using SauriaSigils;
 using static DiskCardGame.CardMetaCategory;
-using UnityEngine;
 using System.Collections.Generic;
 using DiskCardGame;
 using SauriaCardsMain;
 using AllTheSigils;
-using NevernamedsSigils;
 
 namespace SauriaCards
 {

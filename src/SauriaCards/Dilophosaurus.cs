@@ -1,4 +1,3 @@
-using AllTheSigils;
 using DiskCardGame;
 using System.Collections.Generic;
 using UnityEngine;
@@ -6,7 +5,6 @@ using InscryptionAPI.Card;
 using SauriaCardsMain;
 using NevernamedsSigils;
 using SauriaSigils;
-using SauriaCardsSpec;
 
 namespace SauriaCards
 {

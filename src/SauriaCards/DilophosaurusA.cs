@@ -3,8 +3,6 @@ using DiskCardGame;
 using System.Collections.Generic;
 using UnityEngine;
 using SauriaCardsMain;
-using NevernamedsSigils;
-using SauriaSigils;
 using SauriaCardsSpec;
 
 namespace SauriaCards

@@ -3,7 +3,6 @@ using DiskCardGame;
 using InscryptionAPI.Card;
 using NevernamedsSigils;
 using SauriaCardsSpec;
-using SauriaCards;
 using SauriaSigils;
 using UnityEngine;
 namespace SauriaCards;

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using BundleOfTotems;
 using DiskCardGame;
-using InscryptionAPI.Card;
 using NevernamedsSigils;
 using SauriaSigils;
 using UnityEngine;

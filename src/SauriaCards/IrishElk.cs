@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using DiskCardGame;
-using InscryptionAPI.Card;
 using NevernamedsSigils;
 using SauriaSigils;
 using UnityEngine;

@@ -2,7 +2,6 @@ using DiskCardGame;
 using SauriaSigils;
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using UnityEngine;
 
 namespace SauriaCards

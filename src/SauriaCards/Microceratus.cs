@@ -1,6 +1,5 @@
 using SauriaSigils;
 using static DiskCardGame.CardMetaCategory;
-using UnityEngine;
 using System.Collections.Generic;
 using DiskCardGame;
 using SauriaCardsMain;

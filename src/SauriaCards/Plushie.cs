@@ -1,6 +1,4 @@
-using AllTheSigils;
 using DiskCardGame;
-using HarmonyLib;
 using InscryptionAPI.Card;
 using SauriaSigils;
 using System.Collections.Generic;

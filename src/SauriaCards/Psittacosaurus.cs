@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using DiskCardGame;
-using SauriaSigils;
 using static SauriaSigils.SigilSetupUtility;
 using NevernamedsSigils;
 using SauriaCardsMain;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using DiskCardGame;
-using SauriaSigils;
 using InscryptionAPI.Card;
 using static SauriaSigils.SigilSetupUtility;
 using NevernamedsSigils;

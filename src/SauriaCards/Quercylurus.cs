@@ -1,8 +1,5 @@
-using BepInEx;
 using BundleOfTotems;
 using DiskCardGame;
-using InscryptionAPI;
-using InscryptionAPI.Card;
 using System.Collections.Generic;
 using UnityEngine;
 

@@ -1,7 +1,4 @@
-using BepInEx;
 using DiskCardGame;
-using InscryptionAPI;
-using InscryptionAPI.Card;
 using System.Collections.Generic;
 using UnityEngine;
 

@@ -1,7 +1,6 @@
 using DiskCardGame;
 using SauriaCardsMain;
 using System.Collections.Generic;
-using SauriaCardsSpec;
 using SauriaSigils;
 using InscryptionAPI.Card;
 

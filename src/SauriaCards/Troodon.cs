@@ -2,7 +2,6 @@ using DiskCardGame;
 using SauriaCardsMain;
 using System.Collections.Generic;
 using SauriaSigils;
-using SauriaCardsSpec;
 using InscryptionAPI.Card;
 
 namespace SauriaCards

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using DiskCardGame;
-using InscryptionAPI.Card;
 using SauriaSigils;
 using UnityEngine;
 

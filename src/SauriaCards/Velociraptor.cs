@@ -2,11 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using DiskCardGame;
 using InscryptionAPI.Card;
-using BepInEx;
-using HarmonyLib;
-using SauriaCardsMain;
 using SauriaSigils;
-using NevernamedsSigils;
 
 namespace SauriaCards
 {

@@ -1,8 +1,4 @@
-using System.Runtime.CompilerServices;
-using UnityEngine;
 using DiskCardGame;
-using InscryptionAPI.Dialogue;
-using InscryptionAPI;
 using InscryptionAPI.Card;
 using HarmonyLib;
 using NevernamedsSigils;

@@ -1,6 +1,5 @@
 using DiskCardGame;
 using InscryptionAPI.Card;
-using Pixelplacement;
 using HarmonyLib;
 using SauriaSigils;
 using System;

@@ -1,7 +1,5 @@
 using DiskCardGame;
-using System;
 using System.Collections.Generic;
-using System.Linq;
 using InscryptionAPI.Card;
 
 namespace SauriaCardsMain

@@ -1,10 +1,7 @@
 using Infiniscryption.PackManagement;
-using System;
 using System.Collections.Generic;
 using BepInEx.Bootstrap;
-using HarmonyLib;
 using DiskCardGame;
-using SauriaSigils;
 
 namespace SauriaCardsMain
 {

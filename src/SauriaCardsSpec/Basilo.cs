@@ -1,5 +1,3 @@
-using AllTheSigils;
-using BepInEx;
 using DiskCardGame;
 using InscryptionAPI.Card;
 using InscryptionAPI.Dialogue;

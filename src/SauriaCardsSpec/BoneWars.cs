@@ -3,7 +3,6 @@ using InscryptionAPI.Card;
 using SauriaSigils;
 using System.Collections;
 using System.Collections.Generic;
-using UnityEngine;
 
 namespace SauriaCardsSpec
 {

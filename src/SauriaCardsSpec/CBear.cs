@@ -5,7 +5,6 @@ using InscryptionAPI.Dialogue;
 using DiskCardGame;
 using System.Collections;
 using Pixelplacement;
-using InscryptionAPI.Triggers;
 using SauriaSigils;
 using UnityEngine;
 

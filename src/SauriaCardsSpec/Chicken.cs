@@ -1,10 +1,8 @@
-using AllTheSigils;
 using DiskCardGame;
 using System.Collections;
 using System.Collections.Generic;
 
 using InscryptionAPI.Card;
-using BepInEx;
 using InscryptionAPI.Dialogue;
 using SauriaSigils;
 using InscryptionAPI.Triggers;

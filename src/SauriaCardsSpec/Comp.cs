@@ -4,7 +4,6 @@ using InscryptionAPI.Dialogue;
 using SauriaSigils;
 using System.Collections;
 using System.Collections.Generic;
-using UnityEngine;
 namespace SauriaCardsSpec
 {
     /// <summary>

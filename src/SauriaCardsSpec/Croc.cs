@@ -3,7 +3,6 @@ using InscryptionAPI.Card;
 using InscryptionAPI.Dialogue;
 using System.Collections;
 using System.Collections.Generic;
-using UnityEngine;
 using SauriaSigils;
 
 namespace SauriaCardsSpec {

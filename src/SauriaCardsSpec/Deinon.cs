@@ -1,10 +1,8 @@
 using System;
 using System.Collections;
-using System.Collections.Generic;
 using DiskCardGame;
 using SauriaSigils;
 using InscryptionAPI.Card;
-using InscryptionAPI.Dialogue;
 
 namespace SauriaCardsSpec
 {

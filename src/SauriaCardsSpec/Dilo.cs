@@ -1,6 +1,5 @@
 using DiskCardGame;
 using InscryptionAPI.Card;
-using UnityEngine;
 using SauriaSigilsAch;
 using SauriaSigils;
 

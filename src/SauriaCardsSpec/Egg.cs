@@ -1,5 +1,4 @@
 using DiskCardGame;
-using InscryptionAPI;
 using InscryptionAPI.Card;
 using System.Collections;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ using InscryptionAPI.Card;
 using InscryptionAPI.Dialogue;
 using SauriaSigils;
 using System.Collections.Generic;
-using UnityEngine;
 
 namespace SauriaCardsSpec
 {

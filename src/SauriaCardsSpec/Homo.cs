@@ -1,7 +1,6 @@
 using DiskCardGame;
 using InscryptionAPI.Card;
 using System.Collections.Generic;
-using UnityEngine;
 using SauriaSigilsAch;
 using SauriaSigils;
 

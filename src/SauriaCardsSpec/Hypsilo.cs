@@ -8,7 +8,6 @@ using UnityEngine;
 using InscryptionAPI.Dialogue;
 using InscryptionAPI.Card;
 using SauriaSigils;
-using UnityEngine.Events;
 
 namespace SauriaCardsSpec;
 

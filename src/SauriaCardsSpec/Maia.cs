@@ -5,7 +5,6 @@ using InscryptionAPI.Card;
 using InscryptionAPI.Dialogue;
 using InscryptionAPI.Triggers;
 using SauriaSigils;
-using UnityEngine;
 
 namespace SauriaCardsSpec
 {

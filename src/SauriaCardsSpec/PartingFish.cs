@@ -1,7 +1,5 @@
 using DiskCardGame;
 using System.Collections;
-using System.Collections.Generic;
-using UnityEngine;
 using SauriaCardsMain;
 using InscryptionAPI.Card;
 using SauriaSigils;

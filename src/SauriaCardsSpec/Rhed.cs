@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using SauriaSigils;
-using UnityEngine;
 using DiskCardGame;
 using InscryptionAPI.Card;
 using InscryptionAPI.Dialogue;

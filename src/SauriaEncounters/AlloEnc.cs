@@ -1,6 +1,5 @@
 using DiskCardGame;
 using System.Collections.Generic;
-using SauriaCardsMain;
 
 namespace SauriaEncounters
 {

@@ -1,9 +1,5 @@
 using System.Collections.Generic;
-using UnityEngine;
 using DiskCardGame;
-using BepInEx;
-using HarmonyLib;
-using InscryptionAPI.Card;
 
 namespace SauriaEncounters
 {

@@ -1,9 +1,5 @@
 using System.Collections.Generic;
 using DiskCardGame;
-using HarmonyLib;
-using SpecialNodeHandler = DiskCardGame.SpecialNodeHandler;
-using InscryptionAPI.Card;
-using SauriaSigils;
 
 namespace SauriaEncounters
 {

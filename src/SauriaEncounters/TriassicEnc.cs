@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using DiskCardGame;
-using SauriaSigils;
 
 namespace SauriaEncounters
 {

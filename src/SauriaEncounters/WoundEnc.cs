@@ -1,9 +1,5 @@
-using BepInEx;
 using System.Collections.Generic;
-using System.Linq;
-using System.Runtime.CompilerServices;
 using DiskCardGame;
-using InscryptionAPI.Helpers;
 
 namespace SauriaEncounters
 {

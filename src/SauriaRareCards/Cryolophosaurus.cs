@@ -1,4 +1,3 @@
-using AllTheSigils;
 using DiskCardGame;
 using InscryptionAPI.Card;
 using SauriaSigils;

@@ -1,7 +1,6 @@
 using AllTheSigils;
 using DiskCardGame;
 using SauriaSigils;
-using NevernamedsSigils;
 using SauriaCardsMain;
 using System.Collections.Generic;
 using UnityEngine;

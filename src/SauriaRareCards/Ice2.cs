@@ -1,8 +1,6 @@
-using AllTheSigils;
 using DiskCardGame;
 using NevernamedsSigils;
 using SauriaCardsMain;
-using SauriaSigils;
 using System.Collections.Generic;
 using UnityEngine;
 

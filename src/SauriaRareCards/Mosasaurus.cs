@@ -1,10 +1,7 @@
 using System.Collections.Generic;
-using UnityEngine;
 using DiskCardGame;
-using InscryptionAPI.Card;
 using SauriaSigils;
 using NevernamedsSigils;
-using AllTheSigils;
 using SauriaCardsMain;
 
 namespace SauriaRareCards

@@ -1,10 +1,6 @@
 using System.Collections.Generic;
 using DiskCardGame;
-using UnityEngine;
-using Pixelplacement;
 using InscryptionAPI.Card;
-using UnityEngine.Rendering;
-using InscryptionAPI.Dialogue;
 using SauriaSigils;
 using Tools = SauriaCardsMain.Tools;
 

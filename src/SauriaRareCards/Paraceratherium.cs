@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using SauriaSigils;
 using SauriaCardsMain;
 using DiskCardGame;
-using AllTheSigils;
 using NevernamedsSigils;
 using UnityEngine;
 

@@ -1,9 +1,5 @@
-using BepInEx;
 using DiskCardGame;
-using InscryptionAPI;
-using InscryptionAPI.Card;
 using System.Collections.Generic;
-using System.Linq;
 using UnityEngine;
 
 namespace SauriaRareCards

@@ -5,7 +5,6 @@ using UnityEngine;
 using NevernamedsSigils;
 using SauriaSigils;
 using static SauriaSigils.SigilSetupUtility;
-using AllTheSigils;
 
 namespace SauriaRareCards
 {

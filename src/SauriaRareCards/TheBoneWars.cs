@@ -1,9 +1,7 @@
-using AllTheSigils;
 using DiskCardGame;
 using System.Collections.Generic;
 using UnityEngine;
 using SauriaCardsMain;
-using SauriaSigils;
 using NevernamedsSigils;
 using InscryptionAPI.Card;
 using SauriaCardsSpec;
