@@ -14,8 +14,14 @@ namespace SauriaCards.Tests
     /// <summary>Starts the game as the example does: BepInEx loads the plug-ins, then the table wakes.</summary>
     public static class TestGame
     {
+        /// <summary>Errors logged since the last start (a missing texture, card, sound or dialogue among them).</summary>
+        public static int Errors;
+
+        static TestGame() => Application.logMessageReceived += (message, stack, type) => { if (type == LogType.Error) Errors++; };
+
         public static void Start(bool packManager = true, bool achievements = true)
         {
+            Errors = 0;
             SauriaCardsMain.Plugin.Harmony?.UnpatchAll(SauriaCardsMain.Plugin.Harmony.Id);
             Chainloader.PluginInfos.Clear();
             Infiniscryption.PackManagement.PackManager.AllPacks.Clear();
