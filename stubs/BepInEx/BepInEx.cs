@@ -1,10 +1,9 @@
 // Stand-in for BepInEx, the plug-in loader: the plug-in base class and attributes, the chainloader's
-// list of loaded plug-ins, paths, logging and configuration.
+// list of loaded plug-ins, paths and logging.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using BepInEx.Configuration;
 using BepInEx.Logging;
 using UnityEngine;
 
@@ -36,35 +35,30 @@ namespace BepInEx
             this.DependencyGUID = DependencyGUID;
             Flags = dependencyFlags;
         }
-        public BepInDependency(string DependencyGUID, string MinimumDependencyVersion) : this(DependencyGUID) { }
     }
 
     public class PluginInfo
     {
         public BepInPlugin Metadata { get; internal set; }
         public BaseUnityPlugin Instance { get; internal set; }
-        public string Location { get; internal set; }
     }
 
     public static class Paths
     {
         /// <summary>The folder the plug-ins are loaded from: here, beside the loaded assemblies.</summary>
         public static string PluginPath { get; set; } = AppContext.BaseDirectory;
-        public static string ConfigPath { get; set; } = Path.Combine(Path.GetTempPath(), "BepInEx", "config");
     }
 
     public abstract class BaseUnityPlugin : MonoBehaviour
     {
         public PluginInfo Info { get; }
         protected ManualLogSource Logger { get; }
-        public ConfigFile Config { get; }
 
         protected BaseUnityPlugin()
         {
             var meta = (BepInPlugin)Attribute.GetCustomAttribute(GetType(), typeof(BepInPlugin));
-            Info = new PluginInfo { Metadata = meta, Instance = this, Location = GetType().Assembly.Location };
+            Info = new PluginInfo { Metadata = meta, Instance = this };
             Logger = BepInEx.Logging.Logger.CreateLogSource(meta?.Name ?? GetType().Name);
-            Config = new ConfigFile(Path.Combine(Paths.ConfigPath, (meta?.GUID ?? GetType().Name) + ".cfg"), true);
         }
     }
 }
@@ -114,45 +108,11 @@ namespace BepInEx.Logging
         public string SourceName { get; }
         public ManualLogSource(string sourceName) { SourceName = sourceName; }
         public void LogInfo(object data) => Debug.Log($"[Info   :{SourceName}] {data}");
-        public void LogMessage(object data) => Debug.Log($"[Message:{SourceName}] {data}");
-        public void LogDebug(object data) => Debug.Log($"[Debug  :{SourceName}] {data}");
-        public void LogWarning(object data) => Debug.LogWarning($"[Warning:{SourceName}] {data}");
         public void LogError(object data) => Debug.LogError($"[Error  :{SourceName}] {data}");
     }
 
     public static class Logger
     {
         public static ManualLogSource CreateLogSource(string sourceName) => new ManualLogSource(sourceName);
-    }
-}
-
-namespace BepInEx.Configuration
-{
-    public class ConfigDefinition
-    {
-        public string Section { get; }
-        public string Key { get; }
-        public ConfigDefinition(string section, string key) { Section = section; Key = key; }
-    }
-
-    public class ConfigEntry<T>
-    {
-        public T Value { get; set; }
-        public ConfigDefinition Definition { get; internal set; }
-    }
-
-    /// <summary>Settings bound by section and key, each keeping its default until set.</summary>
-    public class ConfigFile
-    {
-        private readonly Dictionary<string, object> entries = new Dictionary<string, object>();
-        public string ConfigFilePath { get; }
-        public ConfigFile(string configPath, bool saveOnInit) { ConfigFilePath = configPath; }
-        public ConfigEntry<T> Bind<T>(string section, string key, T defaultValue, string description = null)
-        {
-            string id = section + "." + key;
-            if (!entries.TryGetValue(id, out object e))
-                entries[id] = e = new ConfigEntry<T> { Value = defaultValue, Definition = new ConfigDefinition(section, key) };
-            return (ConfigEntry<T>)e;
-        }
     }
 }

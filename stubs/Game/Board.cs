@@ -13,7 +13,6 @@ namespace DiskCardGame
 {
     public class ManagedBehaviour : MonoBehaviour
     {
-        public virtual void ManagedUpdate() { }
         public virtual void ManagedFixedUpdate() { }
         /// <summary>Removes this behaviour from its object.</summary>
         public void Destroy() => Destroy(this);
@@ -95,24 +94,21 @@ namespace DiskCardGame
             base.Awake();
             for (int i = 0; i < 4; i++)
             {
-                CardSlot p = NewSlot("PlayerSlot" + i, i, true), o = NewSlot("OpponentSlot" + i, i, false);
+                CardSlot p = NewSlot("PlayerSlot" + i, true), o = NewSlot("OpponentSlot" + i, false);
                 p.opposingSlot = o;
                 o.opposingSlot = p;
                 playerSlots.Add(p);
                 opponentSlots.Add(o);
             }
         }
-        private static CardSlot NewSlot(string name, int index, bool player)
+        private static CardSlot NewSlot(string name, bool player)
         {
             var slot = new GameObject(name).AddComponent<CardSlot>();
-            slot.Index = index;
             slot.IsPlayerSlot = player;
             return slot;
         }
 
         public List<CardSlot> AllSlots => playerSlots.Concat(opponentSlots).ToList();
-        public List<CardSlot> AllSlotsCopy => AllSlots;
-        public List<CardSlot> PlayerSlotsCopy => new List<CardSlot>(playerSlots);
         public List<CardSlot> OpponentSlotsCopy => new List<CardSlot>(opponentSlots);
         public List<CardSlot> GetSlots(bool getPlayerSlots) => new List<CardSlot>(getPlayerSlots ? playerSlots : opponentSlots);
         public List<PlayableCard> CardsOnBoard => AllSlots.Where(s => s.Card != null).Select(s => s.Card).ToList();
@@ -128,9 +124,7 @@ namespace DiskCardGame
 
         public IEnumerator CreateCardInSlot(CardInfo info, CardSlot slot, float transitionLength = 0.1f, bool resolveTriggers = true)
         {
-            PlayableCard card = CardSpawner.SpawnPlayableCard(info);
-            card.SetIsOpponentCard(!slot.IsPlayerSlot);
-            yield return ResolveCardOnBoard(card, slot, transitionLength, null, resolveTriggers);
+            yield return ResolveCardOnBoard(CardSpawner.SpawnPlayableCard(info), slot, transitionLength, null, resolveTriggers);
         }
 
         public IEnumerator ResolveCardOnBoard(PlayableCard card, CardSlot slot, float tweenLength = 0.1f, Action landOnBoardCallback = null, bool resolveTriggers = true)
@@ -165,6 +159,14 @@ namespace DiskCardGame
         public List<PlayableCard> CardsInHand { get; } = new List<PlayableCard>();
         public void AddCardToHand(PlayableCard card) => CardsInHand.Add(card);
         public void RemoveCardFromHand(PlayableCard card) => CardsInHand.Remove(card);
+
+        /// <summary>The card joins the hand as a drawn card: its own drawn trigger, then the board's.</summary>
+        internal IEnumerator AddCardToHandAndTrigger(PlayableCard card)
+        {
+            AddCardToHand(card);
+            yield return GlobalTriggerHandler.Instance.TriggerCard(card, Trigger.Drawn);
+            yield return GlobalTriggerHandler.Instance.TriggerCardsOnBoard(Trigger.OtherCardDrawn, false, card);
+        }
         public IEnumerator PlayCardOnSlot(PlayableCard card, CardSlot slot)
         {
             RemoveCardFromHand(card);
@@ -186,7 +188,7 @@ namespace DiskCardGame
     public class GameColors : Singleton<GameColors>
     {
         public Color darkRed = new Color(0.5f, 0f, 0f), brownOrange = new Color(0.6f, 0.3f, 0.1f), glowRed = new Color(1f, 0.2f, 0.2f),
-            orange = new Color(1f, 0.5f, 0f), red = Color.red, darkBlue = new Color(0f, 0f, 0.5f), blue = Color.blue, glowSeafoam = new Color(0.4f, 1f, 0.8f);
+            orange = new Color(1f, 0.5f, 0f);
     }
 
     public class CardSpawner : Singleton<CardSpawner>
@@ -206,26 +208,12 @@ namespace DiskCardGame
         }
     }
 
-    public static class PlayerHandDraw
-    {
-        internal static IEnumerator AddCardToHandAndTrigger(this PlayerHand hand, PlayableCard card)
-        {
-            hand.AddCardToHand(card);
-            yield return GlobalTriggerHandler.Instance.TriggerCard(card, Trigger.Drawn);
-            yield return GlobalTriggerHandler.Instance.TriggerCardsOnBoard(Trigger.OtherCardDrawn, false, card);
-        }
-    }
-
+    /// <summary>The 3D stack of card backs beside a deck: only a picture of the deck's cards.</summary>
     public class CardPile : MonoBehaviour
     {
-        public int NumCards { get; private set; }
-        public void CreateCards(int numCards, float tilt = 0f) => NumCards += numCards;
-        public void MoveCardToPile(PlayableCard card, bool flipFaceDown, float delay, float duration) => NumCards++;
-        public GameObject Draw()
-        {
-            if (NumCards > 0) NumCards--;
-            return null;
-        }
+        public void CreateCards(int numCards, float tilt = 0f) { }
+        public void MoveCardToPile(PlayableCard card, bool flipFaceDown, float delay, float duration) { }
+        public GameObject Draw() => null;
     }
 
     public class CardDeck
@@ -262,7 +250,6 @@ namespace DiskCardGame
         public CardPile pile;
         public CardPile sidePile;
         public CardPile Pile => pile;
-        public CardPile SidePile => sidePile;
         protected override void Awake()
         {
             base.Awake();
@@ -281,26 +268,11 @@ namespace DiskCardGame
         public Type OpponentType { get; set; } = Type.Default;
         public List<PlayableCard> Queue { get; } = new List<PlayableCard>();
         public void ModifyQueuedCard(PlayableCard card) { }
-
-        /// <summary>Queued cards move onto their slots when those are empty, as at the start of the opponent's turn.</summary>
-        public IEnumerator PlayQueuedCards()
-        {
-            foreach (PlayableCard card in Queue.ToList())
-            {
-                if (card.QueuedSlot == null || card.QueuedSlot.Card != null) continue;
-                Queue.Remove(card);
-                CardSlot slot = card.QueuedSlot;
-                card.QueuedSlot = null;
-                yield return BoardManager.Instance.ResolveCardOnBoard(card, slot);
-            }
-        }
     }
 
     public class TurnManager : Singleton<TurnManager>
     {
         public Opponent Opponent { get; set; }
-        public bool IsPlayerTurn { get; private set; } = true;
-        public int TurnNumber { get; private set; } = 1;
 
         protected override void Awake()
         {
@@ -310,7 +282,6 @@ namespace DiskCardGame
 
         public IEnumerator DoUpkeepPhase(bool playerUpkeep)
         {
-            IsPlayerTurn = playerUpkeep;
             yield return GlobalTriggerHandler.Instance.TriggerCardsOnBoard(Trigger.UpkeepPhase, false, playerUpkeep);
         }
 
@@ -319,22 +290,19 @@ namespace DiskCardGame
         {
             yield return CustomTriggerFinder.TriggerOnBoard<IOnBellRung>(r => r.RespondsToBellRung(playerIsAttacker), r => r.OnBellRung(playerIsAttacker));
             foreach (CardSlot slot in BoardManager.Instance.GetSlots(playerIsAttacker))
-                if (slot.Card != null && slot.Card.Attack > 0 && !slot.Card.FaceDown)
+                if (slot.Card != null && !slot.Card.FaceDown)
                     yield return CombatPhaseManager.Instance.SlotAttackSlot(slot, slot.opposingSlot);
         }
 
         public IEnumerator DoTurnEnd(bool playerTurnEnd)
         {
             yield return GlobalTriggerHandler.Instance.TriggerCardsOnBoard(Trigger.TurnEnd, false, playerTurnEnd);
-            if (!playerTurnEnd) TurnNumber++;
         }
     }
 
     public class CombatPhaseManager : Singleton<CombatPhaseManager>
     {
-        public int DamageDealtThisPhase { get; private set; }
-
-        /// <summary>Strikes the card in the opposing slot; a missing or face-down card lets the damage through.</summary>
+        /// <summary>Strikes the card in the opposing slot; a missing or face-down card is not struck (the damage goes to the scales).</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public IEnumerator SlotAttackSlot(CardSlot attackingSlot, CardSlot opposingSlot, float waitAfter = 0f)
         {
@@ -344,26 +312,47 @@ namespace DiskCardGame
             PlayableCard target = opposingSlot.Card;
             if (target != null && !target.FaceDown)
                 yield return target.TakeDamage(attacker.Attack, attacker);
-            else
-                DamageDealtThisPhase += attacker.Attack;
         }
     }
 
     /// <summary>Calls the game's triggers on the cards' sigils and special abilities.</summary>
     public class GlobalTriggerHandler : Singleton<GlobalTriggerHandler>
     {
-        private static readonly Trigger[] OtherCardTriggers = { Trigger.OtherCardResolve, Trigger.OtherCardAssignedToSlot, Trigger.OtherCardDrawn };
+        private delegate bool Responds(TriggerReceiver r, object[] a);
+        private delegate IEnumerator Acts(TriggerReceiver r, object[] a);
+
+        /// <summary>Each trigger's question to a receiver and its call, with the trigger's arguments.</summary>
+        private static readonly Dictionary<Trigger, (Responds Responds, Acts On)> Calls = new Dictionary<Trigger, (Responds, Acts)>
+        {
+            [Trigger.ResolveOnBoard] = ((r, a) => r.RespondsToResolveOnBoard(), (r, a) => r.OnResolveOnBoard()),
+            [Trigger.OtherCardResolve] = ((r, a) => r.RespondsToOtherCardResolve((PlayableCard)a[0]), (r, a) => r.OnOtherCardResolve((PlayableCard)a[0])),
+            [Trigger.OtherCardAssignedToSlot] = ((r, a) => r.RespondsToOtherCardAssignedToSlot((PlayableCard)a[0]), (r, a) => r.OnOtherCardAssignedToSlot((PlayableCard)a[0])),
+            [Trigger.TurnEnd] = ((r, a) => r.RespondsToTurnEnd((bool)a[0]), (r, a) => r.OnTurnEnd((bool)a[0])),
+            [Trigger.UpkeepPhase] = ((r, a) => r.RespondsToUpkeep((bool)a[0]), (r, a) => r.OnUpkeep((bool)a[0])),
+            [Trigger.Die] = ((r, a) => r.RespondsToDie((bool)a[0], (PlayableCard)a[1]), (r, a) => r.OnDie((bool)a[0], (PlayableCard)a[1])),
+            [Trigger.OtherCardDie] = ((r, a) => r.RespondsToOtherCardDie((PlayableCard)a[0], (CardSlot)a[1], (bool)a[2], (PlayableCard)a[3]),
+                (r, a) => r.OnOtherCardDie((PlayableCard)a[0], (CardSlot)a[1], (bool)a[2], (PlayableCard)a[3])),
+            [Trigger.TakeDamage] = ((r, a) => r.RespondsToTakeDamage((PlayableCard)a[0]), (r, a) => r.OnTakeDamage((PlayableCard)a[0])),
+            [Trigger.OtherCardDealtDamage] = ((r, a) => r.RespondsToOtherCardDealtDamage((PlayableCard)a[0], (int)a[1], (PlayableCard)a[2]),
+                (r, a) => r.OnOtherCardDealtDamage((PlayableCard)a[0], (int)a[1], (PlayableCard)a[2])),
+            [Trigger.ActivatedAbility] = ((r, a) => r.RespondsToActivatedAbility((Ability)a[0]), (r, a) => r.OnActivatedAbility()),
+            [Trigger.Drawn] = ((r, a) => r.RespondsToDrawn(), (r, a) => r.OnDrawn()),
+            [Trigger.OtherCardDrawn] = ((r, a) => r.RespondsToOtherCardDrawn((PlayableCard)a[0]), (r, a) => r.OnOtherCardDrawn((PlayableCard)a[0])),
+        };
+
+        /// <summary>The argument that names the card an "other card" trigger tells of, which that trigger skips.</summary>
+        private static readonly Dictionary<Trigger, int> OtherCardArgument = new Dictionary<Trigger, int>
+        {
+            [Trigger.OtherCardResolve] = 0, [Trigger.OtherCardAssignedToSlot] = 0, [Trigger.OtherCardDrawn] = 0, [Trigger.OtherCardDealtDamage] = 2
+        };
 
         /// <summary>Every card on the board, the player's side first; "other card" triggers skip the card they tell of.</summary>
         public IEnumerator TriggerCardsOnBoard(Trigger trigger, bool triggerFacedown, params object[] otherArgs)
         {
-            object subject = otherArgs.Length > 0 ? otherArgs[0] : null;
-            if (trigger == Trigger.OtherCardDealtDamage) subject = otherArgs[2];
+            object subject = OtherCardArgument.TryGetValue(trigger, out int i) ? otherArgs[i] : null;
             foreach (PlayableCard card in BoardManager.Instance.CardsOnBoard)
-            {
-                if (!card.OnBoard || (ReferenceEquals(card, subject) && (OtherCardTriggers.Contains(trigger) || trigger == Trigger.OtherCardDealtDamage))) continue;
-                yield return TriggerCard(card, trigger, triggerFacedown, otherArgs);
-            }
+                if (card.OnBoard && !ReferenceEquals(card, subject))
+                    yield return TriggerCard(card, trigger, triggerFacedown, otherArgs);
         }
 
         public IEnumerator TriggerCard(PlayableCard card, Trigger trigger, params object[] args) => TriggerCard(card, trigger, false, args);
@@ -371,51 +360,12 @@ namespace DiskCardGame
         /// <summary>A face-down card's receivers answer only where the API's face-down rule lets them.</summary>
         public IEnumerator TriggerCard(PlayableCard card, Trigger trigger, bool triggerFacedown, object[] args)
         {
+            if (!Calls.TryGetValue(trigger, out var call)) yield break;
             foreach (TriggerReceiver r in card.TriggerHandler.Receivers)
             {
                 if (!r) continue;
                 if (card.FaceDown && !triggerFacedown && !(r is IActivateWhenFacedown f && f.ShouldTriggerWhenFaceDown(trigger, args))) continue;
-                if (Responds(r, trigger, args)) yield return On(r, trigger, args);
-            }
-        }
-
-        private static bool Responds(TriggerReceiver r, Trigger t, object[] a)
-        {
-            switch (t)
-            {
-                case Trigger.ResolveOnBoard: return r.RespondsToResolveOnBoard();
-                case Trigger.OtherCardResolve: return r.RespondsToOtherCardResolve((PlayableCard)a[0]);
-                case Trigger.OtherCardAssignedToSlot: return r.RespondsToOtherCardAssignedToSlot((PlayableCard)a[0]);
-                case Trigger.TurnEnd: return r.RespondsToTurnEnd((bool)a[0]);
-                case Trigger.UpkeepPhase: return r.RespondsToUpkeep((bool)a[0]);
-                case Trigger.Die: return r.RespondsToDie((bool)a[0], (PlayableCard)a[1]);
-                case Trigger.OtherCardDie: return r.RespondsToOtherCardDie((PlayableCard)a[0], (CardSlot)a[1], (bool)a[2], (PlayableCard)a[3]);
-                case Trigger.TakeDamage: return r.RespondsToTakeDamage((PlayableCard)a[0]);
-                case Trigger.OtherCardDealtDamage: return r.RespondsToOtherCardDealtDamage((PlayableCard)a[0], (int)a[1], (PlayableCard)a[2]);
-                case Trigger.ActivatedAbility: return r.RespondsToActivatedAbility((Ability)a[0]);
-                case Trigger.Drawn: return r.RespondsToDrawn();
-                case Trigger.OtherCardDrawn: return r.RespondsToOtherCardDrawn((PlayableCard)a[0]);
-                default: return false;
-            }
-        }
-
-        private static IEnumerator On(TriggerReceiver r, Trigger t, object[] a)
-        {
-            switch (t)
-            {
-                case Trigger.ResolveOnBoard: return r.OnResolveOnBoard();
-                case Trigger.OtherCardResolve: return r.OnOtherCardResolve((PlayableCard)a[0]);
-                case Trigger.OtherCardAssignedToSlot: return r.OnOtherCardAssignedToSlot((PlayableCard)a[0]);
-                case Trigger.TurnEnd: return r.OnTurnEnd((bool)a[0]);
-                case Trigger.UpkeepPhase: return r.OnUpkeep((bool)a[0]);
-                case Trigger.Die: return r.OnDie((bool)a[0], (PlayableCard)a[1]);
-                case Trigger.OtherCardDie: return r.OnOtherCardDie((PlayableCard)a[0], (CardSlot)a[1], (bool)a[2], (PlayableCard)a[3]);
-                case Trigger.TakeDamage: return r.OnTakeDamage((PlayableCard)a[0]);
-                case Trigger.OtherCardDealtDamage: return r.OnOtherCardDealtDamage((PlayableCard)a[0], (int)a[1], (PlayableCard)a[2]);
-                case Trigger.ActivatedAbility: return r.OnActivatedAbility();
-                case Trigger.Drawn: return r.OnDrawn();
-                case Trigger.OtherCardDrawn: return r.OnOtherCardDrawn((PlayableCard)a[0]);
-                default: return null;
+                if (call.Responds(r, args)) yield return call.On(r, args);
             }
         }
     }

@@ -42,7 +42,6 @@ namespace DiskCardGame
         public int cost;
         public int bonesCost;
         public int energyCost;
-        public List<GemType> gemsCost = new List<GemType>();
         public List<Ability> abilities = new List<Ability>();
         public List<SpecialTriggeredAbility> specialAbilities = new List<SpecialTriggeredAbility>();
         public SpecialStatIcon specialStatIcon;
@@ -55,14 +54,11 @@ namespace DiskCardGame
         public Sprite portraitTex;
         public Sprite alternatePortrait;
         public Sprite pixelPortrait;
-        public Texture titleGraphic;
         public EvolveParams evolveParams;
         public TailParams tailParams;
         public IceCubeParams iceCubeParams;
         public string defaultEvolutionName;
         public bool onePerDeck;
-        public bool hideAttackAndHealth;
-        public int cardComplexity;
         internal Dictionary<string, string> extendedProperties = new Dictionary<string, string>();
         internal Sprite emissivePortrait;
         internal string tailName, evolveName, iceCubeName;
@@ -75,23 +71,16 @@ namespace DiskCardGame
         public int BonesCost => Math.Max(0, bonesCost + mods.Sum(m => m.bonesCostAdjustment));
         public int EnergyCost => Math.Max(0, energyCost + mods.Sum(m => m.energyCostAdjustment));
         public List<Ability> Abilities => abilities.Concat(mods.SelectMany(m => m.abilities)).ToList();
-        public List<Ability> DefaultAbilities => abilities;
         public List<SpecialTriggeredAbility> SpecialAbilities => specialAbilities.Concat(mods.SelectMany(m => m.specialAbilities)).ToList();
-        public List<Trait> Traits => traits;
-        public string DisplayedNameEnglish => displayedName;
         public string DisplayedNameLocalized => mods.LastOrDefault(m => !string.IsNullOrEmpty(m.nameReplacement))?.nameReplacement ?? displayedName;
-        public bool Gemified => mods.Exists(m => m.gemify);
-        public bool IsPelt() => traits.Contains(Trait.Pelt);
 
         public bool HasAbility(Ability ability) => Abilities.Contains(ability);
         public bool HasTrait(Trait trait) => traits.Contains(trait);
         public bool IsOfTribe(Tribe tribe) => tribes.Contains(tribe);
-        public bool HasCardMetaCategory(CardMetaCategory c) => metaCategories.Contains(c);
 
         public object Clone()
         {
             var c = (CardInfo)CloneObject();
-            c.gemsCost = new List<GemType>(gemsCost);
             c.abilities = new List<Ability>(abilities);
             c.specialAbilities = new List<SpecialTriggeredAbility>(specialAbilities);
             c.tribes = new List<Tribe>(tribes);
@@ -117,12 +106,6 @@ namespace DiskCardGame
         public string nameReplacement;
         public string singletonId;
         public bool fromCardMerge;
-        public bool fromTotem;
-        public bool fromDuplicateMerge;
-        public bool sideDeckMod;
-        public bool nonCopyable;
-        public bool gemify;
-        public bool negateAllAbilities;
         public CardModificationInfo() { }
         public CardModificationInfo(int attackAdjustment, int healthAdjustment)
         {
@@ -149,8 +132,6 @@ namespace DiskCardGame
         public bool canStack;
         public bool opponentUsable;
         public bool activated;
-        public bool passive;
-        public bool conduit;
         public List<AbilityMetaCategory> metaCategories = new List<AbilityMetaCategory>();
         public DialogueEvent.LineSet abilityLearnedDialogue = new DialogueEvent.LineSet();
         public Sprite pixelIcon;
@@ -211,8 +192,6 @@ namespace DiskCardGame
             var rng = new System.Random(seed);
             return pool.OrderBy(c => rng.Next()).Take(count).Select(c => (CardInfo)c.Clone()).ToList();
         }
-
-        public static AbilityInfo GetAbilityInfo(Ability ability) => AbilitiesUtil.GetInfo(ability);
     }
 
     public static class ListExtensions
@@ -247,8 +226,6 @@ namespace DiskCardGame
             public int difficultyReq;
             public CardInfo replacement;
             public int minDifficulty;
-            public int maxDifficulty = 1000;
-            public int randomReplaceChance;
         }
         public bool regionSpecific;
         public int minDifficulty;
@@ -257,14 +234,11 @@ namespace DiskCardGame
         public List<Ability> redundantAbilities = new List<Ability>();
         public List<CardInfo> randomReplacementCards = new List<CardInfo>();
         public List<List<CardBlueprint>> turns = new List<List<CardBlueprint>>();
-        public List<string> unlockedCardPrerequisites = new List<string>();
     }
 
     public class RegionData : ScriptableObject
     {
         public List<EncounterBlueprintData> encounters = new List<EncounterBlueprintData>();
-        public List<EncounterBlueprintData> bosses = new List<EncounterBlueprintData>();
-        public List<Tribe> dominantTribes = new List<Tribe>();
     }
 
     /// <summary>The cards of a run's deck and the mods given to them.</summary>
@@ -272,7 +246,6 @@ namespace DiskCardGame
     {
         private readonly List<CardInfo> cards = new List<CardInfo>();
         public List<CardInfo> Cards => cards;
-        public List<CardInfo> CardInfos => cards;
         public void AddCard(CardInfo card) => cards.Add(card);
         public void RemoveCard(CardInfo card) => cards.Remove(card);
         public void ModifyCard(CardInfo card, CardModificationInfo mod) => card.Mods.Add(mod);

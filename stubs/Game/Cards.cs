@@ -8,16 +8,14 @@ using UnityEngine;
 
 namespace DiskCardGame
 {
+    /// <summary>The card's animations: only pictures, so they do nothing here.</summary>
     public class CardAnimationController : MonoBehaviour
     {
-        public int Effects { get; private set; }
-        public void StrongNegationEffect() => Effects++;
-        public void LightNegationEffect() => Effects++;
-        public void NegationEffect(bool strong = false) => Effects++;
-        public void PlayTransformAnimation() => Effects++;
-        public void PlayHitAnimation() => Effects++;
-        public void PlayAttackAnimation(bool attackPlayer, CardSlot targetSlot) => Effects++;
-        public void SetFaceDown(bool faceDown, bool immediate = false) { }
+        public void StrongNegationEffect() { }
+        public void LightNegationEffect() { }
+        public void NegationEffect(bool strong = false) { }
+        public void PlayTransformAnimation() { }
+        public void PlayAttackAnimation(bool attackPlayer, CardSlot targetSlot) { }
     }
 
     public class PlayableCardStatus
@@ -58,7 +56,6 @@ namespace DiskCardGame
         public bool FaceDown { get; private set; }
         public bool Dead { get; private set; }
         public bool OnBoard => Slot != null && Slot.Card == this && !Dead;
-        public bool InHand => PlayerHand.Instance != null && PlayerHand.Instance.CardsInHand.Contains(this);
 
         public override void SetInfo(CardInfo info)
         {
@@ -76,7 +73,6 @@ namespace DiskCardGame
         public List<SpecialTriggeredAbility> AllSpecialAbilities() =>
             Info.SpecialAbilities.Concat(temporaryMods.SelectMany(m => m.specialAbilities)).ToList();
         public bool HasAbility(Ability ability) => AllAbilities().Contains(ability);
-        public bool HasTrait(Trait trait) => Info.HasTrait(trait);
         public bool IsOfTribe(Tribe tribe) => Info.IsOfTribe(tribe);
 
         public int Attack => Math.Max(0, Info.Attack + temporaryMods.Sum(m => m.attackAdjustment));
@@ -99,21 +95,16 @@ namespace DiskCardGame
         internal void ResetBehaviours()
         {
             if (Info == null) return;
-            foreach (Ability a in AllAbilities().Distinct())
+            Attach(AllAbilities(), TriggerHandler.triggeredAbilities, AbilityBehaviour.TypeFor);
+            Attach(AllSpecialAbilities(), TriggerHandler.specialAbilities, SpecialCardBehaviour.TypeFor);
+        }
+
+        private void Attach<TId, TBehaviour>(IEnumerable<TId> ids, List<Tuple<TId, TBehaviour>> attached, Func<TId, Type> typeFor) where TBehaviour : TriggerReceiver
+        {
+            foreach (TId id in ids.Distinct())
             {
-                if (TriggerHandler.triggeredAbilities.Exists(t => t.Item1 == a)) continue;
-                Type type = AbilityBehaviour.TypeFor?.Invoke(a);
-                if (type == null) continue;
-                var b = (AbilityBehaviour)gameObject.AddComponent(type);
-                TriggerHandler.triggeredAbilities.Add(Tuple.Create(a, b));
-            }
-            foreach (SpecialTriggeredAbility s in AllSpecialAbilities().Distinct())
-            {
-                if (TriggerHandler.specialAbilities.Exists(t => t.Item1 == s)) continue;
-                Type type = SpecialCardBehaviour.TypeFor?.Invoke(s);
-                if (type == null) continue;
-                var b = (SpecialCardBehaviour)gameObject.AddComponent(type);
-                TriggerHandler.specialAbilities.Add(Tuple.Create(s, b));
+                Type type = attached.Exists(t => t.Item1.Equals(id)) ? null : typeFor?.Invoke(id);
+                if (type != null) attached.Add(Tuple.Create(id, (TBehaviour)gameObject.AddComponent(type)));
             }
         }
 
@@ -132,7 +123,6 @@ namespace DiskCardGame
         {
             if (damage <= 0 || Dead) yield break;
             Status.damageTaken += damage;
-            Anim.PlayHitAnimation();
             yield return GlobalTriggerHandler.Instance.TriggerCardsOnBoard(Trigger.OtherCardDealtDamage, false, attacker, damage, this);
             if (Health > 0)
                 yield return GlobalTriggerHandler.Instance.TriggerCard(this, Trigger.TakeDamage, attacker);

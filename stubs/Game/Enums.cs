@@ -30,8 +30,6 @@ namespace DiskCardGame
 
     public enum MixerGroup { None, TableObjectsSFX, CardPaperSFX, GBCSFX }
 
-    public enum GemType { Green, Orange, Blue }
-
     public enum Trigger
     {
         None, ResolveOnBoard, OtherCardResolve, OtherCardAssignedToSlot, TurnEnd, UpkeepPhase, Die, OtherCardDie, PreDeathAnimation,

@@ -55,7 +55,6 @@ namespace DiskCardGame
     public class CardMergeSequencer : MonoBehaviour
     {
         public SelectCardFromDeckSlot hostSlot;
-        public SelectCardFromDeckSlot sacrificeSlot;
 
         /// <summary>The sacrifice stone's merge: the sacrifice's sigils go onto the host in the run deck.</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -75,14 +74,12 @@ namespace DiskCardGame
             base.Awake();
             cardMerger = gameObject.AddComponent<CardMergeSequencer>();
             cardMerger.hostSlot = new GameObject("HostSlot").AddComponent<SelectCardFromDeckSlot>();
-            cardMerger.sacrificeSlot = new GameObject("SacrificeSlot").AddComponent<SelectCardFromDeckSlot>();
         }
     }
 
     public class DialogueEvent
     {
         public enum Speaker { Single, Leshy, Stoat, Bonelord }
-        public enum MaxRepeatsBehaviour { RandomDefinedRepeat, RepeatLastRepeat }
 
         public class Line
         {
@@ -100,10 +97,8 @@ namespace DiskCardGame
         }
 
         public string id;
-        public List<Speaker> speakers = new List<Speaker>();
         public List<Line> mainLines = new List<Line>();
         public List<LineSet> repeatLines = new List<LineSet>();
-        public MaxRepeatsBehaviour maxRepeatsBehaviour;
     }
 
     /// <summary>Shows dialogue: every line played is kept, in order, with the event it came from.</summary>
@@ -133,21 +128,11 @@ namespace DiskCardGame
                 if (!old.components.Any(c => c is BepInEx.BaseUnityPlugin)) UnityEngine.Object.Destroy(old);
             RunState.Run = new RunState();
             SaveManager.SaveFile = new SaveFile();
-            var table = new GameObject("GameTable");
             foreach (Type t in new[] { typeof(Part1GameFlowManager), typeof(GlobalTriggerHandler), typeof(BoardManager3D), typeof(PlayerHand3D), typeof(CardDrawPiles3D),
                 typeof(TurnManager), typeof(CombatPhaseManager), typeof(CardSpawner), typeof(ViewManager), typeof(TextDisplayer), typeof(CameraEffects),
                 typeof(TableVisualEffectsManager), typeof(CurrencyBowl), typeof(GameColors), typeof(CardStatBoostSequencer), typeof(SpecialNodeHandler),
                 typeof(AudioController) })
                 new GameObject(t.Name).AddComponent(t);
-        }
-    }
-
-    public static class CustomCoroutine
-    {
-        public static IEnumerator WaitThenExecute(float wait, Action action, bool unscaledTime = false)
-        {
-            action();
-            yield break;
         }
     }
 }
@@ -176,7 +161,6 @@ public class AudioController : DiskCardGame.ManagedBehaviour
     public List<AudioClip> SFX = new List<AudioClip>();
     public List<AudioClip> Loops = new List<AudioClip>();
     public List<AudioSource> loopSources = new List<AudioSource>();
-    public List<string> Played { get; } = new List<string>();
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     private void Awake()
@@ -185,16 +169,9 @@ public class AudioController : DiskCardGame.ManagedBehaviour
         if (loopSources.Count == 0) { loopSources.Add(gameObject.AddComponent<AudioSource>()); loopSources.Add(gameObject.AddComponent<AudioSource>()); }
     }
 
-    public AudioSource PlaySound2D(string soundId, DiskCardGame.MixerGroup group = DiskCardGame.MixerGroup.None, float volume = 1f, float skipToTime = 0f, object pitch = null, object repetition = null, object randomization = null, object distortion = null, bool looping = false)
-    {
-        Played.Add(soundId);
-        return null;
-    }
-    public AudioSource PlaySound3D(string soundId, DiskCardGame.MixerGroup group, Vector3 position, float volume = 1f, float skipToTime = 0f, object pitch = null, object repetition = null, object randomization = null, object distortion = null, bool looping = false)
-    {
-        Played.Add(soundId);
-        return null;
-    }
+    /// <summary>Sounds are not played here.</summary>
+    public AudioSource PlaySound2D(string soundId, DiskCardGame.MixerGroup group = DiskCardGame.MixerGroup.None, float volume = 1f, float skipToTime = 0f, object pitch = null, object repetition = null, object randomization = null, object distortion = null, bool looping = false) => null;
+    public AudioSource PlaySound3D(string soundId, DiskCardGame.MixerGroup group, Vector3 position, float volume = 1f, float skipToTime = 0f, object pitch = null, object repetition = null, object randomization = null, object distortion = null, bool looping = false) => null;
     public void SetLoopAndPlay(string loopName, int sourceIndex = 0, bool restartLoop = true, bool fadeIn = false) => loopSources[sourceIndex].clip = Loops.Find(c => c.name == loopName);
     public void SetLoopVolume(float volume, float duration, int sourceIndex = 0, bool stopLoopOnFadeOut = false) => loopSources[sourceIndex].volume = volume;
     public void SetLoopVolumeImmediate(float volume, int sourceIndex = 0) => loopSources[sourceIndex].volume = volume;

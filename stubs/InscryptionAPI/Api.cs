@@ -22,15 +22,11 @@ namespace InscryptionAPI.Dialogue
 
     public static class DialogueManager
     {
-        public static List<DialogueEvent> CustomDialogue { get; } = new List<DialogueEvent>();
-
         /// <summary>Adds (or replaces) the event with this id among the game's dialogue.</summary>
         public static DialogueEvent Add(string pluginGUID, DialogueEvent dialogueEvent)
         {
             DialogueDataUtil.Events.RemoveAll(e => e.id == dialogueEvent.id);
             DialogueDataUtil.Events.Add(dialogueEvent);
-            CustomDialogue.RemoveAll(e => e.id == dialogueEvent.id);
-            CustomDialogue.Add(dialogueEvent);
             return dialogueEvent;
         }
 
@@ -39,7 +35,6 @@ namespace InscryptionAPI.Dialogue
             var e = new DialogueEvent
             {
                 id = name,
-                speakers = new List<DialogueEvent.Speaker> { DialogueEvent.Speaker.Single },
                 mainLines = mainLines.Select(l => l.ToLine()).ToList(),
                 repeatLines = (repeatLines ?? new List<List<CustomLine>>()).Select(s => new DialogueEvent.LineSet(s.Select(l => l.ToLine()).ToList())).ToList()
             };

@@ -92,16 +92,6 @@ namespace InscryptionAPI.Card
             AbilitiesUtil.AllData.Add(info);
             return info;
         }
-
-        /// <summary>The list the game sees, after every mod's changes.</summary>
-        public static List<FullAbility> ModifiedList()
-        {
-            List<FullAbility> list = new List<FullAbility>(AllAbilities);
-            if (ModifyAbilityList != null)
-                foreach (Func<List<FullAbility>, List<FullAbility>> f in ModifyAbilityList.GetInvocationList())
-                    list = f(list);
-            return list;
-        }
     }
 
     public static class SpecialTriggeredAbilityManager
@@ -170,23 +160,6 @@ namespace InscryptionAPI.Card
         public static CardInfo SetOnePerDeck(this CardInfo info, bool onePerDeck = true)
         {
             info.onePerDeck = onePerDeck;
-            return info;
-        }
-        public static CardInfo SetBloodCost(this CardInfo info, int? bloodCost = null)
-        {
-            info.cost = bloodCost ?? 0;
-            return info;
-        }
-        public static CardInfo SetBonesCost(this CardInfo info, int? bonesCost = null)
-        {
-            info.bonesCost = bonesCost ?? 0;
-            return info;
-        }
-        public static CardInfo SetCosts(this CardInfo info, int? bloodCost = null, int? bonesCost = null, int? energyCost = null)
-        {
-            info.cost = bloodCost ?? 0;
-            info.bonesCost = bonesCost ?? 0;
-            info.energyCost = energyCost ?? 0;
             return info;
         }
 

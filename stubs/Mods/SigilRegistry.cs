@@ -14,8 +14,8 @@ namespace Stubs
         /// <summary>Each class of the namespace with a static "ability" field gets a new ability or special ability id.</summary>
         internal static void RegisterAll(string guid, string ns)
         {
-            var blank = new Texture2D(1, 1);
-            foreach (Type t in typeof(SigilRegistry).Assembly.GetTypes().Where(t => t.Namespace == ns || t.DeclaringType?.Namespace == ns))
+            var blank = new Texture2D(1, 1, TextureFormat.RGBA32, false);
+            foreach (Type t in typeof(SigilRegistry).Assembly.GetTypes().Where(t => t.Namespace == ns))
             {
                 FieldInfo field = t.GetField("ability", BindingFlags.Public | BindingFlags.Static);
                 if (field == null) continue;
