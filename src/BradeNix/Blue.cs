@@ -1,7 +1,13 @@
+using BepInEx;
 using DiskCardGame;
 using InscryptionAPI.Card;
+using InscryptionAPI.Guid;
+using InscryptionAPI.Triggers;
 using System.Collections.Generic;
+using UnityEngine;
 using InscryptionAPI.TalkingCards;
+using InscryptionAPI.TalkingCards.Create;
+using InscryptionAPI.Helpers;
 
 namespace BradeNix
 {

@@ -1,5 +1,8 @@
+using BepInEx;
+using HarmonyLib;
 using DiskCardGame;
 using InscryptionAPI.TalkingCards;
+using System;
 using System.Collections.Generic;
 using SauriaCardsMain;
 using InscryptionAPI.TalkingCards.Create;

@@ -1,4 +1,11 @@
+using BepInEx;
+using HarmonyLib;
 using DiskCardGame;
+using InscryptionAPI.TalkingCards;
+using SauriaCardsMain;
+using InscryptionAPI.TalkingCards.Create;
+using UnityEngine;
+using SauriaSigils;
 
 namespace BradeNix
 {

@@ -3,8 +3,10 @@ using SauriaSigils;
 using NevernamedsSigils;
 using DiskCardGame;
 using InscryptionAPI.Card;
+using SauriaCardsMain;
 using UnityEngine;
 using InscryptionAPI.TalkingCards;
+using BepInEx;
 using static InscryptionAPI.Card.SpecialTriggeredAbilityManager;
 
 

@@ -1,3 +1,5 @@
+using InscryptionAPI.Dialogue;
+using SauriaSigils;
 using static SauriaSigils.DialogueEventGenerator;
 
 namespace BradeNix

@@ -4,6 +4,7 @@ using DiskCardGame;
 using UnityEngine;
 using System.Collections.Generic;
 using static SauriaCardsMain.Tools;
+using BepInEx.Logging;
 
 namespace BradeNix
 {

@@ -1,4 +1,9 @@
 using DiskCardGame;
+using Pixelplacement;
+using SauriaSigils;
+using UnityEngine;
+using BradeNix;
+using SauriaCardsSpec;
 
 namespace BradeNix
 {

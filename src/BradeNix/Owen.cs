@@ -1,7 +1,11 @@
+using BepInEx;
 using DiskCardGame;
 using InscryptionAPI.Card;
+using InscryptionAPI.Helpers;
 using InscryptionAPI.TalkingCards;
+using InscryptionAPI.TalkingCards.Create;
 using System.Collections.Generic;
+using UnityEngine;
 namespace BradeNix
 {
     /// <summary>

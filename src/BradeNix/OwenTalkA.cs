@@ -2,6 +2,7 @@ using InscryptionAPI.TalkingCards;
 using DiskCardGame;
 using UnityEngine;
 using System.Collections.Generic;
+using InscryptionAPI.Dialogue;
 using InscryptionAPI.TalkingCards.Create;
 using SauriaCardsMain;
 using SauriaSigils;

@@ -1,4 +1,5 @@
 using UnityEngine;
+using InscryptionAPI.Card;
 using SauriaSigils;
 using DiskCardGame;
 using SauriaCardsSpec;

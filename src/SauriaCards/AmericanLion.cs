@@ -1,7 +1,11 @@
 using System.Collections.Generic;
 using DiskCardGame;
+using HarmonyLib;
+using SauriaCardsMain;
+using SauriaSigilsAch;
 using SauriaSigils;
 using NevernamedsSigils;
+using AllTheSigils;
 using InscryptionAPI.Card;
 
 namespace SauriaCards

@@ -1,5 +1,8 @@
 using System.Collections.Generic;
 using DiskCardGame;
+using HarmonyLib;
+using SauriaCardsMain;
+using SauriaSigilsAch;
 using SauriaSigils;
 
 namespace SauriaCards

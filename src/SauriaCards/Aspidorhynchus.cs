@@ -1,3 +1,4 @@
+using BundleOfTotems;
 using DiskCardGame;
 using SauriaCardsMain;
 using SauriaSigils;

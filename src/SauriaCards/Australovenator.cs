@@ -2,6 +2,7 @@ using DiskCardGame;
 using UnityEngine;
 using System.Collections.Generic;
 using InscryptionAPI.Card;
+using InscryptionAPI.Dialogue;
 
 namespace SauriaCards
 {

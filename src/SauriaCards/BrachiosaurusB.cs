@@ -1,5 +1,6 @@
 using DiskCardGame;
 using SauriaCardsSpec;
+using InscryptionAPI.Card;
 using SauriaSigils;
 using System.Collections.Generic;
 using UnityEngine;

@@ -1,8 +1,11 @@
 using SauriaSigils;
 using static DiskCardGame.CardMetaCategory;
+using UnityEngine;
 using System.Collections.Generic;
 using DiskCardGame;
 using SauriaCardsMain;
+using NevernamedsSigils;
+using AllTheSigils;
 using SauriaCardsSpec;
 using InscryptionAPI.Card;
 

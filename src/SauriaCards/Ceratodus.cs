@@ -1,4 +1,5 @@
 using DiskCardGame;
+using InscryptionAPI.Card;
 using SauriaSigils;
 using System.Collections.Generic;
 using UnityEngine;

@@ -1,7 +1,12 @@
 using System.Collections.Generic;
 using UnityEngine;
 using DiskCardGame;
+using InscryptionAPI.Card;
+using BepInEx;
+using HarmonyLib;
+using SauriaCardsMain;
 using SauriaSigils;
+using AllTheSigils;
 
 namespace SauriaCards
 {

@@ -1,8 +1,10 @@
 using SauriaSigils;
 using static DiskCardGame.CardMetaCategory;
+using UnityEngine;
 using System.Collections.Generic;
 using DiskCardGame;
 using SauriaCardsMain;
+using NevernamedsSigils;
 
 namespace SauriaCards
 {

@@ -1,8 +1,10 @@
+using AllTheSigils;
 using DiskCardGame;
 using System.Collections.Generic;
 using UnityEngine;
 using SauriaCardsMain;
 using SauriaSigils;
+using NevernamedsSigils;
 
 namespace SauriaCards
 {

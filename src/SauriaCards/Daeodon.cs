@@ -1,3 +1,4 @@
+using AllTheSigils;
 using DiskCardGame;
 using System.Collections.Generic;
 using UnityEngine;

@@ -1,7 +1,10 @@
 using AllTheSigils;
+using BepInEx;
 using DiskCardGame;
+using InscryptionAPI;
 using InscryptionAPI.Card;
 using SauriaCardsMain;
+using SauriaCardsSpec;
 using SauriaSigils;
 using System.Collections.Generic;
 using UnityEngine;

@@ -1,9 +1,11 @@
 using SauriaSigils;
 using static DiskCardGame.CardMetaCategory;
+using UnityEngine;
 using System.Collections.Generic;
 using DiskCardGame;
 using SauriaCardsMain;
 using AllTheSigils;
+using NevernamedsSigils;
 
 namespace SauriaCards
 {

@@ -1,3 +1,4 @@
+using AllTheSigils;
 using DiskCardGame;
 using System.Collections.Generic;
 using UnityEngine;
@@ -5,6 +6,7 @@ using InscryptionAPI.Card;
 using SauriaCardsMain;
 using NevernamedsSigils;
 using SauriaSigils;
+using SauriaCardsSpec;
 
 namespace SauriaCards
 {

@@ -3,6 +3,8 @@ using DiskCardGame;
 using System.Collections.Generic;
 using UnityEngine;
 using SauriaCardsMain;
+using NevernamedsSigils;
+using SauriaSigils;
 using SauriaCardsSpec;
 
 namespace SauriaCards

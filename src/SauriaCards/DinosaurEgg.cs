@@ -1,5 +1,8 @@
 using System.Collections.Generic;
+using System.Linq;
 using DiskCardGame;
+using InscryptionAPI.Card;
+using SauriaCards;
 using SauriaCardsSpec;
 using SauriaSigils;
 using UnityEngine;

@@ -3,6 +3,7 @@ using DiskCardGame;
 using InscryptionAPI.Card;
 using NevernamedsSigils;
 using SauriaCardsSpec;
+using SauriaCards;
 using SauriaSigils;
 using UnityEngine;
 namespace SauriaCards;

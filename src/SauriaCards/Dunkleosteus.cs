@@ -1,5 +1,7 @@
 using System.Collections.Generic;
+using System.Linq;
 using AllTheSigils;
+using BundleOfTotems;
 using DiskCardGame;
 using InscryptionAPI.Card;
 using NevernamedsSigils;

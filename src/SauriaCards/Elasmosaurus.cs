@@ -1,5 +1,7 @@
 using System.Collections.Generic;
+using BundleOfTotems;
 using DiskCardGame;
+using InscryptionAPI.Card;
 using NevernamedsSigils;
 using SauriaSigils;
 using UnityEngine;

@@ -1,6 +1,9 @@
 using System.Collections.Generic;
+using InscryptionAPI.Guid;
 using DiskCardGame;
 using InscryptionAPI.Card;
+using InscryptionAPI.Dialogue;
+using Pixelplacement;
 using UnityEngine;
 
 namespace SauriaCards

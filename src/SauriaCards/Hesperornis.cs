@@ -1,5 +1,9 @@
 using System.Collections.Generic;
+using InscryptionAPI.Guid;
 using DiskCardGame;
+using InscryptionAPI.Card;
+using InscryptionAPI.Dialogue;
+using Pixelplacement;
 using NevernamedsSigils;
 using UnityEngine;
 

@@ -1,6 +1,9 @@
 using System.Collections.Generic;
 using InscryptionAPI.Card;
+using InscryptionAPI.Guid;
 using DiskCardGame;
+using InscryptionAPI.Dialogue;
+using Pixelplacement;
 using NevernamedsSigils;
 using UnityEngine;
 

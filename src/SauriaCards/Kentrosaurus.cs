@@ -2,6 +2,7 @@ using DiskCardGame;
 using SauriaSigils;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 
 namespace SauriaCards

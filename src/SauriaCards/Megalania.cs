@@ -1,6 +1,10 @@
 using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
 using DiskCardGame;
+using InscryptionAPI.Card;
 using SauriaSigils;
+using NevernamedsSigils;
 using AllTheSigils;
 using SauriaCardsMain;
 

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using DiskCardGame;
+using SauriaSigils;
 using static SauriaSigils.SigilSetupUtility;
 using NevernamedsSigils;
 using SauriaCardsMain;

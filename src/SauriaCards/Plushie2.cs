@@ -1,4 +1,6 @@
+using AllTheSigils;
 using DiskCardGame;
+using HarmonyLib;
 using InscryptionAPI.Card;
 using SauriaSigils;
 using System.Collections.Generic;

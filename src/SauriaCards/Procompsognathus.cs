@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using DiskCardGame;
+using SauriaSigils;
 using static SauriaSigils.SigilSetupUtility;
+using NevernamedsSigils;
 using SauriaCardsMain;
 using AllTheSigils;
 namespace SauriaCards

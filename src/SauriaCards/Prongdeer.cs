@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using DiskCardGame;
 using SauriaSigils;
 using static SauriaSigils.SigilSetupUtility;
+using NevernamedsSigils;
 using SauriaCardsMain;
 namespace SauriaCards
 {

@@ -1,8 +1,10 @@
 using System.Collections.Generic;
 using DiskCardGame;
+using SauriaSigils;
 using static SauriaSigils.SigilSetupUtility;
 using NevernamedsSigils;
 using SauriaCardsMain;
+using SauriaCardsSpec;
 using InscryptionAPI.Card;
 namespace SauriaCards
 {

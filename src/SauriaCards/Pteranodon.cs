@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using DiskCardGame;
+using SauriaSigils;
 using InscryptionAPI.Card;
 using static SauriaSigils.SigilSetupUtility;
 using NevernamedsSigils;

@@ -1,4 +1,6 @@
+using BepInEx;
 using DiskCardGame;
+using InscryptionAPI;
 using InscryptionAPI.Card;
 using System.Collections.Generic;
 using UnityEngine;

@@ -1,5 +1,9 @@
+using BepInEx;
 using DiskCardGame;
+using InscryptionAPI;
+using InscryptionAPI.Card;
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 
 namespace SauriaCards

@@ -1,4 +1,7 @@
+using BepInEx;
 using DiskCardGame;
+using InscryptionAPI;
+using InscryptionAPI.Card;
 using System.Collections.Generic;
 using UnityEngine;
 

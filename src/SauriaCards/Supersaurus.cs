@@ -1,7 +1,12 @@
+using InscryptionAPI.Card;
+using AllTheSigils;
 using SauriaSigils;
+using Pixelplacement;
+using UnityEngine;
 using DiskCardGame;
 using System.Collections.Generic;
 using NevernamedsSigils;
+using SauriaCards;
 using static SauriaCardsMain.Tools;
 
 namespace SauriaCards

@@ -1,8 +1,10 @@
 using InscryptionAPI.Card;
 using SauriaSigils;
 using AllTheSigils;
+using UnityEngine;
 using DiskCardGame;
 using System.Collections.Generic;
+using NevernamedsSigils;
 using static SauriaCardsMain.Tools;
 
 namespace SauriaCards

@@ -1,7 +1,9 @@
 using DiskCardGame;
+using InscryptionAPI.Card;
 using System.Collections.Generic;
 using UnityEngine;
 using static SauriaSigils.SigilSetupUtility;
+using SauriaSigils;
 using NevernamedsSigils;
 using static BundleOfTotems.Plugin;
 

@@ -1,6 +1,7 @@
 using DiskCardGame;
 using SauriaCardsMain;
 using System.Collections.Generic;
+using SauriaCardsSpec;
 using SauriaSigils;
 using InscryptionAPI.Card;
 

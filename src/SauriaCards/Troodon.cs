@@ -2,6 +2,7 @@ using DiskCardGame;
 using SauriaCardsMain;
 using System.Collections.Generic;
 using SauriaSigils;
+using SauriaCardsSpec;
 using InscryptionAPI.Card;
 
 namespace SauriaCards

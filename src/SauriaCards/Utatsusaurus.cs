@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using DiskCardGame;
+using InscryptionAPI.Card;
 using SauriaSigils;
 using UnityEngine;
 

@@ -2,7 +2,11 @@ using System.Collections.Generic;
 using UnityEngine;
 using DiskCardGame;
 using InscryptionAPI.Card;
+using BepInEx;
+using HarmonyLib;
+using SauriaCardsMain;
 using SauriaSigils;
+using NevernamedsSigils;
 
 namespace SauriaCards
 {

@@ -1,5 +1,8 @@
 using AllTheSigils;
+using BepInEx;
 using DiskCardGame;
+using InscryptionAPI;
+using InscryptionAPI.Card;
 using System.Collections.Generic;
 using UnityEngine;
 

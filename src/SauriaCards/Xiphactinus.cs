@@ -1,6 +1,10 @@
 using System.Collections.Generic;
 using UnityEngine;
 using DiskCardGame;
+using InscryptionAPI.Card;
+using BepInEx;
+using HarmonyLib;
+using SauriaCardsMain;
 using SauriaSigils;
 using AllTheSigils;
 

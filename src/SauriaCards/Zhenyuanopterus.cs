@@ -2,7 +2,12 @@ using System.Collections.Generic;
 using UnityEngine;
 using DiskCardGame;
 using InscryptionAPI.Card;
+using BepInEx;
+using HarmonyLib;
+using SauriaCardsMain;
 using SauriaSigils;
+using NevernamedsSigils;
+using AllTheSigils;
 
 namespace SauriaCards
 {

@@ -1,6 +1,10 @@
 using System.Collections;
+using System.Collections.Generic;
 using DiskCardGame;
 using HarmonyLib;
+using UnityEngine;
+using SauriaSigils;
+using SauriaCardsSpec;
 using InscryptionAPI.Card;
 
 namespace SauriaCardsMain

@@ -1,4 +1,8 @@
+using System.Runtime.CompilerServices;
+using UnityEngine;
 using DiskCardGame;
+using InscryptionAPI.Dialogue;
+using InscryptionAPI;
 using InscryptionAPI.Card;
 using HarmonyLib;
 using NevernamedsSigils;

@@ -1,5 +1,6 @@
 using DiskCardGame;
 using InscryptionAPI.Card;
+using Pixelplacement;
 using HarmonyLib;
 using SauriaSigils;
 using System;

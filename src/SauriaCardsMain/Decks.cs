@@ -1,7 +1,12 @@
+using BepInEx;
 using SauriaSigilsAch;
 using UnityEngine;
+using HarmonyLib;
+using Pixelplacement;
 using DiskCardGame;
 using System.Collections.Generic;
+using InscryptionAPI.Card;
+using InscryptionAPI.Guid;
 using InscryptionAPI.Ascension;
 using InscryptionAPI.Helpers;
 

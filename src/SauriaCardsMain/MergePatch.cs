@@ -1,5 +1,7 @@
 using DiskCardGame;
+using System;
 using System.Collections.Generic;
+using System.Linq;
 using InscryptionAPI.Card;
 
 namespace SauriaCardsMain

@@ -1,7 +1,10 @@
 using Infiniscryption.PackManagement;
+using System;
 using System.Collections.Generic;
 using BepInEx.Bootstrap;
+using HarmonyLib;
 using DiskCardGame;
+using SauriaSigils;
 
 namespace SauriaCardsMain
 {

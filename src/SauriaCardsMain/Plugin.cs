@@ -3,12 +3,18 @@ using System.Reflection;
 using UnityEngine;
 using DiskCardGame;
 using System.Collections.Generic;
+using Pixelplacement;
+using System.Linq;
 using HarmonyLib;
+using BepInEx.Bootstrap;
 using InscryptionAPI.Card;
 using SauriaCards;
 using SauriaRareCards;
+using SauriaCardsMain;
 using SauriaCardsSpec;
+using SauriaSigils;
 using SauriaSigilsAch;
+using static SauriaCardsMain.Tools;
 
 namespace SauriaCardsMain
 {

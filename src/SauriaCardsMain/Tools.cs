@@ -4,11 +4,17 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using System.Linq;
+using InscryptionAPI.TalkingCards;
 using InscryptionAPI.TalkingCards.Create;
 using UnityEngine;
 using SauriaSigils;
+using InscryptionAPI.Helpers;
 using HarmonyLib;
 using System.Collections;
+using NevernamedsSigils;
+using AllTheSigils;
+using SauriaCardsMain;
 
 namespace SauriaCardsMain
 {

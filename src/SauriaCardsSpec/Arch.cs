@@ -5,6 +5,7 @@ using InscryptionAPI.Dialogue;
 using SauriaSigils;
 using System.Collections;
 using System.Collections.Generic;
+using UnityEngine;
 
 namespace SauriaCardsSpec
 {

@@ -1,3 +1,5 @@
+using AllTheSigils;
+using BepInEx;
 using DiskCardGame;
 using InscryptionAPI.Card;
 using InscryptionAPI.Dialogue;

@@ -3,6 +3,7 @@ using InscryptionAPI.Card;
 using SauriaSigils;
 using System.Collections;
 using System.Collections.Generic;
+using UnityEngine;
 
 namespace SauriaCardsSpec
 {

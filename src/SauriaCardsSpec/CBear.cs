@@ -5,6 +5,7 @@ using InscryptionAPI.Dialogue;
 using DiskCardGame;
 using System.Collections;
 using Pixelplacement;
+using InscryptionAPI.Triggers;
 using SauriaSigils;
 using UnityEngine;
 

@@ -1,8 +1,10 @@
+using AllTheSigils;
 using DiskCardGame;
 using System.Collections;
 using System.Collections.Generic;
 
 using InscryptionAPI.Card;
+using BepInEx;
 using InscryptionAPI.Dialogue;
 using SauriaSigils;
 using InscryptionAPI.Triggers;

@@ -3,6 +3,7 @@ using InscryptionAPI.Card;
 using InscryptionAPI.Dialogue;
 using System.Collections;
 using System.Collections.Generic;
+using UnityEngine;
 using SauriaSigils;
 
 namespace SauriaCardsSpec {

@@ -1,8 +1,10 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using DiskCardGame;
 using SauriaSigils;
 using InscryptionAPI.Card;
+using InscryptionAPI.Dialogue;
 
 namespace SauriaCardsSpec
 {

@@ -1,5 +1,6 @@
 using DiskCardGame;
 using InscryptionAPI.Card;
+using UnityEngine;
 using SauriaSigilsAch;
 using SauriaSigils;
 

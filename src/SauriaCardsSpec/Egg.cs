@@ -1,4 +1,5 @@
 using DiskCardGame;
+using InscryptionAPI;
 using InscryptionAPI.Card;
 using System.Collections;
 using System.Collections.Generic;

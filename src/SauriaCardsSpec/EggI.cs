@@ -3,6 +3,7 @@ using InscryptionAPI.Card;
 using InscryptionAPI.Dialogue;
 using SauriaSigils;
 using System.Collections.Generic;
+using UnityEngine;
 
 namespace SauriaCardsSpec
 {

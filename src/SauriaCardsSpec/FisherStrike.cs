@@ -5,6 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using SauriaCardsMain;
+using BepInEx.Logging;
 
 namespace SauriaCardsSpec
 {

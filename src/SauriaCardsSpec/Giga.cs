@@ -1,8 +1,13 @@
+using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
 using InscryptionAPI.Card;
 using DiskCardGame;
 using SauriaSigils;
+using Pixelplacement;
+using System.Runtime.CompilerServices;
 using InscryptionAPI.Dialogue;
 
 namespace SauriaCardsSpec

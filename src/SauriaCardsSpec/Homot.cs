@@ -1,10 +1,33 @@
 using System.Collections.Generic;
 using DiskCardGame;
 using UnityEngine;
+using InscryptionAPI;
 using InscryptionAPI.Card;
+using InscryptionAPI.Helpers;
+using InscryptionAPI.Guid;
+using InscryptionAPI.Ascension;
 using SauriaSigils;
 using InscryptionAPI.Dialogue;
 using System.Collections;
+using InscryptionAPI.Encounters;
+using BepInEx;
+using BepInEx.Logging;
+using InscryptionAPI.Card;
+using UnityEngine;
+using DiskCardGame;
+using Pixelplacement;
+using InscryptionAPI.Dialogue;
+using HarmonyLib;
+using InscryptionAPI;
+using InscryptionAPI.Card;
+using Pixelplacement;
+using System.Collections.Generic;
+using InscryptionAPI.Card;
+using InscryptionAPI;
+using UnityEngine;
+using InscryptionAPI.Encounters;
+using DiskCardGame;
+using BepInEx;
 
 namespace SauriaCardsSpec
 {

@@ -5,6 +5,7 @@ using InscryptionAPI.Card;
 using InscryptionAPI.Dialogue;
 using InscryptionAPI.Triggers;
 using SauriaSigils;
+using UnityEngine;
 
 namespace SauriaCardsSpec
 {

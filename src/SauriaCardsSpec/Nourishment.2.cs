@@ -1,6 +1,14 @@
+using System;
 using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
 using DiskCardGame;
+using InscryptionAPI.Card;
+using InscryptionAPI.Dialogue;
+using SauriaCardsMain;
 using SauriaSigils;
+using SauriaSigilsAch;
+using UnityEngine;
 
 namespace SauriaCardsSpec
 {

@@ -1,6 +1,9 @@
+using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using DiskCardGame;
+using HarmonyLib;
 using InscryptionAPI.Card;
 using UnityEngine;
 using SauriaCardsMain;

@@ -1,5 +1,7 @@
 using DiskCardGame;
 using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
 using SauriaCardsMain;
 using InscryptionAPI.Card;
 using SauriaSigils;

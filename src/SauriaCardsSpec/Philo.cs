@@ -2,10 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Collections;
 using DiskCardGame;
+using HarmonyLib;
+using UnityEngine;
 using InscryptionAPI.Card;
 using static SauriaSigils.Util;
 using InscryptionAPI.Dialogue;
 using SauriaSigils;
+using SauriaCardsMain;
 namespace SauriaCardsSpec
 {
     /// <summary>

@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using SauriaSigils;
+using UnityEngine;
 using DiskCardGame;
 using InscryptionAPI.Card;
 using InscryptionAPI.Dialogue;

@@ -2,6 +2,7 @@ using AllTheSigils;
 using DiskCardGame;
 using InscryptionAPI.Card;
 using InscryptionAPI.Dialogue;
+using NevernamedsSigils;
 using SauriaSigils;
 using System.Collections;
 using System.Collections.Generic;

@@ -1,6 +1,7 @@
 using DiskCardGame;
 using InscryptionAPI.Card;
 using System.Collections.Generic;
+using UnityEngine;
 using SauriaSigilsAch;
 using SauriaSigils;
 

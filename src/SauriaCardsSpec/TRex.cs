@@ -1,8 +1,10 @@
 using DiskCardGame;
 using InscryptionAPI.Card;
 using InscryptionAPI.Dialogue;
+using HarmonyLib;
 using System.Collections;
 using System.Collections.Generic;
+using UnityEngine;
 using SauriaSigils;
 
 namespace SauriaCardsSpec {

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using DiskCardGame;
+using UnityEngine;
 
 namespace SauriaEncounters
 {

@@ -1,5 +1,9 @@
 using System.Collections.Generic;
+using UnityEngine;
 using DiskCardGame;
+using BepInEx;
+using HarmonyLib;
+using InscryptionAPI.Card;
 
 namespace SauriaEncounters
 {

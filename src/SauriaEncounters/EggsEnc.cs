@@ -1,5 +1,14 @@
 using DiskCardGame;
 using System.Collections.Generic;
+using UnityEngine;
+using BepInEx.Bootstrap;
+using BepInEx;
+using System.Runtime.CompilerServices;
+using InscryptionAPI.Card;
+using BepInEx.Logging;
+using InscryptionAPI.Encounters;
+using InscryptionAPI.Guid;
+using InscryptionAPI.TalkingCards;
 using static DiskCardGame.EncounterBlueprintData;
 
 namespace SauriaEncounters

@@ -2,8 +2,13 @@ using DiskCardGame;
 using System.Collections.Generic;
 using UnityEngine;
 using InscryptionAPI.Regions;
+using HarmonyLib;
+using InscryptionAPI;
+using InscryptionAPI.Card;
+using BepInEx;
 using EncounterManager = InscryptionAPI.Encounters.EncounterManager;
 using EncounterExtensions = InscryptionAPI.Encounters.EncounterExtensions;
+using InscryptionAPI.Encounters;
 
 namespace SauriaEncounters
 {

@@ -1,5 +1,14 @@
 using System.Collections.Generic;
+using BepInEx;
+using BepInEx.Bootstrap;
+using BepInEx.Logging;
 using DiskCardGame;
+using InscryptionAPI.Card;
+using InscryptionAPI.Dialogue;
+using InscryptionAPI.Encounters;
+using InscryptionAPI.Guid;
+using InscryptionAPI.TalkingCards;
+using UnityEngine;
 using static DiskCardGame.EncounterBlueprintData;
 
 namespace SauriaEncounters

@@ -1,5 +1,9 @@
 using System.Collections.Generic;
 using DiskCardGame;
+using HarmonyLib;
+using SpecialNodeHandler = DiskCardGame.SpecialNodeHandler;
+using InscryptionAPI.Card;
+using SauriaSigils;
 
 namespace SauriaEncounters
 {

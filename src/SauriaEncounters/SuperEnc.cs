@@ -1,5 +1,6 @@
 using DiskCardGame;
 using System.Collections.Generic;
+using SauriaCardsMain;
 
 namespace SauriaEncounters
 {

@@ -1,5 +1,9 @@
+using BepInEx;
 using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.CompilerServices;
 using DiskCardGame;
+using InscryptionAPI.Helpers;
 
 namespace SauriaEncounters
 {

@@ -1,5 +1,8 @@
 using System.Collections.Generic;
 using DiskCardGame;
+using HarmonyLib;
+using InscryptionAPI.Card;
+using SauriaCardsMain;
 using SauriaCardsSpec;
 using SauriaSigils;
 using NevernamedsSigils;

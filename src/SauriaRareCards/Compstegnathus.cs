@@ -1,4 +1,6 @@
 using SauriaSigils;
+using static DiskCardGame.CardMetaCategory;
+using UnityEngine;
 using System.Collections.Generic;
 using DiskCardGame;
 using SauriaCardsMain;

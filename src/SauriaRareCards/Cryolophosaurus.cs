@@ -1,3 +1,4 @@
+using AllTheSigils;
 using DiskCardGame;
 using InscryptionAPI.Card;
 using SauriaSigils;

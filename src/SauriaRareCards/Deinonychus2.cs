@@ -1,6 +1,7 @@
 using AllTheSigils;
 using DiskCardGame;
 using SauriaSigils;
+using NevernamedsSigils;
 using SauriaCardsMain;
 using System.Collections.Generic;
 using UnityEngine;

@@ -2,6 +2,8 @@ using AllTheSigils;
 using DiskCardGame;
 using System.Collections.Generic;
 using NevernamedsSigils;
+using SauriaSigils;
+using System.Linq;
 using UnityEngine;
 using SauriaCardsMain;
 using SauriaCardsSpec;

@@ -1,5 +1,9 @@
 using System.Collections.Generic;
+using BepInEx;
+using BundleOfTotems;
 using DiskCardGame;
+using InscryptionAPI.Card;
+using NevernamedsSigils;
 using SauriaSigils;
 using UnityEngine;
 namespace SauriaRareCards;

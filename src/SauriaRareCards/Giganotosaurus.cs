@@ -1,5 +1,9 @@
 using System.Collections.Generic;
+using InscryptionAPI.Card;
+using InscryptionAPI.Guid;
 using DiskCardGame;
+using InscryptionAPI.Dialogue;
+using Pixelplacement;
 using UnityEngine;
 
 namespace SauriaRareCards

@@ -1,6 +1,8 @@
+using AllTheSigils;
 using DiskCardGame;
 using NevernamedsSigils;
 using SauriaCardsMain;
+using SauriaSigils;
 using System.Collections.Generic;
 using UnityEngine;
 

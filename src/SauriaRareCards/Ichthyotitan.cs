@@ -1,6 +1,9 @@
 using AllTheSigils;
+using BepInEx;
 using BundleOfTotems;
 using DiskCardGame;
+using InscryptionAPI;
+using InscryptionAPI.Card;
 using System.Collections.Generic;
 using UnityEngine;
 

@@ -1,9 +1,12 @@
 using System.Collections.Generic;
+using UnityEngine;
 using DiskCardGame;
 using InscryptionAPI.Card;
 using SauriaSigils;
 using NevernamedsSigils;
+using AllTheSigils;
 using SauriaCardsMain;
+using SauriaCardsSpec;
 
 namespace SauriaRareCards
 {

@@ -1,7 +1,10 @@
 using System.Collections.Generic;
+using UnityEngine;
 using DiskCardGame;
+using InscryptionAPI.Card;
 using SauriaSigils;
 using NevernamedsSigils;
+using AllTheSigils;
 using SauriaCardsMain;
 
 namespace SauriaRareCards

@@ -1,6 +1,9 @@
 using System.Collections.Generic;
 using DiskCardGame;
+using UnityEngine;
+using Pixelplacement;
 using InscryptionAPI.Card;
+using InscryptionAPI.Dialogue;
 using SauriaSigils;
 using Tools = SauriaCardsMain.Tools;
 

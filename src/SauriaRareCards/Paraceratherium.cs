@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using SauriaSigils;
 using SauriaCardsMain;
 using DiskCardGame;
+using AllTheSigils;
 using NevernamedsSigils;
 using UnityEngine;
 

@@ -5,6 +5,7 @@ using UnityEngine;
 using NevernamedsSigils;
 using SauriaSigils;
 using static SauriaSigils.SigilSetupUtility;
+using AllTheSigils;
 
 namespace SauriaRareCards
 {

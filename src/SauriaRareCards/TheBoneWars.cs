@@ -1,7 +1,9 @@
+using AllTheSigils;
 using DiskCardGame;
 using System.Collections.Generic;
 using UnityEngine;
 using SauriaCardsMain;
+using SauriaSigils;
 using NevernamedsSigils;
 using InscryptionAPI.Card;
 using SauriaCardsSpec;

@@ -1,4 +1,5 @@
 using DiskCardGame;
+using InscryptionAPI.Card;
 using System.Collections.Generic;
 using UnityEngine;
 using NevernamedsSigils;
