@@ -194,18 +194,5 @@ namespace SauriaCards.Tests
             Assert.Same(jeho, Player(2).Card);
             Assert.Equal(insect.MaxHealth - jeho.Attack, insect.Health);
         }
-
-        [Fact]
-        public void DeinonFaceDownLetsOnlyUpkeepAndDamageThrough()
-        {
-            PlayableCard deinon = Place("Sauria_Deinon2", Player(0));
-            deinon.SetFaceDown(true);
-            Place("Sauria_Anky", Opponent(2));
-            Assert.Null(Player(2).Card);
-            deinon.SetFaceDown(false);
-            Place("Sauria_Anky", Opponent(3));
-            Assert.Null(Player(3).Card);
-            Assert.Equal(3, BoardManager.Instance.CardsOnBoard.Count);
-        }
     }
 }

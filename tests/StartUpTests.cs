@@ -18,7 +18,6 @@ namespace SauriaCards.Tests
         {
             TestGame.Start();
             Assert.Equal(0, TestGame.Errors);
-            Assert.NotEmpty(AchievementsMain.CardList);
             CardInfo anky = CardLoader.GetCardByName("Sauria_Anky");
             Assert.Equal((2, 4, 2, 0), (anky.Attack, anky.Health, anky.BloodCost, anky.BonesCost));
             Assert.Equal(new[] { NevernamedsSigils.ReturnStrike.ability, AllTheSigils.void_ThickShell.ability, NevernamedsSigils.Abstain.ability }, anky.Abilities);

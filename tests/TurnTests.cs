@@ -30,19 +30,27 @@ namespace SauriaCards.Tests
         }
 
         [Fact]
-        public void BigAlGetsItsModOnceWhenDrawnAndAtTurnEnd()
+        public void BigAlRecoversOnlyOnceGrownAboveFiveHealth()
         {
-            CardDrawPiles.Instance.Deck.AddCard(CardLoader.GetCardByName("Sauria_BigAl"));
+            CardInfo deckCard = CardLoader.GetCardByName("Sauria_BigAl");
+            RunState.Run.playerDeck.AddCard(deckCard);
+            CardDrawPiles.Instance.Deck.AddCard(deckCard);
             Run(CardDrawPiles.Instance.DrawCardFromDeck());
             PlayableCard bigAl = PlayerHand.Instance.CardsInHand.Single();
-            CardInfo plain = CardLoader.GetCardByName("Sauria_BigAl");
+            Assert.Empty(deckCard.Mods);
+            RunState.Run.playerDeck.ModifyCard(deckCard, new CardModificationInfo(0, 4));
             Run(PlayerHand.Instance.PlayCardOnSlot(bigAl, Player(0)));
+            TurnEnd(false);
+            Assert.False(AchievementsSaveMain.HelpedBigAl);
             TurnEnd(true);
-            CardModificationInfo mod = bigAl.AllCardModificationInfos().Single(m => m.singletonId == "Sauria_BigAl");
-            Assert.Equal(plain.Health + 1, bigAl.MaxHealth);
+            TurnEnd(true);
+            CardModificationInfo mod = deckCard.Mods.Single(m => m.singletonId == "Sauria_BigAl");
+            Assert.Equal(2 + 4 + 1, bigAl.MaxHealth);
             Assert.Equal(-5, mod.bonesCostAdjustment);
-            Assert.Contains(AllTheSigils.void_Injured.ability, mod.negateAbilities);
+            Assert.False(bigAl.HasAbility(AllTheSigils.void_Injured.ability) || bigAl.HasAbility(AllTheSigils.void_Paralysis.ability) || bigAl.HasAbility(AllTheSigils.Hydra.ability));
             Assert.True(bigAl.HasAbility(SauriaSigils.ViciousGrowth.ability) && bigAl.HasAbility(NevernamedsSigils.BloodGusher.ability));
+            Assert.True(AchievementsSaveMain.HelpedBigAl);
+            Assert.Single(TextDisplayer.Instance.PlayedEvents, "SauriaBigAlLearned");
         }
 
         [Fact]
@@ -169,6 +177,31 @@ namespace SauriaCards.Tests
         }
 
         [Fact]
+        public void PhiloGivesEachDrawnCardARandomSigilAndTheTenthUnlocksPhilo()
+        {
+            Place("Sauria_Philo", Player(0));
+            for (int draw = 1; draw <= 10; draw++)
+            {
+                Assert.False(AchievementsSaveMain.Philo);
+                CardDrawPiles.Instance.Deck.AddCard(CardLoader.GetCardByName("Sauria_Anky"));
+                Run(CardDrawPiles.Instance.DrawCardFromDeck());
+                PlayableCard drawn = PlayerHand.Instance.CardsInHand.Last();
+                Assert.False(drawn.HasAbility(Ability.RandomAbility));
+                Assert.Equal(drawn.Info.Abilities.Count + 1, drawn.AllAbilities().Count);
+            }
+            Assert.True(AchievementsSaveMain.Philo);
+        }
+
+        [Fact]
+        public void PhiloInTheHandChangesNoDrawnCard()
+        {
+            InHand("Sauria_Philo");
+            CardDrawPiles.Instance.Deck.AddCard(CardLoader.GetCardByName("Sauria_Anky"));
+            Run(CardDrawPiles.Instance.DrawCardFromDeck());
+            Assert.Empty(PlayerHand.Instance.CardsInHand.Last().temporaryMods);
+        }
+
+        [Fact]
         public void PyroraptorRisesAgainWhereABurningCardDied()
         {
             Place("Sauria_Pyro", Player(0));
@@ -233,6 +266,9 @@ namespace SauriaCards.Tests
             Attack(Player(0), Opponent(0));
             CardInfo fish = CardDrawPiles3D.Instance.SideDeck.Cards.Single();
             Assert.Equal(("Sauria_Ceratodus", 0, 0), (fish.name, fish.BloodCost, fish.BonesCost));
+            AbilityInfo sigil = AbilitiesUtil.GetInfo(MarineShuffle.ability);
+            Assert.False(sigil.canStack);
+            Assert.NotNull(sigil.pixelIcon);
         }
 
         [Fact]
@@ -243,6 +279,9 @@ namespace SauriaCards.Tests
             Assert.Equal("Sauria_Ceratodus", PlayerHand.Instance.CardsInHand.Single().Info.name);
             Run(Place("Sauria_Ceara", Opponent(0)).Die(true));
             Assert.Single(TurnManager.Instance.Opponent.Queue);
+            AbilityInfo sigil = AbilitiesUtil.GetInfo(PartingFish.ability);
+            Assert.False(sigil.canStack);
+            Assert.NotNull(sigil.pixelIcon);
         }
 
         [Fact]

@@ -25,10 +25,10 @@ namespace SauriaCardsSpec
 			if (PlayableCard.OpponentCard != playerTurnEnd && Util.CheckReal(PlayableCard))
 			{
 				// Cards with max health above 5 always respond; at 5 or less, only a card bearing
-				// one of the three ailments does.
+				// none of the three ailments does.
 				if (PlayableCard.MaxHealth <= 5)
 				{
-					return PlayableCard.HasAnyOfAbilities(void_Injured.ability, void_Paralysis.ability, Hydra.ability);
+					return !PlayableCard.HasAnyOfAbilities(void_Injured.ability, void_Paralysis.ability, Hydra.ability);
 				}
 				return true;
 			}
@@ -43,7 +43,7 @@ namespace SauriaCardsSpec
 		{
 			if (PlayableCard.MaxHealth <= 5)
 			{
-				return PlayableCard.HasAnyOfAbilities(void_Injured.ability, void_Paralysis.ability, Hydra.ability);
+				return !PlayableCard.HasAnyOfAbilities(void_Injured.ability, void_Paralysis.ability, Hydra.ability);
 			}
 			return true;
 		}

@@ -16,7 +16,7 @@ namespace SauriaCardsSpec
         public static Ability ability;
         public static void Init()
         {
-            ability = Tools.MakeSigil("Marine Shuffle", "When a card bearing this sigil kills another creature, a free Ceratodus is shuffled into your side deck. [define:Sauria_Ceratodus]", "A surprise awaits you.", typeof(MarineShuffle), new() { AbilityMetaCategory.Part1Modular }, 2, true, false, "sauriaefishdeck").ability;
+            ability = Tools.MakeSigil("Marine Shuffle", "When a card bearing this sigil kills another creature, a free Ceratodus is shuffled into your side deck. [define:Sauria_Ceratodus]", "A surprise awaits you.", typeof(MarineShuffle), new() { AbilityMetaCategory.Part1Modular }, 2, stackable: false, tex: "sauriaefishdeck").ability;
         }
         public override bool RespondsToOtherCardDie(PlayableCard card, CardSlot deathSlot, bool fromCombat, PlayableCard killer)
         {

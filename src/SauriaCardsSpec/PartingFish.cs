@@ -17,7 +17,7 @@ namespace SauriaCardsSpec
         public static Ability ability;
         public static void Init()
         {
-            ability = Tools.MakeSigil("Parting Fish", "When a card bearing this sigil dies or is sacrificed, a Ceratodus is created in your hand. [define:Sauria_Ceratodus]", "A parting gift for its master.", typeof(PartingFish), new() { AbilityMetaCategory.Part1Modular, AbilityMetaCategory.Part1Rulebook }, 1, true, false, "sauriadiefish").ability;
+            ability = Tools.MakeSigil("Parting Fish", "When a card bearing this sigil dies or is sacrificed, a Ceratodus is created in your hand. [define:Sauria_Ceratodus]", "A parting gift for its master.", typeof(PartingFish), new() { AbilityMetaCategory.Part1Modular, AbilityMetaCategory.Part1Rulebook }, powerLevel: 1, stackable: false, tex: "sauriadiefish").ability;
         }
         public override bool RespondsToDie(bool wasSacrifice, PlayableCard killer)
         {

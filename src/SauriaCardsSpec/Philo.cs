@@ -55,7 +55,7 @@ namespace SauriaCardsSpec
                 // here.
                 foreach (var e in card.TriggerHandler.triggeredAbilities)
                     if (e.Item1 == Ability.RandomAbility)
-                        ((e.Item2 as RandomAbility) as TriggerReceiver).OnDrawn();
+                        card.StartCoroutine(((e.Item2 as RandomAbility) as TriggerReceiver).OnDrawn());
                 question++;
                 // Only the player's side earns the achievement.
                 if (question >= 10 && !PlayableCard.OpponentCard)

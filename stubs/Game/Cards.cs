@@ -95,17 +95,20 @@ namespace DiskCardGame
         internal void ResetBehaviours()
         {
             if (Info == null) return;
-            Attach(AllAbilities(), TriggerHandler.triggeredAbilities, AbilityBehaviour.TypeFor);
-            Attach(AllSpecialAbilities(), TriggerHandler.specialAbilities, SpecialCardBehaviour.TypeFor);
+            TriggerHandler.triggeredAbilities = Attach(AllAbilities(), TriggerHandler.triggeredAbilities, AbilityBehaviour.TypeFor);
+            TriggerHandler.specialAbilities = Attach(AllSpecialAbilities(), TriggerHandler.specialAbilities, SpecialCardBehaviour.TypeFor);
         }
 
-        private void Attach<TId, TBehaviour>(IEnumerable<TId> ids, List<Tuple<TId, TBehaviour>> attached, Func<TId, Type> typeFor) where TBehaviour : TriggerReceiver
+        /// <summary>A new list, so that a caller going through the old one is not disturbed.</summary>
+        private List<Tuple<TId, TBehaviour>> Attach<TId, TBehaviour>(IEnumerable<TId> ids, List<Tuple<TId, TBehaviour>> old, Func<TId, Type> typeFor) where TBehaviour : TriggerReceiver
         {
+            var attached = new List<Tuple<TId, TBehaviour>>(old);
             foreach (TId id in ids.Distinct())
             {
                 Type type = attached.Exists(t => t.Item1.Equals(id)) ? null : typeFor?.Invoke(id);
                 if (type != null) attached.Add(Tuple.Create(id, (TBehaviour)gameObject.AddComponent(type)));
             }
+            return attached;
         }
 
         public void SetIsOpponentCard(bool opponentCard = true) => OpponentCard = opponentCard;

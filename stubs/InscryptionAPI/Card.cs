@@ -74,7 +74,8 @@ namespace InscryptionAPI.Card
 
         static AbilityManager()
         {
-            AbilityBehaviour.TypeFor = id => AllAbilities.Find(a => a.Id == id)?.AbilityBehavior;
+            // The game's own abilities have behaviours of the same name in DiskCardGame.
+            AbilityBehaviour.TypeFor = id => AllAbilities.Find(a => a.Id == id)?.AbilityBehavior ?? typeof(AbilityBehaviour).Assembly.GetType("DiskCardGame." + id);
         }
 
         /// <summary>A new ability with a new id, its info known to the game.</summary>
