@@ -169,6 +169,19 @@ namespace SauriaCards.Tests
         }
 
         [Fact]
+        public void TitanoSpeaksWhenItsQuakeComesBack()
+        {
+            PlayableCard titano = Place("Sauria_Titano", Player(1));
+            var negation = new CardModificationInfo();
+            negation.negateAbilities.Add(SauriaSigils.Quake.ability);
+            titano.AddTemporaryMod(negation);
+            Assert.Empty(TextDisplayer.Instance.PlayedEvents);
+            Run(TurnManager.Instance.DoTurnEnd(true));
+            Assert.True(titano.HasAbility(SauriaSigils.Quake.ability));
+            Assert.Equal(new[] { "SauriaTitanoLearned" }, TextDisplayer.Instance.PlayedEvents);
+        }
+
+        [Fact]
         public void MaiaLeavesAnEggWithItsModsWhereItStood()
         {
             PlayableCard maia = Place("Sauria_Maiasaura", Player(0));

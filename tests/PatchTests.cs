@@ -107,13 +107,20 @@ namespace SauriaCards.Tests
             Assert.False(AscensionUnlockSchedule.StarterDeckIsUnlockedForLevel("SecretDeckSauria", 0));
             SaveManager.SaveFile.unlockedAchievements.Add(AchievementsMain.Raptor);
             Assert.True(AscensionUnlockSchedule.StarterDeckIsUnlockedForLevel("SecretDeckSauria", 0));
+            foreach (var (deck, achievement) in new[] { ("AllosaurusDeckSauria", AchievementsMain.HelpedBigAl), ("HybridDeckSauria", AchievementsMain.Hybrid) })
+            {
+                Assert.False(AscensionUnlockSchedule.StarterDeckIsUnlockedForLevel(deck, 0));
+                SaveManager.SaveFile.unlockedAchievements.Add(achievement);
+                Assert.True(AscensionUnlockSchedule.StarterDeckIsUnlockedForLevel(deck, 0));
+            }
         }
 
         [Fact]
         public void WithoutAchievementsEveryDeckIsOpen()
         {
             Start(achievements: false);
-            Assert.True(AscensionUnlockSchedule.StarterDeckIsUnlockedForLevel("IndominusDeckSauria", 0));
+            foreach (string deck in new[] { "SecretDeckSauria", "IndominusDeckSauria", "AllosaurusDeckSauria", "HybridDeckSauria" })
+                Assert.True(AscensionUnlockSchedule.StarterDeckIsUnlockedForLevel(deck, 0));
         }
     }
 }

@@ -39,6 +39,7 @@ namespace SauriaCards.Tests
             Assert.Contains(SauriaCardsSpec.TRex.ability, CardLoader.GetCardByName("Sauria_Trex").SpecialAbilities);
             CardInfo styg = CardLoader.GetCardByName("Sauria_Styg");
             Assert.Equal(("Sauria_Pachy", 1), (styg.evolveParams.evolution.name, styg.evolveParams.turnsToEvolve));
+            Assert.Equal("Tail_Furry", CardLoader.GetCardByName("Sauria_Homot").tailParams.tail.name);
             // Every sigil a card names was registered by its mod before the card was made.
             Assert.DoesNotContain(CardManager.NewCards.SelectMany(c => c.abilities), a => a == Ability.None);
             Assert.Equal(AbilityManager.AllAbilities.Count, AbilityManager.AllAbilities.Select(a => a.Id).Distinct().Count());

@@ -341,6 +341,7 @@ namespace SauriaCards.Tests
             Assert.True((bool)flag.GetValue(null));
             Assert.Single(SaveManager.SaveFile.unlockedAchievements);
             ManagedBehaviour.FixedUpdateAll();
+            Assert.Equal(achievement == "Dilo" ? 0 : 1, TextDisplayer.Instance.PlayedEvents.Count);
             Assert.DoesNotContain(watcher.TriggerHandler.specialAbilities, s => s.Item2 && s.Item2.GetType().Name == (achievement == "Godzilla" ? "Goj" : achievement));
         }
 

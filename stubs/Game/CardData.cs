@@ -162,25 +162,32 @@ namespace DiskCardGame
 
     public static class CardLoader
     {
-        static CardLoader() => GameCards.Add("Elk", 2, 4, 2, Tribe.Hooved);
+        static CardLoader()
+        {
+            GameCards.Add("Elk", 2, 4, 2, Tribe.Hooved);
+            GameCards.Add("Tail_Furry", 0, 2, 0, Tribe.None);
+        }
 
         public static List<CardInfo> AllData => ScriptableObjectLoader<CardInfo>.AllData;
 
         /// <summary>A copy of the loaded card of that name; null (and an error logged) if none.</summary>
         public static CardInfo GetCardByName(string name)
         {
-            CardInfo card = AllData.Find(c => c.name == name);
-            if (card == null)
-            {
-                Debug.LogError("CardLoader: no card named " + name);
-                return null;
-            }
+            CardInfo card = Find(name);
+            if (card == null) return null;
             var copy = (CardInfo)card.Clone();
-            CardInfo Named(string n) => n == null ? null : (CardInfo)AllData.Find(c => c.name == n)?.Clone();
+            CardInfo Named(string n) => n == null ? null : (CardInfo)Find(n)?.Clone();
             if (copy.tailName != null) copy.tailParams = new TailParams { tail = Named(copy.tailName) };
             if (copy.evolveName != null) copy.evolveParams = new EvolveParams { evolution = Named(copy.evolveName), turnsToEvolve = copy.evolveTurns };
             if (copy.iceCubeName != null) copy.iceCubeParams = new IceCubeParams { creatureWithin = Named(copy.iceCubeName) };
             return copy;
+        }
+
+        private static CardInfo Find(string name)
+        {
+            CardInfo card = AllData.Find(c => c.name == name);
+            if (card == null) Debug.LogError("CardLoader: no card named " + name);
+            return card;
         }
 
         public static List<CardInfo> GetUnlockedCards(CardMetaCategory category, CardTemple temple) =>

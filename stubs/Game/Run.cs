@@ -31,9 +31,14 @@ namespace DiskCardGame
 
     public static class AscensionUnlockSchedule
     {
-        /// <summary>The game's own decks unlock with the challenge level; others are open unless a patch says otherwise.</summary>
+        /// <summary>A deck added through the API (by title) unlocks at its level when its own check, if any, agrees;
+        /// the game's own decks unlock with the challenge level.</summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static bool StarterDeckIsUnlockedForLevel(string id, int level) => level >= 0;
+        public static bool StarterDeckIsUnlockedForLevel(string id, int level)
+        {
+            var deck = InscryptionAPI.Ascension.StarterDeckManager.NewDecks.Find(d => d.Info.title == id);
+            return deck == null ? level >= 0 : level >= deck.UnlockLevel && (deck.CustomUnlockCheck?.Invoke(level) ?? true);
+        }
     }
 
     public class CardStatBoostSequencer : Singleton<CardStatBoostSequencer>
