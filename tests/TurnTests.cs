@@ -16,6 +16,14 @@ namespace SauriaCards.Tests
         private static void Attack(CardSlot from, CardSlot to) => Run(CombatPhaseManager.Instance.SlotAttackSlot(from, to));
         private static void TurnEnd(bool player) => Run(TurnManager.Instance.DoTurnEnd(player));
 
+        /// <summary>The sigil was made with stackable false and its icon name reached MakeSigil's tex.</summary>
+        private static void AssertUnstackableWithIcon(Ability ability)
+        {
+            AbilityInfo sigil = AbilitiesUtil.GetInfo(ability);
+            Assert.False(sigil.canStack);
+            Assert.NotNull(sigil.pixelIcon);
+        }
+
         [Fact]
         public void BasiloFlipsFaceDownEnemiesAndStrikesThem()
         {
@@ -266,9 +274,7 @@ namespace SauriaCards.Tests
             Attack(Player(0), Opponent(0));
             CardInfo fish = CardDrawPiles3D.Instance.SideDeck.Cards.Single();
             Assert.Equal(("Sauria_Ceratodus", 0, 0), (fish.name, fish.BloodCost, fish.BonesCost));
-            AbilityInfo sigil = AbilitiesUtil.GetInfo(MarineShuffle.ability);
-            Assert.False(sigil.canStack);
-            Assert.NotNull(sigil.pixelIcon);
+            AssertUnstackableWithIcon(MarineShuffle.ability);
         }
 
         [Fact]
@@ -279,9 +285,7 @@ namespace SauriaCards.Tests
             Assert.Equal("Sauria_Ceratodus", PlayerHand.Instance.CardsInHand.Single().Info.name);
             Run(Place("Sauria_Ceara", Opponent(0)).Die(true));
             Assert.Single(TurnManager.Instance.Opponent.Queue);
-            AbilityInfo sigil = AbilitiesUtil.GetInfo(PartingFish.ability);
-            Assert.False(sigil.canStack);
-            Assert.NotNull(sigil.pixelIcon);
+            AssertUnstackableWithIcon(PartingFish.ability);
         }
 
         [Fact]
