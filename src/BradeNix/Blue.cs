@@ -50,7 +50,7 @@ namespace BradeNix
                 pelts: null,          //customStat
                 abCost: 1,
                 lvlText: null, //cardDecisions
-                talkingAbility: new List<SpecialTriggeredAbility> { BlueSpec, SauriaSigils.Raptor.ability, SpecialTriggeredAbility.TerrainModifier });     //customTalkingInfo
+                talkingAbility: new List<SpecialTriggeredAbility> { BlueSpec, SauriaSigils.Raptor.ability, SpecialTriggeredAbility.TalkingCardChooser });     //customTalkingInfo
             // This form points at HBlue2, and HBlue2 points back, so the transformer toggles
             // between the two.
             GiveExt(HumanBlueA);
@@ -82,7 +82,7 @@ namespace BradeNix
                 pelts: null,          //customStat
                 abCost: 1,
                 lvlText: null, //cardDecisions
-                talkingAbility: new List<SpecialTriggeredAbility> { BlueSpec2, SauriaSigils.Raptor.ability, SpecialTriggeredAbility.TerrainModifier });     //customTalkingInfo
+                talkingAbility: new List<SpecialTriggeredAbility> { BlueSpec2, SauriaSigils.Raptor.ability, SpecialTriggeredAbility.TalkingCardChooser });     //customTalkingInfo
             GiveExt(HumanBlueAB);
             HumanBlueAB.SetExtendedProperty("CustomTransformerTransformation", "Sauria_HBlue");
             SauriaSigils.SigilSetupUtility.ACard(HumanBlueAB);

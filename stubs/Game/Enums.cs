@@ -10,7 +10,7 @@ namespace DiskCardGame
         NUM_ABILITIES
     }
 
-    public enum SpecialTriggeredAbility { None = 0, TerrainModifier, NUM_ABILITIES }
+    public enum SpecialTriggeredAbility { None = 0, TerrainModifier, TalkingCardChooser, NUM_ABILITIES }
 
     public enum Tribe { None = 0, Reptile, Canine, Bird, Hooved, Squirrel, Insect, NUM_TRIBES }
 
