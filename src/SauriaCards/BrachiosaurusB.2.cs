@@ -42,7 +42,7 @@ namespace SauriaCards
             Texture2D portrait = Tools.LoadTexture("Sauria_BrachioBP.png");
             List<CardAppearanceBehaviour.Appearance> app = null;
             List<CardMetaCategory> meta = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
-            List<Ability> list = new List<Ability>() { Ability.DebuffEnemy, Abstain.ability };
+            List<Ability> list = new List<Ability>() { Ability.DebuffEnemy, Abstain.ability, Ability.Evolve };
             List<SpecialTriggeredAbility> spec = new List<SpecialTriggeredAbility>() { Sauropod.ability };
             List<Tribe> tribes = new List<Tribe>() { Tribe.Reptile };
             List<Trait> traits = null;
