@@ -54,7 +54,7 @@ namespace SauriaCards
 
             // No pool tag is set, so the one-call setup is enough. Keep the positional argument
             // order exactly.
-            SigilSetupUtility.SimpleCard(id, name, attack, health, metaCategories, desc, cost, bloodcost, bonecost, Abilities, tex, emissiveTex, tex_pixel, SpecialAppear, tribes, specialTraits, AltPortrait, AltPixelPortrait, DLCRequirement, energycost, evoName, SpecialAbilities);
+            SigilSetupUtility.SimpleCard(id, name, attack, health, metaCategories, desc, bloodcost, bonecost, cost, Abilities, tex, emissiveTex, tex_pixel, SpecialAppear, tribes, specialTraits, AltPortrait, AltPixelPortrait, DLCRequirement, energycost, evoName, SpecialAbilities);
         }
     }
 }
