@@ -44,7 +44,7 @@ namespace SauriaCards
 
             List<CardMetaCategory> metaCategories = new List<CardMetaCategory> { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
 
-            List<Ability> Ability1 = new List<Ability> { Ability.Defensive };
+            List<Ability> Ability1 = new List<Ability> { Ability.Submerge };
             List<SpecialTriggeredAbility> SpecialAbilities = new List<SpecialTriggeredAbility>() { Egg.ability };
 
             string specIcon = null;
