@@ -32,9 +32,9 @@ namespace SauriaCards
 
             int bloodcost = 2;
 
-            // Both a blood cost of 2 and a bone cost of 4 are set, so this card carries two kinds
+            // Only a blood cost of 2 is set; the bone cost stays at zero, so this card carries one kind
             // of cost.
-            int bonecost = 4;
+            int bonecost = 0;
 
             int energy = 0;
 
