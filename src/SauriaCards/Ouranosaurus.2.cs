@@ -29,9 +29,9 @@ namespace SauriaCards
 			var art_emission = SauriaCardsMain.Tools.LoadTexture("Sauria_Ou_emission.png");
 			var pixelArt = SauriaCardsMain.Tools.LoadTexture("Sauria_OuP.png");
 			var metas = new List<CardMetaCategory> { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
-			// Pairs LatchDrain with BuffEnemiesOnDamage, matching the description of strengthening
+			// Pairs LatchDrain with BuffNeighbours, matching the description of strengthening
 			// comrades while fighting weakly.
-			var abilities = new List<Ability> { Ability.LatchDrain, Ability.BuffEnemiesOnDamage };
+			var abilities = new List<Ability> { Ability.LatchDrain, Ability.BuffNeighbours };
 			List<SpecialTriggeredAbility> triggeredAbilities = null;
 			var tribes = new List<Tribe> { Tribe.Reptile };
 			List<Trait> traits = null;
