@@ -27,7 +27,7 @@ namespace SauriaCards
 			var metaCats = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
 			// These are the same first two sigils Pterodaustro carries, and Waterbird.ability must
 			// be set before this Init runs.
-			var abilities = new List<DiskCardGame.Ability>() { Waterbird.ability, DiskCardGame.Ability.IceCube };
+			var abilities = new List<DiskCardGame.Ability>() { Waterbird.ability, DiskCardGame.Ability.Flying };
 			List<SpecialTriggeredAbility> abilityFlags = null;
 			var tribes = new List<Tribe>() { Tribe.Reptile };
 			List<Trait> traits = null;
