@@ -27,7 +27,7 @@ namespace SauriaCards
 			var metaCats = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
 			// These are Pteranodon's two sigils plus FilterFeeder. Waterbird.ability and
 			// FilterFeeder.ability must already hold their registered ids when this runs.
-			var abilities = new List<DiskCardGame.Ability>() { Waterbird.ability, DiskCardGame.Ability.IceCube, FilterFeeder.ability };
+			var abilities = new List<DiskCardGame.Ability>() { Waterbird.ability, DiskCardGame.Ability.Flying, FilterFeeder.ability };
 			List<SpecialTriggeredAbility> abilityFlags = null;
 			var tribes = new List<Tribe>() { Tribe.Reptile };
 			List<Trait> traits = null;
