@@ -32,9 +32,9 @@ namespace SauriaCards
             Texture2D cardPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_RhamP.png");
 
             List<CardMetaCategory> CardMetaCategories = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
-            // This list mixes a library sigil with the built-in Ability.Reach. Entries are passed
+            // This list mixes a library sigil with the built-in Ability.Flying. Entries are passed
             // to the builder in list order.
-            List<Ability> Abilities = new List<Ability> { NevernamedsSigils.Waterbird.ability, Ability.Reach };
+            List<Ability> Abilities = new List<Ability> { NevernamedsSigils.Waterbird.ability, Ability.Flying };
             List<SpecialTriggeredAbility> SpecialAbilities = null;
             List<Tribe> Tribes = new List<Tribe> { Tribe.Reptile };
             List<Trait> Traits = null;
