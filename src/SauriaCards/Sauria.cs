@@ -362,8 +362,8 @@ namespace SauriaCards
             var Desc = "New life shall spring from those unfortunate to feel its venomous bite.";
 
             // Shared End Block //
-            var CodeToBuild = SauriaSigils.SigilSetupUtility.SimpleCard("Trood", "Troodon", Base_Attack, Base_Health, Meta, Desc, Blood, Bones, Energy, Ability_List, tex_data, emtex_data, pixtex_data, null, Tribes, Traits, Orig, DPort, null, 1, Evo, SList, Costs_Special);
-            // Unlike the other SimpleCard callers, the returned card is kept, tagged with
+            var CodeToBuild = SauriaSigils.SigilSetupUtility.SimpleCardPrep("Trood", "Troodon", Base_Attack, Base_Health, Meta, Desc, Blood, Bones, Energy, Ability_List, tex_data, emtex_data, pixtex_data, null, Tribes, Traits, Orig, DPort, null, 1, Evo, SList, Costs_Special);
+            // Unlike the SimpleCard callers, the prepared card is kept, tagged with
             // "Sauria_TheropodPool" and then passed to ACard.
             CodeToBuild.SetExtendedProperty("Sauria_TheropodPool", "true");
             SauriaSigils.SigilSetupUtility.ACard(CodeToBuild);
