@@ -61,11 +61,11 @@ namespace SauriaCardsMain
 				foreach (CardInfo card in cards)
 				{
 					if (card.name.StartsWith("SauriaBone_"))
-					card.name.Replace("SauriaBone_", "Sauria_");
+					card.name = card.name.Replace("SauriaBone_", "Sauria_");
 					if (card.name.StartsWith("SauriaBlood_"))
-					card.name.Replace("SauriaBlood_", "Sauria_");
+					card.name = card.name.Replace("SauriaBlood_", "Sauria_");
 					if (card.name.StartsWith("SauriaBoneBlood_"))
-					card.name.Replace("SauriaBoneBlood_", "Sauria_");
+					card.name = card.name.Replace("SauriaBoneBlood_", "Sauria_");
 				}
 			}
 			// The same prefixes are searched again in the game's own loaded CardInfo data,
@@ -79,11 +79,11 @@ namespace SauriaCardsMain
 				foreach (CardInfo actualCard in actualCards)
 				{
 					if (actualCard.name.StartsWith("SauriaBone_"))
-					actualCard.name.Replace("SauriaBone_", "Sauria_");
+					actualCard.name = actualCard.name.Replace("SauriaBone_", "Sauria_");
 					if (actualCard.name.StartsWith("SauriaBlood_"))
-					actualCard.name.Replace("SauriaBlood_","Sauria_");
+					actualCard.name = actualCard.name.Replace("SauriaBlood_","Sauria_");
 					if (actualCard.name.StartsWith("SauriaBoneBlood_"))
-					actualCard.name.Replace("SauriaBoneBlood_", "Sauria_");
+					actualCard.name = actualCard.name.Replace("SauriaBoneBlood_", "Sauria_");
 				}
 			}
 		}
