@@ -109,7 +109,7 @@ namespace SauriaCardsMain
                 // The visual pile card is created only in 3D. The card data is added to the deck
                 // either way.
                 if (boardMAN) CardDrawPiles3D.Instance.pile.CreateCards(1, 15f);
-                CardDrawPiles3D.Instance.Deck.AddCard(info);
+                CardDrawPiles.Instance.Deck.AddCard(info);
             }
         }
 
@@ -234,7 +234,7 @@ namespace SauriaCardsSpec
                     // The card is removed from the deck data and one visual card is drawn from the
                     // 3D pile, keeping the two in step.
                     CardDrawPiles.Instance.Deck.Draw(item);
-                    (CardDrawPiles.Instance as CardDrawPiles3D).Pile.Draw();
+                    (CardDrawPiles.Instance as CardDrawPiles3D)?.Pile.Draw();
                     yield return BoardManager.Instance.CreateCardInSlot(item, availableSlots[0]);
                     availableSlots.RemoveAt(0);
                     flag = false;
