@@ -47,9 +47,12 @@ namespace SauriaCardsSpec
         }
         public IEnumerator Active()
         {
-            // The singleton id marks the upgrade as applied; once the mod is on the card this does
-            // nothing, so drawing and turn end can't stack it.
-            if (Card.Info.Mods.Find(x => x.singletonId == "Sauria_BigAl") == null)
+            // The singleton id marks the upgrade as applied; once the mod is on the card, its temporary
+            // mods or its deck cards this does nothing, so drawing and turn end can't stack it.
+            if (Card.Info.Mods.Find(x => x.singletonId == "Sauria_BigAl") == null
+                && PlayableCard.TemporaryMods.Find(x => x.singletonId == "Sauria_BigAl") == null
+                && (PlayableCard.OpponentCard || RunState.Run.playerDeck.Cards.Contains(Card.Info)
+                    || !RunState.Run.playerDeck.Cards.Exists(x => x.name == Card.Info.name && x.Mods.Exists(m => m.singletonId == "Sauria_BigAl"))))
             {
                 PlayableCard.Anim.PlayTransformAnimation();
                 CardModificationInfo cardModificationInfo = new CardModificationInfo();
