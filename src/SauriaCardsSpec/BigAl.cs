@@ -63,7 +63,7 @@ namespace SauriaCardsSpec
 		{
 			// The singletonId marks a card that has already recovered, so the change applies only
 			// once.
-			if (PlayableCard.Info.Mods.Find(x => x.singletonId == "Sauria_BigAl") == null)
+			if (PlayableCard.Info.Mods.Find(x => x.singletonId == "Sauria_BigAl") == null && PlayableCard.TemporaryMods.Find(x => x.singletonId == "Sauria_BigAl") == null)
 			{
 				CardInfo info = PlayableCard.Info;
 				PlayableCard.Anim.PlayTransformAnimation();
@@ -91,6 +91,7 @@ namespace SauriaCardsSpec
                             {
 								RunState.Run.playerDeck.ModifyCard(card, mod);
 							}
+							PlayableCard.AddTemporaryMod(mod);
                         }
                         else
                         {

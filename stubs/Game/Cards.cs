@@ -46,6 +46,7 @@ namespace DiskCardGame
     public class PlayableCard : Card
     {
         public List<CardModificationInfo> temporaryMods = new List<CardModificationInfo>();
+        public List<CardModificationInfo> TemporaryMods => temporaryMods;
         public PlayableCardStatus Status { get; } = new PlayableCardStatus();
         public CardTriggerHandler TriggerHandler { get; } = new CardTriggerHandler();
         public CardSlot Slot { get; internal set; }
