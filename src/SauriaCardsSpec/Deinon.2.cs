@@ -35,9 +35,9 @@ namespace SauriaCardsSpec
 
         public override bool RespondsToOtherCardAssignedToSlot(PlayableCard otherCard)
         {
-            // Skips when either card is dead, or when the other card sits in this card's own
-            // opposing slot.
-            return !this.PlayableCard.Dead && !otherCard.Dead && otherCard.Slot != this.PlayableCard.Slot.opposingSlot;
+            // Skips when either card is dead, when the other card is on this card's own side, or
+            // when the other card sits in this card's own opposing slot.
+            return !this.PlayableCard.Dead && !otherCard.Dead && otherCard.OpponentCard != this.PlayableCard.OpponentCard && otherCard.Slot != this.PlayableCard.Slot.opposingSlot;
         }
 
         public override IEnumerator OnOtherCardAssignedToSlot(PlayableCard otherCard)
@@ -81,7 +81,7 @@ namespace SauriaCardsSpec
         {
             // Same rule as the slot-assignment check, so a card that fires both triggers passes or
             // fails both the same way.
-            return !this.PlayableCard.Dead && !otherCard.Dead && otherCard.Slot != this.PlayableCard.Slot.opposingSlot;
+            return !this.PlayableCard.Dead && !otherCard.Dead && otherCard.OpponentCard != this.PlayableCard.OpponentCard && otherCard.Slot != this.PlayableCard.Slot.opposingSlot;
         }
 
         public override IEnumerator OnOtherCardResolve(PlayableCard otherCard)
