@@ -21,12 +21,13 @@ namespace SauriaCardsSpec
             DialogueEventGenerator.GenerateEvent("SauriaDeinonLearned", new() { "There are more of them now? End this before it gets any worse." });
         }
         /// <summary>
-        /// While face down, only upkeep and damage-dealing triggers reach this card, plus every
-        /// custom trigger.
+        /// While face down, only upkeep, damage-dealing, other-card slot-assigned and resolve
+        /// triggers reach this card, plus every custom trigger.
         /// </summary>
         public bool ShouldTriggerWhenFaceDown(Trigger trigger, object[] objects)
         {
-            return trigger == Trigger.UpkeepPhase || trigger == Trigger.DealDamage;
+            return trigger == Trigger.UpkeepPhase || trigger == Trigger.DealDamage
+                || trigger == Trigger.OtherCardAssignedToSlot || trigger == Trigger.OtherCardResolve;
         }
 
         public bool ShouldTriggerCustomWhenFaceDown(Type customTrigger)
