@@ -30,9 +30,9 @@ namespace SauriaCardsSpec
 			else if(Util.CheckReal(base.PlayableCard, leshyProtection: true, normalReal: false) && !base.PlayableCard.OpponentCard)
 			{
 				AchievementsMain.Unlocked(AchievementsSaveMain.FRex, AchievementsMain.FRex);
-				// The returned coroutine is not yielded here, since this method is not a
+				// The returned coroutine is started rather than yielded, since this method is not a
 				// coroutine.
-				DialogueEventGenerator.PlayDialogueEvent("SauriaFRexLearned", 0.5f);
+				CustomCoroutine.Instance.StartCoroutine(DialogueEventGenerator.PlayDialogueEvent("SauriaFRexLearned", 0.5f));
 			}
 			base.ManagedFixedUpdate();
 		}
