@@ -27,7 +27,7 @@ namespace SauriaCardsSpec
             else if (Util.CheckReal(base.PlayableCard, true, false) && !base.PlayableCard.OpponentCard)
             {
                 AchievementsMain.Unlocked(AchievementsSaveMain.FRex, AchievementsMain.FRex);
-                DialogueEventGenerator.PlayDialogueEvent("SauriaFRexLearned", 0.5f);
+                base.PlayableCard.StartCoroutine(DialogueEventGenerator.PlayDialogueEvent("SauriaFRexLearned", 0.5f));
             }
 			base.ManagedFixedUpdate();
         }
