@@ -34,7 +34,7 @@ namespace SauriaCardsSpec
             // A card counts as large if it carries the Sauropod special ability or has 6 or more
             // health. Other copies of this card are excluded so a new copy cannot trigger a chain
             // of further copies.
-            if (!Sauropod.active && otherCard != base.PlayableCard && !IsGiga(otherCard.Info) && (CardExtensions.HasSpecialAbility(otherCard, Sauropod.ability) || otherCard.Health >= 6)) return GetOrderedAvailableSlots().Count>0;
+            if (!Sauropod.active && otherCard != base.PlayableCard && otherCard.OpponentCard == base.PlayableCard.OpponentCard && !IsGiga(otherCard.Info) && (CardExtensions.HasSpecialAbility(otherCard, Sauropod.ability) || otherCard.Health >= 6)) return GetOrderedAvailableSlots().Count>0;
             return false;
         }
         public override IEnumerator OnOtherCardResolve(PlayableCard otherCard)
