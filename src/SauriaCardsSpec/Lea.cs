@@ -55,11 +55,11 @@ namespace SauriaCardsSpec
             Singleton<TableVisualEffectsManager>.Instance.SetDustParticlesActive(!showEffects);
             if (!showEffects)
             {
-                // Effects are kept while every other card on the board also has this ability;
+                // Effects are kept while another card on the board also has this ability;
                 // otherwise they are cleared.
                 if (active &&
                     !Singleton<BoardManager>.Instance.AllSlots.Exists(x =>
-                        x.Card != null && x.Card != PlayableCard && !x.Card.HasSpecialAbility(ability)))
+                        x.Card != null && x.Card != PlayableCard && x.Card.HasSpecialAbility(ability)))
                 {
                     active = false;
                     AudioController.Instance.StopLoop(1);
