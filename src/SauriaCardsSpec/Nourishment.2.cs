@@ -20,11 +20,11 @@ namespace SauriaCardsSpec
     {
         /// <summary>
         /// Only fires for SauriaEggI cards, on their owner's turn end, and only while a negating
-        /// mod sits in Info.Mods. A negation added only as a temporary mod is not seen here.
+        /// mod sits on the card, temporary or permanent.
         /// </summary>
         public override bool RespondsToTurnEnd(bool playerTurnEnd)
         {
-            CardModificationInfo nourishment = Card.Info.Mods.Find((CardModificationInfo x) => x.negateAbilities.Contains(ability));
+            CardModificationInfo nourishment = Card.AllCardModificationInfos().Find((CardModificationInfo x) => x.negateAbilities.Contains(ability));
             return Indominus && Card.OpponentCard != playerTurnEnd && Card.OnBoard && nourishment is not null;
         }
 
