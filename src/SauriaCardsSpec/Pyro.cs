@@ -44,6 +44,10 @@ namespace SauriaCardsSpec
                 if (slot == PlayableCard.Slot)
                 {
                     List<CardSlot> opponentSlots = BoardManager.Instance.GetSlots(slot.IsPlayerSlot).FindAll(x => x != null ? !Util.CheckReal(x.Card, true, true) : false);
+                    if (opponentSlots.Count == 0)
+                    {
+                        yield break;
+                    }
                     slot = Util.RandomElement(opponentSlots);
                     yield return BoardManager.Instance.CreateCardInSlot(card, slot, 0.15f, true);
                     yield return DialogueEventGenerator.PlayDialogueEvent("SauriaPyroLearned", 0.5f);
