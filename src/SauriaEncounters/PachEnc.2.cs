@@ -105,7 +105,7 @@ namespace SauriaEncounters
                     },
                     new EncounterBlueprintData.CardBlueprint
                     {
-                        replacement = CardLoader.GetCardByName("Sauria_Pach"),
+                        card = CardLoader.GetCardByName("Sauria_Pach"),
                                                 minDifficulty = 10,
                     },
                 },
@@ -121,7 +121,7 @@ namespace SauriaEncounters
                     },
                                         new EncounterBlueprintData.CardBlueprint
                     {
-                        replacement = CardLoader.GetCardByName("Sauria_Pach"),
+                        card = CardLoader.GetCardByName("Sauria_Pach"),
                                                 minDifficulty = 7,
                     },
                 },
