@@ -55,12 +55,12 @@ namespace SauriaEncounters
             //Build W Cave
             cardsInUseMeso = new List<EncounterBlueprintData.CardBlueprint>();
             cardsInUseMeso.Add(new EncounterBlueprintData.CardBlueprint { card = CardLoader.GetCardByName("Sauria_Psi"), difficultyReplace = true, difficultyReq = 15, replacement = CardLoader.GetCardByName("Sauria_Pach") });
-            cardsInUseMeso.Add(new EncounterBlueprintData.CardBlueprint { replacement = CardLoader.GetCardByName("Sauria_Pach"), minDifficulty = 10 });
+            cardsInUseMeso.Add(new EncounterBlueprintData.CardBlueprint { card = CardLoader.GetCardByName("Sauria_Pach"), minDifficulty = 10 });
 
             //Build Back
             cardsInUseTri = new List<EncounterBlueprintData.CardBlueprint>();
             cardsInUseTri.Add(new EncounterBlueprintData.CardBlueprint { card = CardLoader.GetCardByName("Sauria_Psi"), difficultyReplace = true, difficultyReq = 15, replacement = CardLoader.GetCardByName("Sauria_Pach") });
-            cardsInUseTri.Add(new EncounterBlueprintData.CardBlueprint { replacement = CardLoader.GetCardByName("Sauria_Pach"), minDifficulty = 7 });
+            cardsInUseTri.Add(new EncounterBlueprintData.CardBlueprint { card = CardLoader.GetCardByName("Sauria_Pach"), minDifficulty = 7 });
 
             //Build A2
             cardsInUsePalae = new List<EncounterBlueprintData.CardBlueprint>();
