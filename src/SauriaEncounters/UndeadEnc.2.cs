@@ -95,7 +95,7 @@ namespace SauriaEncounters
                 },
                 new EncounterBlueprintData.CardBlueprint
                 {
-                    replacement = CardLoader.GetCardByName("Sauria_Sup"),
+                    card = CardLoader.GetCardByName("Sauria_Sup"),
                     minDifficulty = 12
                 }
 			};
