@@ -41,7 +41,7 @@ namespace SauriaEncounters
                 new List<EncounterBlueprintData.CardBlueprint> //T1 Styracosaurus
                 {
                     new EncounterBlueprintData.CardBlueprint {card = CardLoader.GetCardByName("Sauria_Styg"), minDifficulty = 7},
-                    new EncounterBlueprintData.CardBlueprint {replacement = CardLoader.GetCardByName("Sauria_Sup"), minDifficulty = 12}
+                    new EncounterBlueprintData.CardBlueprint {card = CardLoader.GetCardByName("Sauria_Sup"), minDifficulty = 12}
                 },
                 new List<EncounterBlueprintData.CardBlueprint> //T1 Procera
                 {
