@@ -56,7 +56,7 @@ namespace BradeNix
                 pelts: null,          //customStat
                 abCost: 1,
                 lvlText: null, //cardDecisions
-                talkingAbility: new List<SpecialTriggeredAbility> { OwenA, SpecialTriggeredAbility.TerrainModifier });     //customTalkingInfo
+                talkingAbility: new List<SpecialTriggeredAbility> { OwenA, SpecialTriggeredAbility.TalkingCardChooser });     //customTalkingInfo
 
             // The shared flags are applied before ACard, so the card already carries them when it
             // is added.
@@ -90,7 +90,7 @@ namespace BradeNix
                 pelts: null,    //customStat
                 abCost: 1,
                 lvlText: null, //cardDecisions
-                talkingAbility: new List<SpecialTriggeredAbility> { OwenB, SpecialTriggeredAbility.TerrainModifier });     //customTalkingInfo
+                talkingAbility: new List<SpecialTriggeredAbility> { OwenB, SpecialTriggeredAbility.TalkingCardChooser });     //customTalkingInfo
 
             GiveExt(themanhimselfB);
             // This closes the loop back to OwenA. If it pointed anywhere else, the pair would stop
@@ -122,7 +122,7 @@ namespace BradeNix
                 pelts: null,    //customStat
                 abCost: 1,
                 lvlText: null, //cardDecisions
-                talkingAbility: new List<SpecialTriggeredAbility> { Owenx, SpecialTriggeredAbility.TerrainModifier });     //customTalkingInfo
+                talkingAbility: new List<SpecialTriggeredAbility> { Owenx, SpecialTriggeredAbility.TalkingCardChooser });     //customTalkingInfo
 
             GiveExt(themanhimselfAOwen2);
             // This form transforms only within the second-stage pair, never back to OwenA or
@@ -153,7 +153,7 @@ namespace BradeNix
                 pelts: null,    //customStat
                 abCost: 1,
                 lvlText: null, //cardDecisions
-                talkingAbility: new List<SpecialTriggeredAbility> { Oweny, SpecialTriggeredAbility.TerrainModifier });     //customTalkingInfo
+                talkingAbility: new List<SpecialTriggeredAbility> { Oweny, SpecialTriggeredAbility.TalkingCardChooser });     //customTalkingInfo
 
             GiveExt(themanhimselfBOwen2);
             // This closes the second-stage loop back to Owen2A.
