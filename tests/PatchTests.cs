@@ -48,9 +48,19 @@ namespace SauriaCards.Tests
             RunState.Run.playerDeck.AddCard(pyro);
             RunState.Run.playerDeck.AddCard(other);
             CardStatBoostSequencer.Instance.ApplyModToCard(pyro, true);
-            Assert.Equal(CardLoader.GetCardByName("Sauria_Anky").Attack + 1, other.Attack);
-            Assert.Contains(NevernamedsSigils.Ignition.ability, other.Abilities);
-            Assert.True(pyro.Attack > CardLoader.GetCardByName("Sauria_Pyro").Attack);
+            Assert.Equal(CardLoader.GetCardByName("Sauria_Anky").Attack + CardLoader.GetCardByName("Sauria_Pyro").Attack + 2, other.Attack + pyro.Attack);
+            Assert.Single(new[] { pyro, other }, c => c.Mods.Exists(m => m.abilities.Contains(NevernamedsSigils.Ignition.ability)));
+        }
+
+        [Fact]
+        public void TheCampfireBoostsOneExtraCardWhenItPicksAPyroraptorToo()
+        {
+            CardInfo pyro = CardLoader.GetCardByName("Sauria_Pyro"), second = CardLoader.GetCardByName("Sauria_Pyro");
+            RunState.Run.playerDeck.AddCard(pyro);
+            RunState.Run.playerDeck.AddCard(second);
+            CardStatBoostSequencer.Instance.ApplyModToCard(pyro, true);
+            Assert.Equal(2 * CardLoader.GetCardByName("Sauria_Pyro").Attack + 2, pyro.Attack + second.Attack);
+            Assert.Single(new[] { pyro, second }, c => c.Mods.Exists(m => m.abilities.Contains(NevernamedsSigils.Ignition.ability)));
         }
 
         [Fact]
