@@ -8,12 +8,12 @@ using InscryptionAPI.Card;
 namespace SauriaCards
 {
 	/// <summary>
-	/// Flying theropod-pool card built with SimpleCard and then added explicitly.
+	/// Flying theropod-pool card built with SimpleCardPrep and then added explicitly.
 	/// </summary>
 	internal static class Troodon
 	{
 		/// <summary>
-		/// Tags the SimpleCard result for the theropod pool, then adds it under "Sauria".
+		/// Tags the SimpleCardPrep result for the theropod pool, then adds it under "Sauria".
 		/// </summary>
 		public static void Init()
 		{
@@ -46,9 +46,9 @@ namespace SauriaCards
 			List<CardAppearanceBehaviour.Appearance> ptvCoverageAppearances = null;
 
 
-			// Unlike the rare cards, this one uses SimpleCard's return value and chains the pool
+			// Unlike the rare cards, this one uses SimpleCardPrep's return value and chains the pool
 			// tag onto it.
-			var card = SigilSetupUtility.SimpleCard(name, displayedName, slotStat, hp, metaCategories, description, atk, bloodCost, bonesCost, sigils,
+			var card = SigilSetupUtility.SimpleCardPrep(name, displayedName, slotStat, hp, metaCategories, description, atk, bloodCost, bonesCost, sigils,
 				cardArt, cardArtEmission, portraitTex, ptvCoverageAppearances, tribes, traits, evolveParams, defaultEvolution, titleTextCol, tier, decal, specAb).SetExtendedProperty("Sauria_TheropodPool", "true");
 
 			// Uses the same "Sauria" prefix as the rest of the set.
