@@ -29,7 +29,7 @@ namespace SauriaCardsSpec
             else if (Util.CheckReal(base.PlayableCard,true,false) && !base.PlayableCard.OpponentCard)
             {
                 AchievementsMain.Unlocked(AchievementsSaveMain.Stoke, AchievementsMain.Stoke);
-				DialogueEventGenerator.PlayDialogueEvent("SauriaStokeLearned", 0.5f);
+				base.PlayableCard.StartCoroutine(DialogueEventGenerator.PlayDialogueEvent("SauriaStokeLearned", 0.5f));
             }
 			base.ManagedFixedUpdate();
         }

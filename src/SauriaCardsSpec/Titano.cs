@@ -72,7 +72,7 @@ namespace SauriaCardsSpec
             this.PlayableCard.RenderCard();
 
             // Not awaited, so the turn goes on while the line plays.
-            DialogueEventGenerator.PlayDialogueEvent("SauriaTitanoLearned", 0.5f);
+            this.PlayableCard.StartCoroutine(DialogueEventGenerator.PlayDialogueEvent("SauriaTitanoLearned", 0.5f));
             yield break;
         }
         public override bool RespondsToUpkeep(bool playerUpkeep)
@@ -89,7 +89,7 @@ namespace SauriaCardsSpec
 
             this.PlayableCard.RenderCard();
 
-            DialogueEventGenerator.PlayDialogueEvent("SauriaTitanoLearned", 0.5f);
+            this.PlayableCard.StartCoroutine(DialogueEventGenerator.PlayDialogueEvent("SauriaTitanoLearned", 0.5f));
             yield break;
         }
     }

@@ -93,7 +93,7 @@ namespace SauriaCardsSpec
             {
                 // The achievement is unlocked before the line plays.
                 SauriaSigilsAch.AchievementsMain.Unlocked(SauriaSigilsAch.AchievementsSaveMain.Godzilla, SauriaSigilsAch.AchievementsMain.Godzilla);
-                SauriaSigils.DialogueEventGenerator.PlayDialogueEvent("SauriaGojLearned", 0.5f);
+                base.PlayableCard.StartCoroutine(SauriaSigils.DialogueEventGenerator.PlayDialogueEvent("SauriaGojLearned", 0.5f));
             }
             base.ManagedFixedUpdate();
         }

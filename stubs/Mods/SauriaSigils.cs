@@ -106,18 +106,8 @@ namespace SauriaSigils
         public static DialogueEvent GenerateEvent(string name, List<CustomLine> mainLines, List<List<CustomLine>> repeatLines = null) =>
             DialogueManager.GenerateEvent("SauriaSigils", name, mainLines, repeatLines);
 
-        /// <summary>The line starts at once, so a caller that does not wait for it still shows it; a caller that
-        /// yields what this returns waits for the rest of the line.</summary>
-        public static IEnumerator PlayDialogueEvent(string eventId, float waitAfter = 0f)
-        {
-            IEnumerator line = DialogueManager.PlayDialogueEvent(eventId);
-            return Rest(line, line.MoveNext());
-        }
-
-        private static IEnumerator Rest(IEnumerator line, bool going)
-        {
-            for (; going; going = line.MoveNext()) yield return line.Current;
-        }
+        /// <summary>The line plays when the returned enumerator is run (yielded or started as a coroutine).</summary>
+        public static IEnumerator PlayDialogueEvent(string eventId, float waitAfter = 0f) => DialogueManager.PlayDialogueEvent(eventId);
     }
 
     public static class Util
