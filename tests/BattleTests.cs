@@ -70,6 +70,8 @@ namespace SauriaCards.Tests
         public void GigaCopiesItselfWhenABigCardResolves()
         {
             Place("Sauria_Giga", Player(1));
+            Place("Sauria_Argen", Opponent(3));
+            Assert.Null(Player(0).Card);
             Place("Sauria_Argen", Player(3));
             Assert.Equal("Sauria_Giga", Player(0).Card.Info.name);
             Assert.Null(Player(2).Card);
@@ -83,6 +85,17 @@ namespace SauriaCards.Tests
             PlayableCard big = Place("Sauria_Toro", Player(2));
             Assert.True(big.Health >= 6);
             Assert.Null(Player(0).Card);
+        }
+
+        [Fact]
+        public void AFaceDownDeinonychusSendsACopyAcrossFromEachEnemyThatArrives()
+        {
+            PlayableCard deinon = Place("Sauria_Deinon2", Player(1));
+            Place("Sauria_Anky", Opponent(3));
+            Assert.Null(Player(3).Card);
+            deinon.SetFaceDown(true);
+            Place("Sauria_Anky", Opponent(2));
+            Assert.Equal("Sauria_Deinon2", Player(2).Card?.Info.name);
         }
 
         [Fact]

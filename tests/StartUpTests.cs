@@ -40,6 +40,7 @@ namespace SauriaCards.Tests
             CardInfo styg = CardLoader.GetCardByName("Sauria_Styg");
             Assert.Equal(("Sauria_Pachy", 1), (styg.evolveParams.evolution.name, styg.evolveParams.turnsToEvolve));
             Assert.Equal("Tail_Furry", CardLoader.GetCardByName("Sauria_Homot").tailParams.tail.name);
+            Assert.All(new[] { "Sauria_Pterano", "Sauria_Pteroda", "Sauria_Rham" }, n => Assert.Contains(Ability.Flying, CardLoader.GetCardByName(n).abilities));
             // Every sigil a card names was registered by its mod before the card was made.
             Assert.DoesNotContain(CardManager.NewCards.SelectMany(c => c.abilities), a => a == Ability.None);
             Assert.Equal(AbilityManager.AllAbilities.Count, AbilityManager.AllAbilities.Select(a => a.Id).Distinct().Count());
@@ -65,6 +66,7 @@ namespace SauriaCards.Tests
                 Assert.All(encounters, e => Assert.Matches("^Sauria_\\w+_Enc$", e.name));
                 Assert.All(encounters, e => Assert.Equal((0, 20), (e.minDifficulty, e.maxDifficulty)));
                 Assert.All(encounters, e => Assert.NotEmpty(e.turns));
+                Assert.All(encounters.SelectMany(e => e.turns).SelectMany(t => t), b => Assert.NotNull(b.card));
                 Assert.Contains(encounters, e => e.name == "Sauria_Lion_Enc" && e.dominantTribes.Contains(BundleOfTotems.Plugin.FelineTribe));
             }
         }

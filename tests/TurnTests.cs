@@ -62,6 +62,24 @@ namespace SauriaCards.Tests
         }
 
         [Fact]
+        public void BigAlRecoversOnceOnTheOpponentsSideAndAsACopyOutsideTheDeck()
+        {
+            PlayableCard enemy = Place("Sauria_BigAl", Opponent(0));
+            enemy.AddTemporaryMod(new CardModificationInfo(0, 4));
+            TurnEnd(false);
+            TurnEnd(false);
+            Assert.Single(enemy.TemporaryMods, m => m.singletonId == "Sauria_BigAl");
+            CardInfo deckCard = CardLoader.GetCardByName("Sauria_BigAl");
+            RunState.Run.playerDeck.AddCard(deckCard);
+            PlayableCard copy = Place("Sauria_BigAl", Player(0));
+            copy.AddTemporaryMod(new CardModificationInfo(0, 4));
+            TurnEnd(true);
+            TurnEnd(true);
+            Assert.Single(deckCard.Mods, m => m.singletonId == "Sauria_BigAl");
+            Assert.Equal(2 + 4 + 1, copy.MaxHealth);
+        }
+
+        [Fact]
         public void CaveBearOffersACardForEachKillAndCheapensItselfEverySecondKill()
         {
             CardInfo deckCopy = CardLoader.GetCardByName("Sauria_CBear");
