@@ -14,13 +14,13 @@ namespace SauriaCards {
         public static void Init() {
             string id = "Anky";
             string nm = "Ankylosaurus";
-            int ati = 2;
-            int hlt = 4;
+            int attack = 2;
+            int health = 4;
             string desc = "The sturdy Ankylosaurus. It may not feel claws and teeth strike its hide, but it does not appreciate being pestered during mealtime.";
-            int bsg = 2;
-            int scg = 0;
-            int bst = 0;
-            int rar = 1;
+            int bloodCost = 2;
+            int bonesCost = 0;
+            int energyCost = 0;
+            int evolveTurns = 1;
             Texture2D art = Tools.LoadTexture("Sauria_Anky.png");
             Texture2D emi = Tools.LoadTexture("Sauria_Anky_emission.png");
             Texture2D pix = Tools.LoadTexture("Sauria_AnkyP.png");
@@ -31,14 +31,14 @@ namespace SauriaCards {
             List<SpecialTriggeredAbility> spAbls = null;
             List<Tribe> tribe = new() { Tribe.Reptile, };
             List<Trait> traits = null;
-            string altPortrait = null;
-            string altFullPortrait = null;
-            string staticPortrait = null;
+            string evolveName = null;
+            string tailName = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehaviour = null;
-            string evoTo = null;
+            string defaultEvolutionName = null;
             SpecialStatIcon sti = SpecialStatIcon.None;
             // Make the card
-            CardInfo info = SigilSetupUtility.SimpleCardPrep(id, nm, ati, hlt, meta, desc, bsg, scg, bst, abls, art, emi, pix, appearanceBehaviour, tribe, traits, altFullPortrait, altPortrait, evoTo, rar, staticPortrait, spAbls, sti);
+            CardInfo info = SigilSetupUtility.SimpleCardPrep(id, nm, attack, health, meta, desc, bloodCost, bonesCost, energyCost, abls, art, emi, pix, appearanceBehaviour, tribe, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, spAbls, sti);
             // The flag is stored as a bool. Code that reads "SauriaSpecialMerge" has to expect
             // that type.
             _ = info.SetExtendedProperty("SauriaSpecialMerge", true);

@@ -7,20 +7,20 @@ using UnityEngine;
 namespace SauriaCards {
     internal static class Anomalocaris {
         /// <summary>
-        /// Every local is passed to SimpleCard by position. The call takes altFullPortrait before
-        /// altPortrait, which is the reverse of the order they are declared here, so keep the order
+        /// Every local is passed to SimpleCard by position. The call takes tailName before
+        /// evolveName, which is the reverse of the order they are declared here, so keep the order
         /// when editing either.
         /// </summary>
         public static void Init() {
             string id = "Anomalo";
             string nm = "Anomalocaris";
-            int ati = 1;
-            int hlt = 2;
+            int attack = 1;
+            int health = 2;
             string desc = "The ancient Anomalocaris, one of the first apex predators to live in this world. It does its best against modern beasts.";
-            int bsg = 0;
-            int scg = 4;
-            int bst = 0;
-            int rar = 1;
+            int bloodCost = 0;
+            int bonesCost = 4;
+            int energyCost = 0;
+            int evolveTurns = 1;
             Texture2D art = Tools.LoadTexture("Sauria_Anomalo.png");
             Texture2D emi = Tools.LoadTexture("Sauria_Anomalo_emission.png");
             Texture2D pix = Tools.LoadTexture("Sauria_AnomaloP.png");
@@ -30,14 +30,14 @@ namespace SauriaCards {
             // The tribe is named in full because this file does not import BundleOfTotems.
             List<Tribe> tribe = new() { BundleOfTotems.Plugin.AquaticTribe, };
             List<Trait> traits = null;
-            string altPortrait = null;
-            string altFullPortrait = null;
-            string staticPortrait = null;
+            string evolveName = null;
+            string tailName = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehaviour = null;
-            string evoTo = null;
+            string defaultEvolutionName = null;
             SpecialStatIcon sti = SpecialStatIcon.None;
             // Make the card
-            _ = SigilSetupUtility.SimpleCard(id, nm, ati, hlt, meta, desc, bsg, scg, bst, abls, art, emi, pix, appearanceBehaviour, tribe, traits, altFullPortrait, altPortrait, evoTo, rar, staticPortrait, spAbls, sti);
+            _ = SigilSetupUtility.SimpleCard(id, nm, attack, health, meta, desc, bloodCost, bonesCost, energyCost, abls, art, emi, pix, appearanceBehaviour, tribe, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, spAbls, sti);
         }
     }
 }

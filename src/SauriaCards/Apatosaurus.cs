@@ -8,18 +8,18 @@ namespace SauriaCards {
     internal static class Apatosaurus {
         /// <summary>
         /// Nulls stand for features this card does not use. All values reach SimpleCard by
-        /// position, with altFullPortrait ahead of altPortrait.
+        /// position, with tailName ahead of evolveName.
         /// </summary>
         public static void Init() {
             string id = "Apa";
             string nm = "Apatosaurus";
-            int ati = 2;
-            int hlt = 7;
+            int attack = 2;
+            int health = 7;
             string desc = "The formidable Apatosaurus. It doesn't need to be the biggest of its kind to crush enemies into dust.";
-            int bsg = 0;
-            int scg = 12;
-            int bst = 0;
-            int rar = 1;
+            int bloodCost = 0;
+            int bonesCost = 12;
+            int energyCost = 0;
+            int evolveTurns = 1;
             Texture2D art = Tools.LoadTexture("Sauria_Apa.png");
             Texture2D emi = Tools.LoadTexture("Sauria_Apa_emission.png");
             Texture2D pix = Tools.LoadTexture("Sauria_ApaP.png");
@@ -32,14 +32,14 @@ namespace SauriaCards {
             List<SpecialTriggeredAbility> spAbls = new() { SauriaCardsSpec.Sauropod.ability, };
             List<Tribe> tribe = new() { Tribe.Reptile, };
             List<Trait> traits = null;
-            string altPortrait = null;
-            string altFullPortrait = null;
-            string staticPortrait = null;
+            string evolveName = null;
+            string tailName = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehaviour = null;
-            string evoTo = null;
+            string defaultEvolutionName = null;
             SpecialStatIcon sti = SpecialStatIcon.None;
             // Make the card
-            _ = SigilSetupUtility.SimpleCard(id, nm, ati, hlt, meta, desc, bsg, scg, bst, abls, art, emi, pix, appearanceBehaviour, tribe, traits, altFullPortrait, altPortrait, evoTo, rar, staticPortrait, spAbls, sti);
+            _ = SigilSetupUtility.SimpleCard(id, nm, attack, health, meta, desc, bloodCost, bonesCost, energyCost, abls, art, emi, pix, appearanceBehaviour, tribe, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, spAbls, sti);
         }
     }
 }

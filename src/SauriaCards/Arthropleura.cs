@@ -7,19 +7,19 @@ using UnityEngine;
 namespace SauriaCards {
     internal static class Arthropleura {
         /// <summary>
-        /// All locals go to SimpleCard by position, and altFullPortrait is passed before
-        /// altPortrait. Nulls mark features the card does not have.
+        /// All locals go to SimpleCard by position, and tailName is passed before
+        /// evolveName. Nulls mark features the card does not have.
         /// </summary>
         public static void Init() {
             string id = "Arth";
             string nm = "Arthropleura";
-            int ati = 1;
-            int hlt = 3;
+            int attack = 1;
+            int health = 3;
             string desc = "Arthropleura, an oversized centipede with a taste for decaying plants. Its movements are unpredictable.";
-            int bsg = 1;
-            int scg = 2;
-            int bst = 0;
-            int rar = 1;
+            int bloodCost = 1;
+            int bonesCost = 2;
+            int energyCost = 0;
+            int evolveTurns = 1;
             Texture2D art = Tools.LoadTexture("Sauria_Arth.png");
             Texture2D emi = Tools.LoadTexture("Sauria_Arth_emission.png");
             Texture2D pix = Tools.LoadTexture("Sauria_ArthP.png");
@@ -31,14 +31,14 @@ namespace SauriaCards {
             // Insect is the only tribe on this card.
             List<Tribe> tribe = new() { Tribe.Insect, };
             List<Trait> traits = null;
-            string altPortrait = null;
-            string altFullPortrait = null;
-            string staticPortrait = null;
+            string evolveName = null;
+            string tailName = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehaviour = null;
-            string evoTo = null;
+            string defaultEvolutionName = null;
             SpecialStatIcon sti = SpecialStatIcon.None;
             // Make the card
-            _ = SigilSetupUtility.SimpleCard(id, nm, ati, hlt, meta, desc, bsg, scg, bst, abls, art, emi, pix, appearanceBehaviour, tribe, traits, altFullPortrait, altPortrait, evoTo, rar, staticPortrait, spAbls, sti);
+            _ = SigilSetupUtility.SimpleCard(id, nm, attack, health, meta, desc, bloodCost, bonesCost, energyCost, abls, art, emi, pix, appearanceBehaviour, tribe, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, spAbls, sti);
         }
     }
 }

@@ -8,19 +8,19 @@ using UnityEngine;
 namespace SauriaCards {
     internal static class Aspidorhynchus {
         /// <summary>
-        /// Values go to SimpleCard by position, with altFullPortrait ahead of altPortrait. Nulls
+        /// Values go to SimpleCard by position, with tailName ahead of evolveName. Nulls
         /// stand for unused features.
         /// </summary>
         public static void Init() {
             string id = "Asp";
             string nm = "Aspidorhynchus";
-            int ati = 1;
-            int hlt = 1;
+            int attack = 1;
+            int health = 1;
             string desc = "There is much bigger fish out there, but Aspidorhynchus is still perfectly capable of biting your fingers off.";
-            int bsg = 1;
-            int scg = 0;
-            int bst = 0;
-            int rar = 1;
+            int bloodCost = 1;
+            int bonesCost = 0;
+            int energyCost = 0;
+            int evolveTurns = 1;
             Texture2D art = Tools.LoadTexture("Sauria_Asp.png");
             Texture2D emi = Tools.LoadTexture("Sauria_Asp_emission.png");
             Texture2D pix = Tools.LoadTexture("Sauria_AspP.png");
@@ -31,14 +31,14 @@ namespace SauriaCards {
             // Plugin resolves to BundleOfTotems.Plugin through the using at the top of this file.
             List<Tribe> tribe = new() { BundleOfTotems.Plugin.AquaticTribe, };
             List<Trait> traits = null;
-            string altPortrait = null;
-            string altFullPortrait = null;
-            string staticPortrait = null;
+            string evolveName = null;
+            string tailName = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehaviour = null;
-            string evoTo = null;
+            string defaultEvolutionName = null;
             SpecialStatIcon sti = SpecialStatIcon.None;
             // Make the card
-            _ = SigilSetupUtility.SimpleCard(id, nm, ati, hlt, meta, desc, bsg, scg, bst, abls, art, emi, pix, appearanceBehaviour, tribe, traits, altFullPortrait, altPortrait, evoTo, rar, staticPortrait, spAbls, sti);
+            _ = SigilSetupUtility.SimpleCard(id, nm, attack, health, meta, desc, bloodCost, bonesCost, energyCost, abls, art, emi, pix, appearanceBehaviour, tribe, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, spAbls, sti);
         }
     }
 }

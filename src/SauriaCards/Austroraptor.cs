@@ -15,13 +15,13 @@ namespace SauriaCards {
         public static void Init() {
             string id = "Austro";
             string nm = "Austroraptor";
-            int ati = 2;
-            int hlt = 4;
+            int attack = 2;
+            int health = 4;
             string desc = "The keen-eyed Austroraptor, a skilled fisher of light build. It's far from harmless, however.";
-            int bsg = 2;
-            int scg = 0;
-            int bst = 0;
-            int rar = 1;
+            int bloodCost = 2;
+            int bonesCost = 0;
+            int energyCost = 0;
+            int evolveTurns = 1;
             Texture2D art = Tools.LoadTexture("Sauria_Austro.png");
             Texture2D emi = Tools.LoadTexture("Sauria_Austro_emission.png");
             Texture2D pix = Tools.LoadTexture("Sauria_AustroP.png");
@@ -31,14 +31,14 @@ namespace SauriaCards {
             List<SpecialTriggeredAbility> spAbls = new() { Raptor.ability };
             List<Tribe> tribe = new() { Tribe.Reptile, Tribe.Bird, };
             List<Trait> traits = null;
-            string altPortrait = null;
-            string altFullPortrait = null;
-            string staticPortrait = null;
+            string evolveName = null;
+            string tailName = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehaviour = null;
-            string evoTo = null;
+            string defaultEvolutionName = null;
             SpecialStatIcon sti = SpecialStatIcon.None;
             // Make the card
-            _ = SigilSetupUtility.ACard(SigilSetupUtility.SimpleCardPrep(id, nm, ati, hlt, meta, desc, bsg, scg, bst, abls, art, emi, pix, appearanceBehaviour, tribe, traits, altFullPortrait, altPortrait, evoTo, rar, staticPortrait, spAbls, sti).SetExtendedProperty("Sauria_TheropodPool", "true"));
+            _ = SigilSetupUtility.ACard(SigilSetupUtility.SimpleCardPrep(id, nm, attack, health, meta, desc, bloodCost, bonesCost, energyCost, abls, art, emi, pix, appearanceBehaviour, tribe, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, spAbls, sti).SetExtendedProperty("Sauria_TheropodPool", "true"));
         }
     }
 }

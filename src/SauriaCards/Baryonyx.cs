@@ -14,13 +14,13 @@ namespace SauriaCards {
         public static void Init() {
             string id = "Bary";
             string nm = "Baryonyx";
-            int ati = 2;
-            int hlt = 3;
+            int attack = 2;
+            int health = 3;
             string desc = "Baryonyx, a crocodile-faced beast with a taste for fish. Refrain from smiling if you do not wish to expand its diet.";
-            int bsg = 2;
-            int scg = 0;
-            int bst = 0;
-            int rar = 1;
+            int bloodCost = 2;
+            int bonesCost = 0;
+            int energyCost = 0;
+            int evolveTurns = 1;
             Texture2D art = Tools.LoadTexture("Sauria_Bary.png");
             Texture2D emi = Tools.LoadTexture("Sauria_Bary_emission.png");
             Texture2D pix = Tools.LoadTexture("Sauria_BaryP.png");
@@ -30,16 +30,16 @@ namespace SauriaCards {
             List<SpecialTriggeredAbility> spAbls = null;
             List<Tribe> tribe = new() { Tribe.Reptile, };
             List<Trait> traits = null;
-            // Both portrait names are passed as they are. In the call, altFullPortrait comes
-            // before altPortrait, so swapping the values would exchange the two portraits.
-            string altPortrait = "Sauria_Spino";
-            string altFullPortrait = "Sauria_Ceratodus";
-            string staticPortrait = null;
+            // Both card names are passed as they are. In the call, tailName comes
+            // before evolveName, so swapping the values would exchange the tail and evolve cards.
+            string evolveName = "Sauria_Spino";
+            string tailName = "Sauria_Ceratodus";
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehaviour = null;
-            string evoTo = null;
+            string defaultEvolutionName = null;
             SpecialStatIcon sti = SpecialStatIcon.None;
             // Make the card
-            _ = SigilSetupUtility.ACard(SigilSetupUtility.SimpleCardPrep(id, nm, ati, hlt, meta, desc, bsg, scg, bst, abls, art, emi, pix, appearanceBehaviour, tribe, traits, altFullPortrait, altPortrait, evoTo, rar, staticPortrait, spAbls, sti).SetExtendedProperty("Sauria_TheropodPool", "true"));
+            _ = SigilSetupUtility.ACard(SigilSetupUtility.SimpleCardPrep(id, nm, attack, health, meta, desc, bloodCost, bonesCost, energyCost, abls, art, emi, pix, appearanceBehaviour, tribe, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, spAbls, sti).SetExtendedProperty("Sauria_TheropodPool", "true"));
         }
     }
 }

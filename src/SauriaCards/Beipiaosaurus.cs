@@ -14,13 +14,13 @@ namespace SauriaCards {
         public static void Init() {
             string id = "Bep";
             string nm = "Beipiaosaurus";
-            int ati = 1;
-            int hlt = 2;
+            int attack = 1;
+            int health = 2;
             string desc = "This Beipiaosaurus is armed with sharp claws to rend its foes apart...but it does not have the courage to stand up to anything bigger.";
-            int bsg = 1;
-            int scg = 0;
-            int bst = 0;
-            int rar = 1;
+            int bloodCost = 1;
+            int bonesCost = 0;
+            int energyCost = 0;
+            int evolveTurns = 1;
             Texture2D art = Tools.LoadTexture("Sauria_Bep.png");
             Texture2D emi = Tools.LoadTexture("Sauria_Bep_emission.png");
             Texture2D pix = Tools.LoadTexture("Sauria_BepP.png");
@@ -30,16 +30,16 @@ namespace SauriaCards {
             List<SpecialTriggeredAbility> spAbls = null;
             List<Tribe> tribe = new() { Tribe.Reptile, Tribe.Bird, };
             List<Trait> traits = null;
-            // This card has an alternate portrait but no alternate full portrait. In the call,
-            // altFullPortrait is passed before altPortrait.
-            string altPortrait = "Sauria_Theri";
-            string altFullPortrait = null;
-            string staticPortrait = null;
+            // This card has an evolve-into card but no tail card. In the call,
+            // tailName is passed before evolveName.
+            string evolveName = "Sauria_Theri";
+            string tailName = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehaviour = null;
-            string evoTo = null;
+            string defaultEvolutionName = null;
             SpecialStatIcon sti = SpecialStatIcon.None;
             // Make the card
-            _ = SigilSetupUtility.ACard(SigilSetupUtility.SimpleCardPrep(id, nm, ati, hlt, meta, desc, bsg, scg, bst, abls, art, emi, pix, appearanceBehaviour, tribe, traits, altFullPortrait, altPortrait, evoTo, rar, staticPortrait, spAbls, sti).SetExtendedProperty("Sauria_TheropodPool", "true"));
+            _ = SigilSetupUtility.ACard(SigilSetupUtility.SimpleCardPrep(id, nm, attack, health, meta, desc, bloodCost, bonesCost, energyCost, abls, art, emi, pix, appearanceBehaviour, tribe, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, spAbls, sti).SetExtendedProperty("Sauria_TheropodPool", "true"));
         }
     }
 }

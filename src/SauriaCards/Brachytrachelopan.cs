@@ -7,19 +7,19 @@ using UnityEngine;
 namespace SauriaCards {
     internal static class Brachytrachelopan {
         /// <summary>
-        /// All locals go to SimpleCard by position, with altFullPortrait ahead of altPortrait.
+        /// All locals go to SimpleCard by position, with tailName ahead of evolveName.
         /// Nulls mark features this card lacks.
         /// </summary>
         public static void Init() {
             string id = "Bra";
             string nm = "Brachytrachelopan";
-            int ati = 2;
-            int hlt = 4;
+            int attack = 2;
+            int health = 4;
             string desc = "Brachytrachelopan, a bizarre creature for its kind. Though it lacks their characteristic long neck, its long tail makes up for its absence.";
-            int bsg = 0;
-            int scg = 6;
-            int bst = 0;
-            int rar = 1;
+            int bloodCost = 0;
+            int bonesCost = 6;
+            int energyCost = 0;
+            int evolveTurns = 1;
             Texture2D art = Tools.LoadTexture("Sauria_Bra.png");
             Texture2D emi = Tools.LoadTexture("Sauria_Bra_emission.png");
             Texture2D pix = Tools.LoadTexture("Sauria_BraP.png");
@@ -31,14 +31,14 @@ namespace SauriaCards {
             List<SpecialTriggeredAbility> spAbls = new() { SauriaCardsSpec.Sauropod.ability, };
             List<Tribe> tribe = new() { Tribe.Reptile, };
             List<Trait> traits = null;
-            string altPortrait = null;
-            string altFullPortrait = null;
-            string staticPortrait = null;
+            string evolveName = null;
+            string tailName = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehaviour = null;
-            string evoTo = null;
+            string defaultEvolutionName = null;
             SpecialStatIcon sti = SpecialStatIcon.None;
             // Make the card
-            _ = SigilSetupUtility.SimpleCard(id, nm, ati, hlt, meta, desc, bsg, scg, bst, abls, art, emi, pix, appearanceBehaviour, tribe, traits, altFullPortrait, altPortrait, evoTo, rar, staticPortrait, spAbls, sti);
+            _ = SigilSetupUtility.SimpleCard(id, nm, attack, health, meta, desc, bloodCost, bonesCost, energyCost, abls, art, emi, pix, appearanceBehaviour, tribe, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, spAbls, sti);
         }
     }
 }

@@ -13,13 +13,13 @@ namespace SauriaRareCards {
         public static void Init() {
             string id = "Anzu";
             string nm = "Anzu";
-            int ati = 1;
-            int hlt = 3;
+            int attack = 1;
+            int health = 3;
             string desc = "Anzu, the vicious beast that brings thunder. Do not invite its wrath upon yourself.";
-            int bsg = 1;
-            int scg = 2;
-            int bst = 0;
-            int rar = 1;
+            int bloodCost = 1;
+            int bonesCost = 2;
+            int energyCost = 0;
+            int evolveTurns = 1;
             Texture2D art = Tools.LoadTexture("Sauria_Anzu.png");
             Texture2D emi = Tools.LoadTexture("Sauria_Anzu_emission.png");
             Texture2D pix = Tools.LoadTexture("Sauria_AnzuP.png");
@@ -30,15 +30,15 @@ namespace SauriaRareCards {
             List<SpecialTriggeredAbility> spAbls = null;
             List<Tribe> tribe = new() { Tribe.Reptile, Tribe.Bird, };
             List<Trait> traits = null;
-            string altPortrait = null;
-            string altFullPortrait = null;
-            string staticPortrait = null;
+            string evolveName = null;
+            string tailName = null;
+            string iceCubeName = null;
             // If this is removed, a Rare card gets drawn with the plain background.
             List<CardAppearanceBehaviour.Appearance> appearanceBehaviour = new() { CardAppearanceBehaviour.Appearance.RareCardBackground, };
-            string evoTo = null;
+            string defaultEvolutionName = null;
             SpecialStatIcon sti = SpecialStatIcon.None;
             // Make the card
-            _ = SigilSetupUtility.SimpleCard(id, nm, ati, hlt, meta, desc, bsg, scg, bst, abls, art, emi, pix, appearanceBehaviour, tribe, traits, altFullPortrait, altPortrait, evoTo, rar, staticPortrait, spAbls, sti);
+            _ = SigilSetupUtility.SimpleCard(id, nm, attack, health, meta, desc, bloodCost, bonesCost, energyCost, abls, art, emi, pix, appearanceBehaviour, tribe, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, spAbls, sti);
         }
     }
 }

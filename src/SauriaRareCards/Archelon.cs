@@ -13,13 +13,13 @@ namespace SauriaRareCards {
         public static void Init() {
             string id = "Arch";
             string nm = "Archelon";
-            int ati = 1;
-            int hlt = 4;
+            int attack = 1;
+            int health = 4;
             string desc = "The wise Archelon. It fortifies its allies upon entering the battle.";
-            int bsg = 2;
-            int scg = 0;
-            int bst = 0;
-            int rar = 1;
+            int bloodCost = 2;
+            int bonesCost = 0;
+            int energyCost = 0;
+            int evolveTurns = 1;
             Texture2D art = Tools.LoadTexture("Sauria_Arch.png");
             Texture2D emi = Tools.LoadTexture("Sauria_Arch_emission.png");
             Texture2D pix = Tools.LoadTexture("Sauria_ArchP.png");
@@ -30,14 +30,14 @@ namespace SauriaRareCards {
             // The card counts as Reptile and also as the aquatic tribe from BundleOfTotems.
             List<Tribe> tribe = new() { Tribe.Reptile, BundleOfTotems.Plugin.AquaticTribe, };
             List<Trait> traits = null;
-            string altPortrait = null;
-            string altFullPortrait = null;
-            string staticPortrait = null;
+            string evolveName = null;
+            string tailName = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehaviour = new() { CardAppearanceBehaviour.Appearance.RareCardBackground, };
-            string evoTo = null;
+            string defaultEvolutionName = null;
             SpecialStatIcon sti = SpecialStatIcon.None;
             // Make the card
-            _ = SigilSetupUtility.SimpleCard(id, nm, ati, hlt, meta, desc, bsg, scg, bst, abls, art, emi, pix, appearanceBehaviour, tribe, traits, altFullPortrait, altPortrait, evoTo, rar, staticPortrait, spAbls, sti);
+            _ = SigilSetupUtility.SimpleCard(id, nm, attack, health, meta, desc, bloodCost, bonesCost, energyCost, abls, art, emi, pix, appearanceBehaviour, tribe, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, spAbls, sti);
         }
     }
 }

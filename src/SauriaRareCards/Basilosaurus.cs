@@ -14,13 +14,13 @@ namespace SauriaRareCards {
         public static void Init() {
             string id = "Basilo";
             string nm = "Basilosaurus";
-            int ati = 3;
-            int hlt = 7;
+            int attack = 3;
+            int health = 7;
             string desc = "Basilosaurus, the King Lizard. While not even remotely related to reptiles, it certainly earns the title of royalty.";
-            int bsg = 0;
-            int scg = 9;
-            int bst = 0;
-            int rar = 1;
+            int bloodCost = 0;
+            int bonesCost = 9;
+            int energyCost = 0;
+            int evolveTurns = 1;
             Texture2D art = Tools.LoadTexture("Sauria_Basilo.png");
             Texture2D emi = Tools.LoadTexture("Sauria_Basilo_emission.png");
             Texture2D pix = Tools.LoadTexture("Sauria_BasiloP.png");
@@ -33,14 +33,14 @@ namespace SauriaRareCards {
             // Plugin is BundleOfTotems.Plugin, brought in by the using at the top.
             List<Tribe> tribe = new() { BundleOfTotems.Plugin.AquaticTribe, };
             List<Trait> traits = null;
-            string altPortrait = null;
-            string altFullPortrait = null;
-            string staticPortrait = null;
+            string evolveName = null;
+            string tailName = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehaviour = new() { CardAppearanceBehaviour.Appearance.RareCardBackground, };
-            string evoTo = null;
+            string defaultEvolutionName = null;
             SpecialStatIcon sti = SpecialStatIcon.None;
             // Make the card
-            _ = SigilSetupUtility.SimpleCard(id, nm, ati, hlt, meta, desc, bsg, scg, bst, abls, art, emi, pix, appearanceBehaviour, tribe, traits, altFullPortrait, altPortrait, evoTo, rar, staticPortrait, spAbls, sti);
+            _ = SigilSetupUtility.SimpleCard(id, nm, attack, health, meta, desc, bloodCost, bonesCost, energyCost, abls, art, emi, pix, appearanceBehaviour, tribe, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, spAbls, sti);
         }
     }
 }

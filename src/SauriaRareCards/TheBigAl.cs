@@ -15,13 +15,13 @@ namespace SauriaRareCards {
         public static void Init() {
             string id = "BigAl";
             string nm = "Big Al";
-            int ati = 2;
-            int hlt = 2;
+            int attack = 2;
+            int health = 2;
             string desc = "Big Al, a female Allosaurus that has suffered greatly during its short life. Perhaps you can help this poor creature?";
-            int bsg = 1;
-            int scg = 2;
-            int bst = 0;
-            int rar = 1;
+            int bloodCost = 1;
+            int bonesCost = 2;
+            int energyCost = 0;
+            int evolveTurns = 1;
             Texture2D art = Tools.LoadTexture("Sauria_BigAl.png");
             Texture2D emi = Tools.LoadTexture("Sauria_BigAl_emission.png");
             Texture2D pix = Tools.LoadTexture("Sauria_BigAlP.png");
@@ -33,14 +33,14 @@ namespace SauriaRareCards {
             List<SpecialTriggeredAbility> spAbls = new() { SauriaCardsSpec.BigAl.ability, };
             List<Tribe> tribe = new() { Tribe.Reptile, };
             List<Trait> traits = null;
-            string altPortrait = null;
-            string altFullPortrait = null;
-            string staticPortrait = null;
+            string evolveName = null;
+            string tailName = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehaviour = new() { CardAppearanceBehaviour.Appearance.RareCardBackground, };
-            string evoTo = null;
+            string defaultEvolutionName = null;
             SpecialStatIcon sti = SpecialStatIcon.None;
             // Make the card
-            _ = SigilSetupUtility.ACard(SigilSetupUtility.SimpleCardPrep(id, nm, ati, hlt, meta, desc, bsg, scg, bst, abls, art, emi, pix, appearanceBehaviour, tribe, traits, altFullPortrait, altPortrait, evoTo, rar, staticPortrait, spAbls, sti).SetOnePerDeck(true));
+            _ = SigilSetupUtility.ACard(SigilSetupUtility.SimpleCardPrep(id, nm, attack, health, meta, desc, bloodCost, bonesCost, energyCost, abls, art, emi, pix, appearanceBehaviour, tribe, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, spAbls, sti).SetOnePerDeck(true));
         }
     }
 }
