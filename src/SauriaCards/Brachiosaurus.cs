@@ -15,7 +15,7 @@ namespace SauriaCards
         {
             string name = "Brachio";
             string title = "Brachiosaurus";
-            string code = null;
+            string defaultEvolutionName = null;
             // The hatchling is 0/4 for 1 blood and this form is 2/8 for 3 blood, so evolving adds
             // 2 attack and 4 health.
             int attack = 2;
@@ -24,27 +24,27 @@ namespace SauriaCards
             int bloodCost = 3;
             int bonesCost = 0;
             int energyCost = 0;
-            int cardID = 1;
+            int evolveTurns = 1;
             Texture2D textureIdle = SauriaCardsMain.Tools.LoadTexture("Sauria_Brachio.png");
             Texture2D textureEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Brachio_emission.png");
             Texture2D texturePixel = SauriaCardsMain.Tools.LoadTexture("Sauria_BrachioP.png");
             List<CardMetaCategory> metaCategories = new List<CardMetaCategory> { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
             // The two NevernamedsSigils ability ids are read when Init runs, so that plugin has to
             // be loaded before this.
-            List<Ability> specialAbilities = new List<Ability> { NevernamedsSigils.TemptingTarget.ability, NevernamedsSigils.Bastion.ability, Ability.Submerge };
+            List<Ability> abilities = new List<Ability> { NevernamedsSigils.TemptingTarget.ability, NevernamedsSigils.Bastion.ability, Ability.Submerge };
             // Sauropod is shared with the hatchling, Brontosaurus and Camarasaurus.
-            List<SpecialTriggeredAbility> specTrigAbilities = new List<SpecialTriggeredAbility> { SauriaCardsSpec.Sauropod.ability };
+            List<SpecialTriggeredAbility> specialAbilities = new List<SpecialTriggeredAbility> { SauriaCardsSpec.Sauropod.ability };
             List<Tribe> tribe = new List<Tribe>() { Tribe.Reptile };
             List<Trait> traits = null;
-            string flipPortrait = null;
+            string tailName = null;
             string evolveParams = null;
-            string temple = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehaviour = null;
 
             SigilSetupUtility.SimpleCard(name, title, attack, health, metaCategories, description, bloodCost, bonesCost, energyCost,
-                specialAbilities, textureIdle, textureEmission, texturePixel, appearanceBehaviour,
-                tribe, traits, flipPortrait, evolveParams, code, cardID, temple,
-                specTrigAbilities, SpecialStatIcon.None);
+                abilities, textureIdle, textureEmission, texturePixel, appearanceBehaviour,
+                tribe, traits, tailName, evolveParams, defaultEvolutionName, evolveTurns, iceCubeName,
+                specialAbilities, SpecialStatIcon.None);
         }
     }
 }

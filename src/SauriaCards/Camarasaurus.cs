@@ -16,34 +16,34 @@ namespace SauriaCards
         {
             string name = "Cama";
             string title = "Camarasaurus";
-            string code = null;
+            string defaultEvolutionName = null;
             int attack = 2;
             int health = 7;
             string description = "The ginormous Camarasaurus. Its great size allows it to fling beasts across the battlefield.";
             int bloodCost = 3;
             int bonesCost = 0;
             int energyCost = 0;
-            int cardID = 1;
+            int evolveTurns = 1;
             Texture2D textureIdle = SauriaCardsMain.Tools.LoadTexture("Sauria_Cama.png");
             Texture2D textureEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Cama_emission.png");
             Texture2D texturePixel = SauriaCardsMain.Tools.LoadTexture("Sauria_CamaP.png");
             List<CardMetaCategory> metaCategories = new List<CardMetaCategory> { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
             // GreaterCatapult comes from SauriaSigils. PeerPressure is read from NevernamedsSigils
             // when Init runs, so that plugin must be loaded first.
-            List<Ability> specialAbilities = new List<Ability> { GreaterCatapult.ability, NevernamedsSigils.PeerPressure.ability, Ability.Submerge };
+            List<Ability> abilities = new List<Ability> { GreaterCatapult.ability, NevernamedsSigils.PeerPressure.ability, Ability.Submerge };
             // Sauropod is shared with Brachiosaurus, its hatchling and Brontosaurus.
-            List<SpecialTriggeredAbility> specTrigAbilities = new List<SpecialTriggeredAbility> { SauriaCardsSpec.Sauropod.ability };
+            List<SpecialTriggeredAbility> specialAbilities = new List<SpecialTriggeredAbility> { SauriaCardsSpec.Sauropod.ability };
             List<Tribe> tribe = new List<Tribe>() { Tribe.Reptile };
             List<Trait> traits = null;
-            string flipPortrait = null;
+            string tailName = null;
             string evolveParams = null;
-            string temple = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehaviour = null;
 
             SigilSetupUtility.SimpleCard(name, title, attack, health, metaCategories, description, bloodCost, bonesCost, energyCost,
-                specialAbilities, textureIdle, textureEmission, texturePixel, appearanceBehaviour,
-                tribe, traits, flipPortrait, evolveParams, code, cardID, temple,
-                specTrigAbilities, SpecialStatIcon.None);
+                abilities, textureIdle, textureEmission, texturePixel, appearanceBehaviour,
+                tribe, traits, tailName, evolveParams, defaultEvolutionName, evolveTurns, iceCubeName,
+                specialAbilities, SpecialStatIcon.None);
         }
     }
 }

@@ -15,7 +15,7 @@ namespace SauriaCards
         {
             string name = "Cart";
             string title = "Cartorhynchus";
-            string code = null;
+            string defaultEvolutionName = null;
             int attack = 0;
             // As a 0/1 for 2 bones it adds no damage of its own.
             int health = 1;
@@ -23,28 +23,28 @@ namespace SauriaCards
             int bloodCost = 0;
             int bonesCost = 2;
             int energyCost = 0;
-            int cardID = 1;
+            int evolveTurns = 1;
             Texture2D textureIdle = SauriaCardsMain.Tools.LoadTexture("Sauria_Cart.png");
             Texture2D textureEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Cart_emission.png");
             Texture2D texturePixel = SauriaCardsMain.Tools.LoadTexture("Sauria_CartP.png");
             List<CardMetaCategory> metaCategories = new List<CardMetaCategory> { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
             // void_TribalTutor is read from AllTheSigils when Init runs, so that plugin has to be
             // loaded first.
-            List<Ability> specialAbilities = new List<Ability> { AllTheSigils.void_TribalTutor.ability, Ability.DrawCopyOnDeath };
-            List<SpecialTriggeredAbility> specTrigAbilities = null;
+            List<Ability> abilities = new List<Ability> { AllTheSigils.void_TribalTutor.ability, Ability.DrawCopyOnDeath };
+            List<SpecialTriggeredAbility> specialAbilities = null;
             // AquaticTribe comes from BundleOfTotems, so that plugin must be loaded before Init
             // reads it.
             List<Tribe> tribe = new List<Tribe>() { Tribe.Reptile, BundleOfTotems.Plugin.AquaticTribe };
             List<Trait> traits = null;
-            string flipPortrait = null;
+            string tailName = null;
             string evolveParams = null;
-            string temple = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehaviour = null;
 
             SigilSetupUtility.SimpleCard(name, title, attack, health, metaCategories, description, bloodCost, bonesCost, energyCost,
-                specialAbilities, textureIdle, textureEmission, texturePixel, appearanceBehaviour,
-                tribe, traits, flipPortrait, evolveParams, code, cardID, temple,
-                specTrigAbilities, SpecialStatIcon.None);
+                abilities, textureIdle, textureEmission, texturePixel, appearanceBehaviour,
+                tribe, traits, tailName, evolveParams, defaultEvolutionName, evolveTurns, iceCubeName,
+                specialAbilities, SpecialStatIcon.None);
         }
     }
 }

@@ -16,34 +16,34 @@ namespace SauriaCards
         {
             string name = "Catt";
             string title = "Caturus";
-            string code = null;
+            string defaultEvolutionName = null;
             int attack = 1;
             int health = 1;
             string description = "Caturus, an imposing predator to some, an enticing snack for others.";
             int bloodCost = 1;
             int bonesCost = 0;
             int energyCost = 0;
-            int cardID = 1;
+            int evolveTurns = 1;
             Texture2D textureIdle = SauriaCardsMain.Tools.LoadTexture("Sauria_Cat.png");
             Texture2D textureEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Cat_emission.png");
             Texture2D texturePixel = SauriaCardsMain.Tools.LoadTexture("Sauria_CatP.png");
             List<CardMetaCategory> metaCategories = new List<CardMetaCategory> { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
             // Both are base-game abilities, so this card needs no other sigil plugin.
-            List<Ability> specialAbilities = new List<Ability> { Ability.SplitStrike, Ability.DrawCopyOnDeath };
-            List<SpecialTriggeredAbility> specTrigAbilities = null;
+            List<Ability> abilities = new List<Ability> { Ability.SplitStrike, Ability.DrawCopyOnDeath };
+            List<SpecialTriggeredAbility> specialAbilities = null;
             // Aquatic only, with no Reptile tribe. AquaticTribe is read from BundleOfTotems when
             // Init runs.
             List<Tribe> tribe = new List<Tribe>() { BundleOfTotems.Plugin.AquaticTribe };
             List<Trait> traits = null;
-            string flipPortrait = null;
+            string tailName = null;
             string evolveParams = null;
-            string temple = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehaviour = null;
 
             SigilSetupUtility.SimpleCard(name, title, attack, health, metaCategories, description, bloodCost, bonesCost, energyCost,
-                specialAbilities, textureIdle, textureEmission, texturePixel, appearanceBehaviour,
-                tribe, traits, flipPortrait, evolveParams, code, cardID, temple,
-                specTrigAbilities, SpecialStatIcon.None);
+                abilities, textureIdle, textureEmission, texturePixel, appearanceBehaviour,
+                tribe, traits, tailName, evolveParams, defaultEvolutionName, evolveTurns, iceCubeName,
+                specialAbilities, SpecialStatIcon.None);
         }
     }
 }

@@ -15,7 +15,7 @@ namespace SauriaRareCards
         {
             string name = "Bronto";
             string title = "Brontosaurus";
-            string code = null;
+            string defaultEvolutionName = null;
             int attack = 3;
             int health = 6;
             string description = "Brontosaurus, the so-called thunderbringer. Its name may not be entirely unearned.";
@@ -24,29 +24,29 @@ namespace SauriaRareCards
             // cost 2 to 5.
             int bonesCost = 10;
             int energyCost = 0;
-            int cardID = 1;
+            int evolveTurns = 1;
             Texture2D textureIdle = SauriaCardsMain.Tools.LoadTexture("Sauria_Bronto.png");
             Texture2D textureEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Bronto_emission.png");
             Texture2D texturePixel = SauriaCardsMain.Tools.LoadTexture("Sauria_BrontoP.png");
             List<CardMetaCategory> metaCategories = new List<CardMetaCategory> { CardMetaCategory.Rare };
             // GroundSmash comes from SauriaSigils. void_Electric is read from AllTheSigils when
             // Init runs, so that plugin has to be loaded first.
-            List<Ability> specialAbilities = new List<Ability> { GroundSmash.ability, AllTheSigils.void_Electric.ability, Ability.Submerge };
-            List<SpecialTriggeredAbility> specTrigAbilities = new List<SpecialTriggeredAbility> { SauriaCardsSpec.Sauropod.ability };
+            List<Ability> abilities = new List<Ability> { GroundSmash.ability, AllTheSigils.void_Electric.ability, Ability.Submerge };
+            List<SpecialTriggeredAbility> specialAbilities = new List<SpecialTriggeredAbility> { SauriaCardsSpec.Sauropod.ability };
             List<Tribe> tribe = new List<Tribe>() { Tribe.Reptile };
             List<Trait> traits = null;
-            string flipPortrait = null;
+            string tailName = null;
             string evolveParams = null;
-            string temple = null;
+            string iceCubeName = null;
             // RareCardBackground is paired with the Rare meta category, as on the other rare card
             // here.
             List<CardAppearanceBehaviour.Appearance> appearanceBehaviour = new List<CardAppearanceBehaviour.Appearance>()
                 { CardAppearanceBehaviour.Appearance.RareCardBackground };
 
             SigilSetupUtility.SimpleCard(name, title, attack, health, metaCategories, description, bloodCost, bonesCost, energyCost,
-                specialAbilities, textureIdle, textureEmission, texturePixel, appearanceBehaviour,
-                tribe, traits, flipPortrait, evolveParams, code, cardID, temple, 
-                specTrigAbilities, SpecialStatIcon.None);
+                abilities, textureIdle, textureEmission, texturePixel, appearanceBehaviour,
+                tribe, traits, tailName, evolveParams, defaultEvolutionName, evolveTurns, iceCubeName, 
+                specialAbilities, SpecialStatIcon.None);
         }
     }
 }
