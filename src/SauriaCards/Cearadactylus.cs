@@ -19,15 +19,15 @@ namespace SauriaCards
         public static void Init() {
             string name = "Ceara";
             string displayName = "Cearadactylus";
-            string randomModelRange = null;
+            string defaultEvolutionName = null;
             int pwr = 1;
             int hlth = 3;
             string desc = "Too busy fretting over its meals, Cearadactylus does not make for a great fighter.";
-            int bonePrice = 0;
-            // The card costs 5 in decalPricne, with no bones or gems.
-            int decalPricne = 5;
-            int gemPrice = 0;
-            int cardID = 1;
+            int bloodPrice = 0;
+            // The card costs 5 bones, with no blood or energy.
+            int bonePrice = 5;
+            int energyPrice = 0;
+            int evolveTurns = 1;
             var portrait = Tools.LoadTexture("Sauria_Ceara.png");
             var portraitE = Tools.LoadTexture("Sauria_Ceara_emission.png");
             var PP = Tools.LoadTexture("Sauria_CearaP.png");
@@ -39,11 +39,11 @@ namespace SauriaCards
             List<Tribe> tribes = new() { Tribe.Reptile };
             List<Trait> traits = null;
 
-            string PixelTexture = null;
-            string unconPixel = null;
-            string unconPixelPortrait = null;
+            string tailName = null;
+            string evolveName = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehaviours = null;
-            CardInfo c = SigilSetupUtility.SimpleCardPrep(name, displayName, pwr, hlth, meta, desc, bonePrice, decalPricne, gemPrice, abilities, portrait, portraitE, PP, appearanceBehaviours, tribes, traits, PixelTexture, unconPixel, randomModelRange, cardID, unconPixelPortrait, SSAbilities);
+            CardInfo c = SigilSetupUtility.SimpleCardPrep(name, displayName, pwr, hlth, meta, desc, bloodPrice, bonePrice, energyPrice, abilities, portrait, portraitE, PP, appearanceBehaviours, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, SSAbilities);
             // The tag is set before ACard, so the card ACard receives already carries it. The
             // value is the string "true".
             _ = c.SetExtendedProperty("Sauria_Ptero", "true");

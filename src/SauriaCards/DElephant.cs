@@ -19,14 +19,14 @@ namespace SauriaCards
             // Sauria_DEleP.png.
             string name = "DEle";
             string displayName = "Sicilian Dwarf Elephant";
-            string randomModelRange = null;
+            string defaultEvolutionName = null;
             int pwr = 0;
             int hlth = 1;
             string desc = "Sicilian Dwarf Elephant, a severely undersized counterpart of one of the biggest animals to roam the land today. Such is life on small island.";
-            int bonePrice = 1;
-            int decalPricne = 0;
-            int gemPrice = 0;
-            int cardID = 1;
+            int bloodPrice = 1;
+            int bonePrice = 0;
+            int energyPrice = 0;
+            int evolveTurns = 1;
             var portrait = Tools.LoadTexture("Sauria_DEle.png");
             var portraitE = Tools.LoadTexture("Sauria_DEle_emission.png");
             var PP = Tools.LoadTexture("Sauria_DEleP.png");
@@ -36,13 +36,13 @@ namespace SauriaCards
             List<Tribe> tribes = new() { Tribe.Hooved };
             List<Trait> traits = null;
 
-            string PixelTexture = null;
-            string unconPixel = null;
-            string unconPixelPortrait = null;
+            string tailName = null;
+            string evolveName = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehaviours = null;
             // This positional call has several adjacent ints and null strings, so a reordering
             // compiles silently and builds a different card.
-            SigilSetupUtility.SimpleCard(name, displayName, pwr, hlth, meta, desc, bonePrice, decalPricne, gemPrice, abilities, portrait, portraitE, PP, appearanceBehaviours, tribes, traits, PixelTexture, unconPixel, randomModelRange, cardID, unconPixelPortrait, SSAbilities);
+            SigilSetupUtility.SimpleCard(name, displayName, pwr, hlth, meta, desc, bloodPrice, bonePrice, energyPrice, abilities, portrait, portraitE, PP, appearanceBehaviours, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, SSAbilities);
 
         }
     }

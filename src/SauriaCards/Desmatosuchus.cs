@@ -17,15 +17,15 @@ namespace SauriaCards
         public static void Init() {
             string name = "Desmato";
             string displayName = "Desmatosuchus";
-            string randomModelRange = null;
+            string defaultEvolutionName = null;
             int pwr = 1;
             int hlth = 3;
             string desc = "Though not blessed with sharp teeth or claws, Desmatosuchus tries to make up for it with its thick hide";
-            // The card costs 1 bone plus 2 in decalPricne, with no gems.
-            int bonePrice = 1;
-            int decalPricne = 2;
-            int gemPrice = 0;
-            int cardID = 1;
+            // The card costs 1 blood plus 2 bones, with no energy.
+            int bloodPrice = 1;
+            int bonePrice = 2;
+            int energyPrice = 0;
+            int evolveTurns = 1;
             var portrait = Tools.LoadTexture("Sauria_Desmato.png");
             var portraitE = Tools.LoadTexture("Sauria_Desmato_emission.png");
             var PP = Tools.LoadTexture("Sauria_DesmatoP.png");
@@ -36,13 +36,13 @@ namespace SauriaCards
             List<Tribe> tribes = new() { Tribe.Reptile };
             List<Trait> traits = null;
 
-            string PixelTexture = null;
-            string unconPixel = null;
-            string unconPixelPortrait = null;
+            string tailName = null;
+            string evolveName = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehaviours = null;
             // This is a positional call, so hlth and pwr swapped would compile and yield a 3/1
             // card.
-            SigilSetupUtility.SimpleCard(name, displayName, pwr, hlth, meta, desc, bonePrice, decalPricne, gemPrice, abilities, portrait, portraitE, PP, appearanceBehaviours, tribes, traits, PixelTexture, unconPixel, randomModelRange, cardID, unconPixelPortrait, SSAbilities);
+            SigilSetupUtility.SimpleCard(name, displayName, pwr, hlth, meta, desc, bloodPrice, bonePrice, energyPrice, abilities, portrait, portraitE, PP, appearanceBehaviours, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, SSAbilities);
         }
     }
 }

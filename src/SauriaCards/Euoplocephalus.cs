@@ -18,15 +18,15 @@ namespace SauriaCards
         {
             string name = "Euoplo";
             string displayName = "Euoplocephalus";
-            string randomModelRange = null;
+            string defaultEvolutionName = null;
             int pwr = 2;
             int hlth = 3;
             string desc = "The thick hide of this Euoplocephalus and the equally hefty club at the end of its tail protect it from most predators";
-            // Its cost is 6 in decalPricne, with no bones or gems.
-            int bonePrice = 0;
-            int decalPricne = 6;
-            int gemPrice = 0;
-            int cardID = 1;
+            // Its cost is 6 bones, with no blood or energy.
+            int bloodPrice = 0;
+            int bonePrice = 6;
+            int energyPrice = 0;
+            int evolveTurns = 1;
             var portrait = Tools.LoadTexture("Sauria_Euoplo.png");
             var portraitE = Tools.LoadTexture("Sauria_Euoplo_emission.png");
             var PP = Tools.LoadTexture("Sauria_EuoploP.png");
@@ -37,13 +37,13 @@ namespace SauriaCards
             List<Tribe> tribes = new() { Tribe.Reptile };
             List<Trait> traits = null;
 
-            string PixelTexture = null;
-            string unconPixel = null;
-            string unconPixelPortrait = null;
+            string tailName = null;
+            string evolveName = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehaviours = null;
             // All arguments are positional, so swapping pwr and hlth would compile and give a 3/2
             // card instead of 2/3.
-            SigilSetupUtility.SimpleCard(name, displayName, pwr, hlth, meta, desc, bonePrice, decalPricne, gemPrice, abilities, portrait, portraitE, PP, appearanceBehaviours, tribes, traits, PixelTexture, unconPixel, randomModelRange, cardID, unconPixelPortrait, SSAbilities);
+            SigilSetupUtility.SimpleCard(name, displayName, pwr, hlth, meta, desc, bloodPrice, bonePrice, energyPrice, abilities, portrait, portraitE, PP, appearanceBehaviours, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, SSAbilities);
         }
     }
 }

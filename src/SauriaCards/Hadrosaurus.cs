@@ -17,16 +17,16 @@ namespace SauriaCards
         {
             string name = "Hadro";
             string displayName = "Hadrosaurus";
-            string randomModelRange = null;
+            string defaultEvolutionName = null;
             int pwr = 2;
             int hlth = 4;
             string desc = "The vengeful Hadrosaurus. It makes quick work of those who harm members of its herd.";
-            // The card costs 7 in decalPricne and no bones or gems, the highest decalPricne among
+            // The card costs 7 bones and no blood or energy, the highest bonePrice among
             // these cards.
-            int bonePrice = 0;
-            int decalPricne = 7;
-            int gemPrice = 0;
-            int cardID = 1;
+            int bloodPrice = 0;
+            int bonePrice = 7;
+            int energyPrice = 0;
+            int evolveTurns = 1;
             var portrait = Tools.LoadTexture("Sauria_Hadro.png");
             var portraitE = Tools.LoadTexture("Sauria_Hadro_emission.png");
             var PP = Tools.LoadTexture("Sauria_HadroP.png");
@@ -36,11 +36,11 @@ namespace SauriaCards
             List<Tribe> tribes = new() { Tribe.Reptile };
             List<Trait> traits = null;
 
-            string PixelTexture = null;
-            string unconPixel = null;
-            string unconPixelPortrait = null;
+            string tailName = null;
+            string evolveName = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehaviours = null;
-            CardInfo c = SigilSetupUtility.SimpleCardPrep(name, displayName, pwr, hlth, meta, desc, bonePrice, decalPricne, gemPrice, abilities, portrait, portraitE, PP, appearanceBehaviours, tribes, traits, PixelTexture, unconPixel, randomModelRange, cardID, unconPixelPortrait, SSAbilities);
+            CardInfo c = SigilSetupUtility.SimpleCardPrep(name, displayName, pwr, hlth, meta, desc, bloodPrice, bonePrice, energyPrice, abilities, portrait, portraitE, PP, appearanceBehaviours, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, SSAbilities);
             // "Sauria_HadroPool" must match the Muttaburrasaurus key exactly. The value is the
             // string "true", and the returned CardInfo is discarded.
             _ = c.SetExtendedProperty("Sauria_HadroPool", "true");

@@ -15,14 +15,14 @@ namespace SauriaCards
         public static void Init() {
             string name = "Herrera";
             string displayName = "Herrerasaurus";
-            string randomModelRange = null;
+            string defaultEvolutionName = null;
             int pwr = 1;
             int hlth = 2;
             string desc = "This Herrerasaurus hails from the age before dinosaurs took over the world. Being more primitive does not make it any less successful.";
-            int bonePrice = 1;
-            int decalPricne = 0;
-            int gemPrice = 0;
-            int cardID = 1;
+            int bloodPrice = 1;
+            int bonePrice = 0;
+            int energyPrice = 0;
+            int evolveTurns = 1;
             // Texture names follow the name field: "Herrera" gives Sauria_Herrera.png,
             // Sauria_Herrera_emission.png and Sauria_HerreraP.png.
             var portrait = Tools.LoadTexture("Sauria_Herrera.png");
@@ -34,13 +34,13 @@ namespace SauriaCards
             List<Tribe> tribes = new() { Tribe.Reptile };
             List<Trait> traits = null;
 
-            string PixelTexture = null;
-            string unconPixel = null;
-            string unconPixelPortrait = null;
+            string tailName = null;
+            string evolveName = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehaviours = null;
             // SimpleCard takes the same positional arguments as SimpleCardPrep. Reordering two
             // same-typed ones, such as the null strings, compiles but changes the card.
-            SigilSetupUtility.SimpleCard(name, displayName, pwr, hlth, meta, desc, bonePrice, decalPricne, gemPrice, abilities, portrait, portraitE, PP, appearanceBehaviours, tribes, traits, PixelTexture, unconPixel, randomModelRange, cardID, unconPixelPortrait, SSAbilities);
+            SigilSetupUtility.SimpleCard(name, displayName, pwr, hlth, meta, desc, bloodPrice, bonePrice, energyPrice, abilities, portrait, portraitE, PP, appearanceBehaviours, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, SSAbilities);
         }
     }
 }

@@ -16,15 +16,15 @@ namespace SauriaCards
         public static void Init() {
             string name = "Inos";
             string displayName = "Inostrancevia";
-            string randomModelRange = null;
-            // The card is 3 power, 3 health for 2 bones plus 3 in decalPricne.
+            string defaultEvolutionName = null;
+            // The card is 3 power, 3 health for 2 blood plus 3 bones.
             int pwr = 3;
             int hlth = 3;
             string desc = "Inostrancevia, a surprisingly agile apex predator of its age. The grievous injuries left by the beast's fangs are far less suprising.";
-            int bonePrice = 2;
-            int decalPricne = 3;
-            int gemPrice = 0;
-            int cardID = 1;
+            int bloodPrice = 2;
+            int bonePrice = 3;
+            int energyPrice = 0;
+            int evolveTurns = 1;
             var portrait = Tools.LoadTexture("Sauria_Inos.png");
             var portraitE = Tools.LoadTexture("Sauria_Inos_emission.png");
             var PP = Tools.LoadTexture("Sauria_InosP.png");
@@ -35,11 +35,11 @@ namespace SauriaCards
             List<Tribe> tribes = null;
             List<Trait> traits = null;
 
-            string PixelTexture = null;
-            string unconPixel = null;
-            string unconPixelPortrait = null;
+            string tailName = null;
+            string evolveName = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehaviours = null;
-            CardInfo c = SigilSetupUtility.SimpleCardPrep(name, displayName, pwr, hlth, meta, desc, bonePrice, decalPricne, gemPrice, abilities, portrait, portraitE, PP, appearanceBehaviours, tribes, traits, PixelTexture, unconPixel, randomModelRange, cardID, unconPixelPortrait, SSAbilities);
+            CardInfo c = SigilSetupUtility.SimpleCardPrep(name, displayName, pwr, hlth, meta, desc, bloodPrice, bonePrice, energyPrice, abilities, portrait, portraitE, PP, appearanceBehaviours, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, SSAbilities);
             // No other card in these files uses this key, so the card lands in no dinosaur pool.
             _ = c.SetExtendedProperty("Sauria_PermianBeast", "true");
             SigilSetupUtility.ACard(c);

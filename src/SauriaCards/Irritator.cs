@@ -17,15 +17,15 @@ namespace SauriaCards
         public static void Init() {
             string name = "Irrit";
             string displayName = "Irritator";
-            string randomModelRange = null;
+            string defaultEvolutionName = null;
             int pwr = 1;
             int hlth = 3;
             string desc = "The patient Irritator. Though it primarily feeds on fish, its claws are perfectly suited for tearing into other beasts.";
-            // Two cost slots are non-zero here: 1 bone plus 3 in decalPricne.
-            int bonePrice = 1;
-            int decalPricne = 3;
-            int gemPrice = 0;
-            int cardID = 1;
+            // Two cost slots are non-zero here: 1 blood plus 3 bones.
+            int bloodPrice = 1;
+            int bonePrice = 3;
+            int energyPrice = 0;
+            int evolveTurns = 1;
             var portrait = Tools.LoadTexture("Sauria_Irrit.png");
             var portraitE = Tools.LoadTexture("Sauria_Irrit_emission.png");
             var PP = Tools.LoadTexture("Sauria_IrritP.png");
@@ -37,11 +37,11 @@ namespace SauriaCards
             List<Tribe> tribes = new() { Tribe.Reptile };
             List<Trait> traits = null;
 
-            string PixelTexture = null;
-            string unconPixel = null;
-            string unconPixelPortrait = null;
+            string tailName = null;
+            string evolveName = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehaviours = null;
-            CardInfo c = SigilSetupUtility.SimpleCardPrep(name, displayName, pwr, hlth, meta, desc, bonePrice, decalPricne, gemPrice, abilities, portrait, portraitE, PP, appearanceBehaviours, tribes, traits, PixelTexture, unconPixel, randomModelRange, cardID, unconPixelPortrait, SSAbilities);
+            CardInfo c = SigilSetupUtility.SimpleCardPrep(name, displayName, pwr, hlth, meta, desc, bloodPrice, bonePrice, energyPrice, abilities, portrait, portraitE, PP, appearanceBehaviours, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, SSAbilities);
             // The tag is set before ACard, so the card ACard receives already carries it.
             _ = c.SetExtendedProperty("Sauria_TheropodPool", "true");
             SigilSetupUtility.ACard(c);

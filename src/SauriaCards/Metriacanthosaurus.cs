@@ -16,15 +16,15 @@ namespace SauriaCards
         public static void Init() {
             string name = "Metria";
             string displayName = "Metriacanthosaurus";
-            string randomModelRange = null;
+            string defaultEvolutionName = null;
             int pwr = 2;
             int hlth = 3;
             string desc = "This Metriacanthosaurus mercilessly tears into its prey, unwilling to let any meal get away from its jaws.";
-            // Its whole cost sits in decalPricne: 0 bones, 6 in that slot, 0 gems.
-            int bonePrice = 0;
-            int decalPricne = 6;
-            int gemPrice = 0;
-            int cardID = 1;
+            // Its whole cost sits in bonePrice: 0 blood, 6 in that slot, 0 energy.
+            int bloodPrice = 0;
+            int bonePrice = 6;
+            int energyPrice = 0;
+            int evolveTurns = 1;
             var portrait = Tools.LoadTexture("Sauria_Metria.png");
             var portraitE = Tools.LoadTexture("Sauria_Metria_emission.png");
             var PP = Tools.LoadTexture("Sauria_MetriaP.png");
@@ -34,13 +34,13 @@ namespace SauriaCards
             List<Tribe> tribes = new() { Tribe.Reptile };
             List<Trait> traits = null;
 
-            string PixelTexture = null;
-            string unconPixel = null;
-            string unconPixelPortrait = null;
+            string tailName = null;
+            string evolveName = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehaviours = null;
             // The arguments are positional. pwr and hlth are adjacent ints, so swapping them
             // compiles and gives a 3/2 card instead of 2/3.
-            CardInfo c = SigilSetupUtility.SimpleCardPrep(name, displayName, pwr, hlth, meta, desc, bonePrice, decalPricne, gemPrice, abilities, portrait, portraitE, PP, appearanceBehaviours, tribes, traits, PixelTexture, unconPixel, randomModelRange, cardID, unconPixelPortrait, SSAbilities);
+            CardInfo c = SigilSetupUtility.SimpleCardPrep(name, displayName, pwr, hlth, meta, desc, bloodPrice, bonePrice, energyPrice, abilities, portrait, portraitE, PP, appearanceBehaviours, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, SSAbilities);
             // This is the same key string as Proceratosaurus and Irritator, so all three share a
             // pool.
             _ = c.SetExtendedProperty("Sauria_TheropodPool", "true");

@@ -9,7 +9,7 @@ using InscryptionAPI.Card;
 namespace SauriaCards
 {
     /// <summary>
-    /// Builds the Microceratus card (0 power, 1 health, one bone) and tags it for the ceratops
+    /// Builds the Microceratus card (0 power, 1 health, one blood) and tags it for the ceratops
     /// pool.
     /// </summary>
     internal static class Microceratus
@@ -17,14 +17,14 @@ namespace SauriaCards
         public static void Init() {
             string name = "Microcera";
             string displayName = "Microceratus";
-            string randomModelRange = null;
+            string defaultEvolutionName = null;
             int pwr = 0;
             int hlth = 1;
             string desc = "Unlike its bigger relatives, Microceratus stands on two legs and lacks any meaningful protection against predators. The best it can do is draw attention of something bigger.";
-            int bonePrice = 1;
-            int decalPricne = 0;
-            int gemPrice = 0;
-            int cardID = 1;
+            int bloodPrice = 1;
+            int bonePrice = 0;
+            int energyPrice = 0;
+            int evolveTurns = 1;
             var portrait = Tools.LoadTexture("Sauria_Microcera.png");
             var portraitE = Tools.LoadTexture("Sauria_Microcera_emission.png");
             var PP = Tools.LoadTexture("Sauria_MicroceraP.png");
@@ -36,13 +36,13 @@ namespace SauriaCards
             List<Tribe> tribes = new() { Tribe.Reptile };
             List<Trait> traits = null;
 
-            string PixelTexture = null;
-            string unconPixel = null;
-            string unconPixelPortrait = null;
+            string tailName = null;
+            string evolveName = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehaviours = null;
             // The chained call still yields a CardInfo, since SetExtendedProperty returns the card
             // it tagged, so c can go straight to ACard.
-            var c = SigilSetupUtility.SimpleCardPrep(name, displayName, pwr, hlth, meta, desc, bonePrice, decalPricne, gemPrice, abilities, portrait, portraitE, PP, appearanceBehaviours, tribes, traits, PixelTexture, unconPixel, randomModelRange, cardID, unconPixelPortrait, SSAbilities).SetExtendedProperty("Sauria_CeratopsPool", "true");
+            var c = SigilSetupUtility.SimpleCardPrep(name, displayName, pwr, hlth, meta, desc, bloodPrice, bonePrice, energyPrice, abilities, portrait, portraitE, PP, appearanceBehaviours, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, SSAbilities).SetExtendedProperty("Sauria_CeratopsPool", "true");
             SigilSetupUtility.ACard(c);
         }
     }

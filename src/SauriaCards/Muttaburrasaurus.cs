@@ -16,14 +16,14 @@ namespace SauriaCards
         public static void Init() {
             string name = "Mutta";
             string displayName = "Muttaburrasaurus";
-            string randomModelRange = null;
+            string defaultEvolutionName = null;
             int pwr = 1;
             int hlth = 4;
             string desc = "The persistent Muttaburrasaurus. It does not fall in battle while its herd is still in danger.";
-            int bonePrice = 2;
-            int decalPricne = 0;
-            int gemPrice = 0;
-            int cardID = 1;
+            int bloodPrice = 2;
+            int bonePrice = 0;
+            int energyPrice = 0;
+            int evolveTurns = 1;
             // Texture names are "Sauria_" plus name plus a suffix: "Mutta" gives Sauria_Mutta.png,
             // Sauria_Mutta_emission.png and Sauria_MuttaP.png.
             var portrait = Tools.LoadTexture("Sauria_Mutta.png");
@@ -35,11 +35,11 @@ namespace SauriaCards
             List<Tribe> tribes = new() { Tribe.Reptile };
             List<Trait> traits = null;
 
-            string PixelTexture = null;
-            string unconPixel = null;
-            string unconPixelPortrait = null;
+            string tailName = null;
+            string evolveName = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehaviours = null;
-            CardInfo c = SigilSetupUtility.SimpleCardPrep(name, displayName, pwr, hlth, meta, desc, bonePrice, decalPricne, gemPrice, abilities, portrait, portraitE, PP, appearanceBehaviours, tribes, traits, PixelTexture, unconPixel, randomModelRange, cardID, unconPixelPortrait, SSAbilities);
+            CardInfo c = SigilSetupUtility.SimpleCardPrep(name, displayName, pwr, hlth, meta, desc, bloodPrice, bonePrice, energyPrice, abilities, portrait, portraitE, PP, appearanceBehaviours, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, SSAbilities);
             // This key must match the Hadrosaurus key, "Sauria_HadroPool", exactly for both cards
             // to share a pool. The discard drops the returned CardInfo.
             _ = c.SetExtendedProperty("Sauria_HadroPool", "true");

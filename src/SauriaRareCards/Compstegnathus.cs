@@ -17,14 +17,14 @@ namespace SauriaRareCards
         public static void Init() {
             string name = "Compsteg";
             string displayName = "Compstegnathus";
-            string randomModelRange = null;
+            string defaultEvolutionName = null;
             int pwr = 1;
             int hlth = 3;
             string desc = "Compstegnathus, a deformed beast bred for nefarious deeds. I do not enjoy looking at it.";
-            int bonePrice = 1;
-            int decalPricne = 0;
-            int gemPrice = 0;
-            int cardID = 1;
+            int bloodPrice = 1;
+            int bonePrice = 0;
+            int energyPrice = 0;
+            int evolveTurns = 1;
             var portrait = Tools.LoadTexture("Sauria_Compsteg.png");
             var portraitE = Tools.LoadTexture("Sauria_Compsteg_emission.png");
             var PP = Tools.LoadTexture("Sauria_CompstegP.png");
@@ -37,13 +37,13 @@ namespace SauriaRareCards
             List<Tribe> tribes = new() { Tribe.Reptile };
             List<Trait> traits = null;
 
-            string PixelTexture = null;
-            string unconPixel = null;
-            string unconPixelPortrait = null;
+            string tailName = null;
+            string evolveName = null;
+            string iceCubeName = null;
             // This is the only card here with an appearance behaviour, a dimmed portrait.
             List<CardAppearanceBehaviour.Appearance> appearanceBehaviours = new() { CardAppearanceBehaviour.Appearance.DimmedPortrait };
             // SimpleCard is used, so no pool tag is attached on top of the null meta.
-            SigilSetupUtility.SimpleCard(name, displayName, pwr, hlth, meta, desc, bonePrice, decalPricne, gemPrice, abilities, portrait, portraitE, PP, appearanceBehaviours, tribes, traits, PixelTexture, unconPixel, randomModelRange, cardID, unconPixelPortrait, SSAbilities);
+            SigilSetupUtility.SimpleCard(name, displayName, pwr, hlth, meta, desc, bloodPrice, bonePrice, energyPrice, abilities, portrait, portraitE, PP, appearanceBehaviours, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, SSAbilities);
 
         }
     }
