@@ -12,21 +12,21 @@ internal static class Dimetrodon
     /// </summary>
     public static void Init()
     {
-        string SigilDisplayName = "Dim";
+        string CardId = "Dim";
         string Name = "Dimetrodon";
-        string PixelPortrait = null;
+        string DefaultEvolutionName = null;
         int AttackPower = 1;
         int HealthPower = 3;
-        string SigilDescription = "Dimetrodon, a reptilian mammal with an impressive sail. Its sharp teeth are a far bigger concern, however.";
+        string CardDescription = "Dimetrodon, a reptilian mammal with an impressive sail. Its sharp teeth are a far bigger concern, however.";
         int BloodCost = 0;
         int BoneCost = 5;
         int EnergyCost = 0;
-        int tailLength = 1;
+        int EvolveTurns = 1;
         // Textures load by file name: Sauria_Dim.png plus its _emission and P variants. Renaming
         // an image means editing these strings.
-        Texture2D SigilPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_Dim.png");
+        Texture2D CardPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_Dim.png");
         Texture2D cardEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Dim_emission.png");
-        Texture2D asset = SauriaCardsMain.Tools.LoadTexture("Sauria_DimP.png");
+        Texture2D PixelTexture = SauriaCardsMain.Tools.LoadTexture("Sauria_DimP.png");
         List<CardMetaCategory> metaCategories = new List<CardMetaCategory>
         {
             CardMetaCategory.ChoiceNode,
@@ -40,13 +40,13 @@ internal static class Dimetrodon
         List<SpecialTriggeredAbility> specialAbilities = null;
         List<Tribe> tribes = null;
         List<Trait> traits = null;
-        string cardComplexity = null;
-        string animatedPortrait = null;
-        string Info = null;
+        string TailName = null;
+        string EvolveName = null;
+        string IceCubeName = null;
         List<CardAppearanceBehaviour.Appearance> appearances = null;
         // The call is positional and several arguments share a type, so swapping two ints or two
         // strings still compiles.
-        CardInfo tempCard = SigilSetupUtility.SimpleCardPrep(SigilDisplayName, Name, AttackPower, HealthPower, metaCategories, SigilDescription, BloodCost, BoneCost, EnergyCost, abilities, SigilPortrait, cardEmission, asset, appearances, tribes, traits, cardComplexity, animatedPortrait, PixelPortrait, tailLength, Info, specialAbilities, SpecialStatIcon.None);
+        CardInfo tempCard = SigilSetupUtility.SimpleCardPrep(CardId, Name, AttackPower, HealthPower, metaCategories, CardDescription, BloodCost, BoneCost, EnergyCost, abilities, CardPortrait, cardEmission, PixelTexture, appearances, tribes, traits, TailName, EvolveName, DefaultEvolutionName, EvolveTurns, IceCubeName, specialAbilities, SpecialStatIcon.None);
         // Set before ACard receives the card. The key string must match wherever it is read.
         tempCard.SetExtendedProperty("Sauria_PermianBeast", "true");
         SigilSetupUtility.ACard(tempCard);

@@ -12,19 +12,19 @@ internal static class Dimorphodon
     /// </summary>
     public static void Init()
     {
-        string SigilDisplayName = "Dimorph";
+        string CardId = "Dimorph";
         string Name = "Dimorphodon";
-        string PixelPortrait = null;
+        string DefaultEvolutionName = null;
         int AttackPower = 0;
         int HealthPower = 1;
-        string SigilDescription = "Dimorphodon, a mostly unremarkable little critter. Do not startle it, those teeth will leave a mark during its hasty retreat.";
+        string CardDescription = "Dimorphodon, a mostly unremarkable little critter. Do not startle it, those teeth will leave a mark during its hasty retreat.";
         int BloodCost = 0;
         int BoneCost = 2;
         int EnergyCost = 0;
-        int tailLength = 1;
-        Texture2D SigilPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_Dimorph.png");
+        int EvolveTurns = 1;
+        Texture2D CardPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_Dimorph.png");
         Texture2D cardEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Dimorph_emission.png");
-        Texture2D asset = SauriaCardsMain.Tools.LoadTexture("Sauria_DimorphP.png");
+        Texture2D PixelTexture = SauriaCardsMain.Tools.LoadTexture("Sauria_DimorphP.png");
         // ChoiceNode and TraderOffer make the card available from card choice nodes and from the
         // trader.
         List<CardMetaCategory> metaCategories = new List<CardMetaCategory>
@@ -44,11 +44,11 @@ internal static class Dimorphodon
             Tribe.Reptile
         };
         List<Trait> traits = null;
-        string cardComplexity = null;
-        string animatedPortrait = null;
-        string Info = null;
+        string TailName = null;
+        string EvolveName = null;
+        string IceCubeName = null;
         List<CardAppearanceBehaviour.Appearance> appearances = null;
-        CardInfo tempCard = SigilSetupUtility.SimpleCardPrep(SigilDisplayName, Name, AttackPower, HealthPower, metaCategories, SigilDescription, BloodCost, BoneCost, EnergyCost, abilities, SigilPortrait, cardEmission, asset, appearances, tribes, traits, cardComplexity, animatedPortrait, PixelPortrait, tailLength, Info, specialAbilities, SpecialStatIcon.None);
+        CardInfo tempCard = SigilSetupUtility.SimpleCardPrep(CardId, Name, AttackPower, HealthPower, metaCategories, CardDescription, BloodCost, BoneCost, EnergyCost, abilities, CardPortrait, cardEmission, PixelTexture, appearances, tribes, traits, TailName, EvolveName, DefaultEvolutionName, EvolveTurns, IceCubeName, specialAbilities, SpecialStatIcon.None);
         // The flag is the string "true", not a bool. It is set on the CardInfo before ACard gets
         // it.
         tempCard.SetExtendedProperty("Sauria_Ptero", "true");

@@ -15,20 +15,20 @@ internal static class DinosaurEgg
     /// </summary>
     public static void Init()
     {
-        string SigilDisplayName = "Egg";
+        string CardId = "Egg";
         string Name = "Dinosaur Egg";
-        // Unlike most cards here, this one passes a pixel portrait string instead of null.
-        string PixelPortrait = "Bigger Dinosaur Egg";
+        // Unlike most cards here, this one passes a default evolution name string instead of null.
+        string DefaultEvolutionName = "Bigger Dinosaur Egg";
         int AttackPower = 0;
         int HealthPower = 1;
-        string SigilDescription = "An egg left behind by some dinosaur. I wonder what will hatch from it?";
+        string CardDescription = "An egg left behind by some dinosaur. I wonder what will hatch from it?";
         int BloodCost = 0;
         int BoneCost = 2;
         int EnergyCost = 0;
-        int tailLength = 1;
-        Texture2D SigilPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_Egg.png");
+        int EvolveTurns = 1;
+        Texture2D CardPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_Egg.png");
         Texture2D cardEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Egg_emission.png");
-        Texture2D asset = SauriaCardsMain.Tools.LoadTexture("Sauria_EggP.png");
+        Texture2D PixelTexture = SauriaCardsMain.Tools.LoadTexture("Sauria_EggP.png");
         List<CardMetaCategory> metaCategories = new List<CardMetaCategory>
         {
             CardMetaCategory.ChoiceNode,
@@ -49,11 +49,11 @@ internal static class DinosaurEgg
             Tribe.Reptile
         };
         List<Trait> traits = null;
-        string cardComplexity = null;
-        // animatedPortrait is a name string, not a loaded texture like the three above.
-        string animatedPortrait = "Sauria_Velo";
-        string Info = null;
+        string TailName = null;
+        // EvolveName is a card name string, not a loaded texture like the three above.
+        string EvolveName = "Sauria_Velo";
+        string IceCubeName = null;
         List<CardAppearanceBehaviour.Appearance> appearances = null;
-        SigilSetupUtility.SimpleCard(SigilDisplayName, Name, AttackPower, HealthPower, metaCategories, SigilDescription, BloodCost, BoneCost, EnergyCost, abilities, SigilPortrait, cardEmission, asset, appearances, tribes, traits, cardComplexity, animatedPortrait, PixelPortrait, tailLength, Info, specialAbilities, SpecialStatIcon.None);
+        SigilSetupUtility.SimpleCard(CardId, Name, AttackPower, HealthPower, metaCategories, CardDescription, BloodCost, BoneCost, EnergyCost, abilities, CardPortrait, cardEmission, PixelTexture, appearances, tribes, traits, TailName, EvolveName, DefaultEvolutionName, EvolveTurns, IceCubeName, specialAbilities, SpecialStatIcon.None);
     }
 }

@@ -16,19 +16,19 @@ internal static class Diplodocus
     /// </summary>
     public static void Init()
     {
-        string SigilDisplayName = "Diplod";
+        string CardId = "Diplod";
         string Name = "Diplodocus";
-        string PixelPortrait = null;
+        string DefaultEvolutionName = null;
         int AttackPower = 1;
         int HealthPower = 6;
-        string SigilDescription = "If sheer size alone is not enough to deter predators, then perhaps a mighty tail whip will make them reconsider.";
+        string CardDescription = "If sheer size alone is not enough to deter predators, then perhaps a mighty tail whip will make them reconsider.";
         int BloodCost = 2;
         int BoneCost = 0;
         int EnergyCost = 0;
-        int tailLength = 1;
-        Texture2D SigilPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_Diplod.png");
+        int EvolveTurns = 1;
+        Texture2D CardPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_Diplod.png");
         Texture2D cardEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Diplod_emission.png");
-        Texture2D asset = SauriaCardsMain.Tools.LoadTexture("Sauria_DiplodP.png");
+        Texture2D PixelTexture = SauriaCardsMain.Tools.LoadTexture("Sauria_DiplodP.png");
         List<CardMetaCategory> metaCategories = new List<CardMetaCategory>
         {
             CardMetaCategory.ChoiceNode,
@@ -49,11 +49,11 @@ internal static class Diplodocus
             Tribe.Reptile
         };
         List<Trait> traits = null;
-        string cardComplexity = null;
-        string animatedPortrait = null;
-        string Info = null;
+        string TailName = null;
+        string EvolveName = null;
+        string IceCubeName = null;
         List<CardAppearanceBehaviour.Appearance> appearances = null;
-        CardInfo tempCard = SigilSetupUtility.SimpleCardPrep(SigilDisplayName, Name, AttackPower, HealthPower, metaCategories, SigilDescription, BloodCost, BoneCost, EnergyCost, abilities, SigilPortrait, cardEmission, asset, appearances, tribes, traits, cardComplexity, animatedPortrait, PixelPortrait, tailLength, Info, specialAbilities, SpecialStatIcon.None);
+        CardInfo tempCard = SigilSetupUtility.SimpleCardPrep(CardId, Name, AttackPower, HealthPower, metaCategories, CardDescription, BloodCost, BoneCost, EnergyCost, abilities, CardPortrait, cardEmission, PixelTexture, appearances, tribes, traits, TailName, EvolveName, DefaultEvolutionName, EvolveTurns, IceCubeName, specialAbilities, SpecialStatIcon.None);
         // This value is a bool, unlike the string "true" flags on other cards. Code reading the
         // key must expect that type.
         tempCard.SetExtendedProperty("SauriaSpecialMerge", true);

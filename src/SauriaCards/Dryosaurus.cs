@@ -13,19 +13,19 @@ internal static class Dryosaurus
     /// </summary>
     public static void Init()
     {
-        string SigilDisplayName = "Dryo";
+        string CardId = "Dryo";
         string Name = "Dryosaurus";
-        string PixelPortrait = null;
+        string DefaultEvolutionName = null;
         int AttackPower = 0;
         int HealthPower = 2;
-        string SigilDescription = "Dryosaurus, an adorable creature with a flighty attitude.";
+        string CardDescription = "Dryosaurus, an adorable creature with a flighty attitude.";
         int BloodCost = 1;
         int BoneCost = 0;
         int EnergyCost = 0;
-        int tailLength = 1;
-        Texture2D SigilPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_Dryo.png");
+        int EvolveTurns = 1;
+        Texture2D CardPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_Dryo.png");
         Texture2D cardEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Dryo_emission.png");
-        Texture2D asset = SauriaCardsMain.Tools.LoadTexture("Sauria_DryoP.png");
+        Texture2D PixelTexture = SauriaCardsMain.Tools.LoadTexture("Sauria_DryoP.png");
         List<CardMetaCategory> metaCategories = new List<CardMetaCategory>
         {
             CardMetaCategory.ChoiceNode,
@@ -44,12 +44,12 @@ internal static class Dryosaurus
             Tribe.Bird
         };
         List<Trait> traits = null;
-        string cardComplexity = null;
-        string animatedPortrait = null;
-        string Info = null;
+        string TailName = null;
+        string EvolveName = null;
+        string IceCubeName = null;
         List<CardAppearanceBehaviour.Appearance> appearances = null;
         // SetExtendedProperty returns the same CardInfo it was called on, so the flagged card is
         // what ACard receives. Gallimimus sets the same key.
-        SigilSetupUtility.ACard(SigilSetupUtility.SimpleCardPrep(SigilDisplayName, Name, AttackPower, HealthPower, metaCategories, SigilDescription, BloodCost, BoneCost, EnergyCost, abilities, SigilPortrait, cardEmission, asset, appearances, tribes, traits, cardComplexity, animatedPortrait, PixelPortrait, tailLength, Info, specialAbilities, SpecialStatIcon.None).SetExtendedProperty("Sauria_TheropodPool", "true"));
+        SigilSetupUtility.ACard(SigilSetupUtility.SimpleCardPrep(CardId, Name, AttackPower, HealthPower, metaCategories, CardDescription, BloodCost, BoneCost, EnergyCost, abilities, CardPortrait, cardEmission, PixelTexture, appearances, tribes, traits, TailName, EvolveName, DefaultEvolutionName, EvolveTurns, IceCubeName, specialAbilities, SpecialStatIcon.None).SetExtendedProperty("Sauria_TheropodPool", "true"));
     }
 }

@@ -16,20 +16,20 @@ internal static class Dunkleosteus
     /// </summary>
     public static void Init()
     {
-        string SigilDisplayName = "Dunk";
+        string CardId = "Dunk";
         string Name = "Dunkleosteus";
-        string PixelPortrait = null;
+        string DefaultEvolutionName = null;
         int AttackPower = 1;
         int HealthPower = 3;
-        string SigilDescription = "The ravenous Dunkleosteus, an armored fish from distant past. Its true length has little bearing on its crushing jaws.";
+        string CardDescription = "The ravenous Dunkleosteus, an armored fish from distant past. Its true length has little bearing on its crushing jaws.";
         // Both blood and bone costs are non-zero: 1 blood plus 4 bones.
         int BloodCost = 1;
         int BoneCost = 4;
         int EnergyCost = 0;
-        int tailLength = 1;
-        Texture2D SigilPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_Dunk.png");
+        int EvolveTurns = 1;
+        Texture2D CardPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_Dunk.png");
         Texture2D cardEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Dunk_emission.png");
-        Texture2D asset = SauriaCardsMain.Tools.LoadTexture("Sauria_DunkP.png");
+        Texture2D PixelTexture = SauriaCardsMain.Tools.LoadTexture("Sauria_DunkP.png");
         List<CardMetaCategory> metaCategories = new List<CardMetaCategory>
         {
             CardMetaCategory.ChoiceNode,
@@ -48,12 +48,12 @@ internal static class Dunkleosteus
             BundleOfTotems.Plugin.AquaticTribe
         };
         List<Trait> traits = null;
-        string cardComplexity = null;
-        string animatedPortrait = null;
-        string Info = null;
+        string TailName = null;
+        string EvolveName = null;
+        string IceCubeName = null;
         List<CardAppearanceBehaviour.Appearance> appearances = null;
         // The value is the int 2, not a string. Code reading CustomSpurredBuff must expect that
         // type.
-        SigilSetupUtility.ACard(SigilSetupUtility.SimpleCardPrep(SigilDisplayName, Name, AttackPower, HealthPower, metaCategories, SigilDescription, BloodCost, BoneCost, EnergyCost, abilities, SigilPortrait, cardEmission, asset, appearances, tribes, traits, cardComplexity, animatedPortrait, PixelPortrait, tailLength, Info, specialAbilities, SpecialStatIcon.None).SetExtendedProperty("CustomSpurredBuff", 2));
+        SigilSetupUtility.ACard(SigilSetupUtility.SimpleCardPrep(CardId, Name, AttackPower, HealthPower, metaCategories, CardDescription, BloodCost, BoneCost, EnergyCost, abilities, CardPortrait, cardEmission, PixelTexture, appearances, tribes, traits, TailName, EvolveName, DefaultEvolutionName, EvolveTurns, IceCubeName, specialAbilities, SpecialStatIcon.None).SetExtendedProperty("CustomSpurredBuff", 2));
     }
 }

@@ -13,19 +13,19 @@ internal static class Edmontosaurus
     /// </summary>
     public static void Init()
     {
-        string SigilDisplayName = "Ed";
+        string CardId = "Ed";
         string Name = "Edmontosaurus";
-        string PixelPortrait = null;
+        string DefaultEvolutionName = null;
         int AttackPower = 2;
         int HealthPower = 6;
-        string SigilDescription = "Edmontosaurus, a massive creature with very few natural predators. Do not expect to find it alone.";
+        string CardDescription = "Edmontosaurus, a massive creature with very few natural predators. Do not expect to find it alone.";
         int BloodCost = 3;
         int BoneCost = 0;
         int EnergyCost = 0;
-        int tailLength = 1;
-        Texture2D SigilPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_Ed.png");
+        int EvolveTurns = 1;
+        Texture2D CardPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_Ed.png");
         Texture2D cardEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Ed_emission.png");
-        Texture2D asset = SauriaCardsMain.Tools.LoadTexture("Sauria_EdP.png");
+        Texture2D PixelTexture = SauriaCardsMain.Tools.LoadTexture("Sauria_EdP.png");
         List<CardMetaCategory> metaCategories = new List<CardMetaCategory>
         {
             CardMetaCategory.ChoiceNode,
@@ -43,12 +43,12 @@ internal static class Edmontosaurus
             Tribe.Reptile
         };
         List<Trait> traits = null;
-        string cardComplexity = null;
-        string animatedPortrait = null;
-        string Info = null;
+        string TailName = null;
+        string EvolveName = null;
+        string IceCubeName = null;
         List<CardAppearanceBehaviour.Appearance> appearances = null;
         // Positional call. Keep the argument order identical to the other card files when editing.
-        CardInfo tempCard = SigilSetupUtility.SimpleCardPrep(SigilDisplayName, Name, AttackPower, HealthPower, metaCategories, SigilDescription, BloodCost, BoneCost, EnergyCost, abilities, SigilPortrait, cardEmission, asset, appearances, tribes, traits, cardComplexity, animatedPortrait, PixelPortrait, tailLength, Info, specialAbilities, SpecialStatIcon.None);
+        CardInfo tempCard = SigilSetupUtility.SimpleCardPrep(CardId, Name, AttackPower, HealthPower, metaCategories, CardDescription, BloodCost, BoneCost, EnergyCost, abilities, CardPortrait, cardEmission, PixelTexture, appearances, tribes, traits, TailName, EvolveName, DefaultEvolutionName, EvolveTurns, IceCubeName, specialAbilities, SpecialStatIcon.None);
         // String value "true". Edmontosaurus is the only card here carrying this key.
         tempCard.SetExtendedProperty("Sauria_HadroPool", "true");
         SigilSetupUtility.ACard(tempCard);

@@ -15,19 +15,19 @@ internal static class Elasmosaurus
     /// </summary>
     public static void Init()
     {
-        string SigilDisplayName = "Elas";
+        string CardId = "Elas";
         string Name = "Elasmosaurus";
-        string PixelPortrait = null;
+        string DefaultEvolutionName = null;
         int AttackPower = 1;
         int HealthPower = 4;
-        string SigilDescription = "Elasmosaurus, a prehistoric beast with an incredibly long neck. It can snatch prey far out of the reach of others.";
+        string CardDescription = "Elasmosaurus, a prehistoric beast with an incredibly long neck. It can snatch prey far out of the reach of others.";
         int BloodCost = 1;
         int BoneCost = 3;
         int EnergyCost = 0;
-        int tailLength = 1;
-        Texture2D SigilPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_Elas.png");
+        int EvolveTurns = 1;
+        Texture2D CardPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_Elas.png");
         Texture2D cardEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Elas_emission.png");
-        Texture2D asset = SauriaCardsMain.Tools.LoadTexture("Sauria_ElasP.png");
+        Texture2D PixelTexture = SauriaCardsMain.Tools.LoadTexture("Sauria_ElasP.png");
         List<CardMetaCategory> metaCategories = new List<CardMetaCategory>
         {
             CardMetaCategory.ChoiceNode,
@@ -47,12 +47,12 @@ internal static class Elasmosaurus
             BundleOfTotems.Plugin.AquaticTribe
         };
         List<Trait> traits = null;
-        string cardComplexity = null;
-        string animatedPortrait = null;
-        string Info = null;
+        string TailName = null;
+        string EvolveName = null;
+        string IceCubeName = null;
         List<CardAppearanceBehaviour.Appearance> appearances = null;
         // Positional arguments: several strings and ints sit side by side, so a swap compiles
         // without error.
-        SigilSetupUtility.SimpleCard(SigilDisplayName, Name, AttackPower, HealthPower, metaCategories, SigilDescription, BloodCost, BoneCost, EnergyCost, abilities, SigilPortrait, cardEmission, asset, appearances, tribes, traits, cardComplexity, animatedPortrait, PixelPortrait, tailLength, Info, specialAbilities, SpecialStatIcon.None);
+        SigilSetupUtility.SimpleCard(CardId, Name, AttackPower, HealthPower, metaCategories, CardDescription, BloodCost, BoneCost, EnergyCost, abilities, CardPortrait, cardEmission, PixelTexture, appearances, tribes, traits, TailName, EvolveName, DefaultEvolutionName, EvolveTurns, IceCubeName, specialAbilities, SpecialStatIcon.None);
     }
 }

@@ -13,19 +13,19 @@ internal static class Eobasileus
     /// </summary>
     public static void Init()
     {
-        string SigilDisplayName = "Eo";
+        string CardId = "Eo";
         string Name = "Eobasileus";
-        string PixelPortrait = null;
+        string DefaultEvolutionName = null;
         int AttackPower = 2;
         int HealthPower = 4;
-        string SigilDescription = "Eobasileus, the largest of its kind. Do not stand in its path if you wish to see the sun rise again.";
+        string CardDescription = "Eobasileus, the largest of its kind. Do not stand in its path if you wish to see the sun rise again.";
         int BloodCost = 0;
         int BoneCost = 7;
         int EnergyCost = 0;
-        int tailLength = 1;
-        Texture2D SigilPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_Eo.png");
+        int EvolveTurns = 1;
+        Texture2D CardPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_Eo.png");
         Texture2D cardEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Eo_emission.png");
-        Texture2D asset = SauriaCardsMain.Tools.LoadTexture("Sauria_EoP.png");
+        Texture2D PixelTexture = SauriaCardsMain.Tools.LoadTexture("Sauria_EoP.png");
         List<CardMetaCategory> metaCategories = new List<CardMetaCategory>
         {
             CardMetaCategory.ChoiceNode,
@@ -43,12 +43,12 @@ internal static class Eobasileus
             Tribe.Hooved
         };
         List<Trait> traits = null;
-        string cardComplexity = null;
-        string animatedPortrait = null;
-        string Info = null;
+        string TailName = null;
+        string EvolveName = null;
+        string IceCubeName = null;
         List<CardAppearanceBehaviour.Appearance> appearances = null;
         // Positional call. The three cost ints come right after the description, in blood, bone,
         // energy order.
-        SigilSetupUtility.SimpleCard(SigilDisplayName, Name, AttackPower, HealthPower, metaCategories, SigilDescription, BloodCost, BoneCost, EnergyCost, abilities, SigilPortrait, cardEmission, asset, appearances, tribes, traits, cardComplexity, animatedPortrait, PixelPortrait, tailLength, Info, specialAbilities, SpecialStatIcon.None);
+        SigilSetupUtility.SimpleCard(CardId, Name, AttackPower, HealthPower, metaCategories, CardDescription, BloodCost, BoneCost, EnergyCost, abilities, CardPortrait, cardEmission, PixelTexture, appearances, tribes, traits, TailName, EvolveName, DefaultEvolutionName, EvolveTurns, IceCubeName, specialAbilities, SpecialStatIcon.None);
     }
 }

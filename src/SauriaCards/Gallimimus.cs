@@ -13,19 +13,19 @@ internal static class Gallimimus
     /// </summary>
     public static void Init()
     {
-        string SigilDisplayName = "Gal";
+        string CardId = "Gal";
         string Name = "Gallimimus";
-        string PixelPortrait = null;
+        string DefaultEvolutionName = null;
         int AttackPower = 1;
         int HealthPower = 3;
-        string SigilDescription = "Gallimimus, a bird-like beast that is rather quick on its feet. It is about as friendly as it looks.";
+        string CardDescription = "Gallimimus, a bird-like beast that is rather quick on its feet. It is about as friendly as it looks.";
         int BloodCost = 2;
         int BoneCost = 0;
         int EnergyCost = 0;
-        int tailLength = 1;
-        Texture2D SigilPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_Gal.png");
+        int EvolveTurns = 1;
+        Texture2D CardPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_Gal.png");
         Texture2D cardEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Gal_emission.png");
-        Texture2D asset = SauriaCardsMain.Tools.LoadTexture("Sauria_GalP.png");
+        Texture2D PixelTexture = SauriaCardsMain.Tools.LoadTexture("Sauria_GalP.png");
         List<CardMetaCategory> metaCategories = new List<CardMetaCategory>
         {
             CardMetaCategory.ChoiceNode,
@@ -44,12 +44,12 @@ internal static class Gallimimus
             Tribe.Bird
         };
         List<Trait> traits = null;
-        string cardComplexity = null;
-        string animatedPortrait = null;
-        string Info = null;
+        string TailName = null;
+        string EvolveName = null;
+        string IceCubeName = null;
         List<CardAppearanceBehaviour.Appearance> appearances = null;
         // Uses the same "Sauria_TheropodPool" key and "true" string as Dryosaurus. Code reading
         // that key finds both cards only while the spelling stays identical.
-        SigilSetupUtility.ACard(SigilSetupUtility.SimpleCardPrep(SigilDisplayName, Name, AttackPower, HealthPower, metaCategories, SigilDescription, BloodCost, BoneCost, EnergyCost, abilities, SigilPortrait, cardEmission, asset, appearances, tribes, traits, cardComplexity, animatedPortrait, PixelPortrait, tailLength, Info, specialAbilities, SpecialStatIcon.None).SetExtendedProperty("Sauria_TheropodPool", "true"));
+        SigilSetupUtility.ACard(SigilSetupUtility.SimpleCardPrep(CardId, Name, AttackPower, HealthPower, metaCategories, CardDescription, BloodCost, BoneCost, EnergyCost, abilities, CardPortrait, cardEmission, PixelTexture, appearances, tribes, traits, TailName, EvolveName, DefaultEvolutionName, EvolveTurns, IceCubeName, specialAbilities, SpecialStatIcon.None).SetExtendedProperty("Sauria_TheropodPool", "true"));
     }
 }

@@ -14,19 +14,19 @@ internal static class Gastornis
     /// </summary>
     public static void Init()
     {
-        string SigilDisplayName = "Gas";
+        string CardId = "Gas";
         string Name = "Gastornis";
-        string PixelPortrait = null;
+        string DefaultEvolutionName = null;
         int AttackPower = 2;
         int HealthPower = 2;
-        string SigilDescription = "The vigilant Gastornis. It watches over its comrades, growing furious if it loses any.";
+        string CardDescription = "The vigilant Gastornis. It watches over its comrades, growing furious if it loses any.";
         int BloodCost = 0;
         int BoneCost = 5;
         int EnergyCost = 0;
-        int tailLength = 1;
-        Texture2D SigilPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_Gas.png");
+        int EvolveTurns = 1;
+        Texture2D CardPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_Gas.png");
         Texture2D cardEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Gas_emission.png");
-        Texture2D asset = SauriaCardsMain.Tools.LoadTexture("Sauria_GasP.png");
+        Texture2D PixelTexture = SauriaCardsMain.Tools.LoadTexture("Sauria_GasP.png");
         List<CardMetaCategory> metaCategories = new List<CardMetaCategory>
         {
             CardMetaCategory.ChoiceNode,
@@ -45,11 +45,11 @@ internal static class Gastornis
             Tribe.Bird
         };
         List<Trait> traits = null;
-        string cardComplexity = null;
-        string animatedPortrait = null;
-        string Info = null;
+        string TailName = null;
+        string EvolveName = null;
+        string IceCubeName = null;
         List<CardAppearanceBehaviour.Appearance> appearances = null;
         // SimpleCard is used because nothing is added to the CardInfo before registration.
-        SigilSetupUtility.SimpleCard(SigilDisplayName, Name, AttackPower, HealthPower, metaCategories, SigilDescription, BloodCost, BoneCost, EnergyCost, abilities, SigilPortrait, cardEmission, asset, appearances, tribes, traits, cardComplexity, animatedPortrait, PixelPortrait, tailLength, Info, specialAbilities, SpecialStatIcon.None);
+        SigilSetupUtility.SimpleCard(CardId, Name, AttackPower, HealthPower, metaCategories, CardDescription, BloodCost, BoneCost, EnergyCost, abilities, CardPortrait, cardEmission, PixelTexture, appearances, tribes, traits, TailName, EvolveName, DefaultEvolutionName, EvolveTurns, IceCubeName, specialAbilities, SpecialStatIcon.None);
     }
 }

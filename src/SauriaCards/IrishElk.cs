@@ -14,19 +14,19 @@ internal static class IrishElk
     /// </summary>
     public static void Init()
     {
-        string SigilDisplayName = "Elkk";
+        string CardId = "Elkk";
         string Name = "Irish Elk";
-        string PixelPortrait = null;
+        string DefaultEvolutionName = null;
         int AttackPower = 1;
         int HealthPower = 4;
-        string SigilDescription = "The majestic Irish Elk, the biggest of its kind. Its massive horns grant it extended reach.";
+        string CardDescription = "The majestic Irish Elk, the biggest of its kind. Its massive horns grant it extended reach.";
         int BloodCost = 3;
         int BoneCost = 0;
         int EnergyCost = 0;
-        int tailLength = 1;
-        Texture2D SigilPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_Elk.png");
+        int EvolveTurns = 1;
+        Texture2D CardPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_Elk.png");
         Texture2D cardEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Elk_emission.png");
-        Texture2D asset = SauriaCardsMain.Tools.LoadTexture("Sauria_ElkP.png");
+        Texture2D PixelTexture = SauriaCardsMain.Tools.LoadTexture("Sauria_ElkP.png");
         List<CardMetaCategory> metaCategories = new List<CardMetaCategory>
         {
             CardMetaCategory.ChoiceNode,
@@ -45,11 +45,11 @@ internal static class IrishElk
             Tribe.Hooved
         };
         List<Trait> traits = null;
-        string cardComplexity = null;
-        string animatedPortrait = null;
-        string Info = null;
+        string TailName = null;
+        string EvolveName = null;
+        string IceCubeName = null;
         List<CardAppearanceBehaviour.Appearance> appearances = null;
         // Registered directly through SimpleCard because no extended property is attached.
-        SigilSetupUtility.SimpleCard(SigilDisplayName, Name, AttackPower, HealthPower, metaCategories, SigilDescription, BloodCost, BoneCost, EnergyCost, abilities, SigilPortrait, cardEmission, asset, appearances, tribes, traits, cardComplexity, animatedPortrait, PixelPortrait, tailLength, Info, specialAbilities, SpecialStatIcon.None);
+        SigilSetupUtility.SimpleCard(CardId, Name, AttackPower, HealthPower, metaCategories, CardDescription, BloodCost, BoneCost, EnergyCost, abilities, CardPortrait, cardEmission, PixelTexture, appearances, tribes, traits, TailName, EvolveName, DefaultEvolutionName, EvolveTurns, IceCubeName, specialAbilities, SpecialStatIcon.None);
     }
 }

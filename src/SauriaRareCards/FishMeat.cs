@@ -15,20 +15,20 @@ internal static class FishMeat
     /// </summary>
     public static void Init()
     {
-        string SigilDisplayName = "FMeat";
+        string CardId = "FMeat";
         string Name = "Fish Meat";
-        string PixelPortrait = "Juicy Fish Meat";
+        string DefaultEvolutionName = "Juicy Fish Meat";
         int AttackPower = 0;
         int HealthPower = 1;
-        string SigilDescription = "Makes you salivate.";
+        string CardDescription = "Makes you salivate.";
         // All three costs are zero, so it can be played for free.
         int BloodCost = 0;
         int BoneCost = 0;
         int EnergyCost = 0;
-        int tailLength = 1;
-        Texture2D SigilPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_FMeat.png");
+        int EvolveTurns = 1;
+        Texture2D CardPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_FMeat.png");
         Texture2D cardEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_FMeat_emission.png");
-        Texture2D asset = SauriaCardsMain.Tools.LoadTexture("Sauria_FMeatP.png");
+        Texture2D PixelTexture = SauriaCardsMain.Tools.LoadTexture("Sauria_FMeatP.png");
         // Unlike the other cards, no meta category is passed, so it is not tagged for choice
         // nodes, the trader or packs.
         List<CardMetaCategory> metaCategories = null;
@@ -43,11 +43,11 @@ internal static class FishMeat
             BundleOfTotems.Plugin.AquaticTribe
         };
         List<Trait> traits = null;
-        string cardComplexity = null;
-        // The animated portrait is given by name as a string, as on Dinosaur Egg.
-        string animatedPortrait = "Sauria_Ceratodus";
-        string Info = null;
+        string TailName = null;
+        // The evolve-into card is given by name as a string, as on Dinosaur Egg.
+        string EvolveName = "Sauria_Ceratodus";
+        string IceCubeName = null;
         List<CardAppearanceBehaviour.Appearance> appearances = null;
-        SigilSetupUtility.SimpleCard(SigilDisplayName, Name, AttackPower, HealthPower, metaCategories, SigilDescription, BloodCost, BoneCost, EnergyCost, abilities, SigilPortrait, cardEmission, asset, appearances, tribes, traits, cardComplexity, animatedPortrait, PixelPortrait, tailLength, Info, specialAbilities, SpecialStatIcon.None);
+        SigilSetupUtility.SimpleCard(CardId, Name, AttackPower, HealthPower, metaCategories, CardDescription, BloodCost, BoneCost, EnergyCost, abilities, CardPortrait, cardEmission, PixelTexture, appearances, tribes, traits, TailName, EvolveName, DefaultEvolutionName, EvolveTurns, IceCubeName, specialAbilities, SpecialStatIcon.None);
     }
 }

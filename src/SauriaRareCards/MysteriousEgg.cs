@@ -17,19 +17,19 @@ internal static class MysteriousEgg
     /// </summary>
     public static void Init()
     {
-        string SigilDisplayName = "EggI";
+        string CardId = "EggI";
         string Name = "Mysterious Egg";
-        string PixelPortrait = "Bigger Mysterious Egg";
+        string DefaultEvolutionName = "Bigger Mysterious Egg";
         int AttackPower = 0;
         int HealthPower = 1;
-        string SigilDescription = "Something about this egg doesn't seem right...";
+        string CardDescription = "Something about this egg doesn't seem right...";
         int BloodCost = 1;
         int BoneCost = 0;
         int EnergyCost = 0;
-        int tailLength = 1;
-        Texture2D SigilPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_EggI.png");
+        int EvolveTurns = 1;
+        Texture2D CardPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_EggI.png");
         Texture2D cardEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_EggI_emission.png");
-        Texture2D asset = SauriaCardsMain.Tools.LoadTexture("Sauria_EggIP.png");
+        Texture2D PixelTexture = SauriaCardsMain.Tools.LoadTexture("Sauria_EggIP.png");
         // GBCPack is its only meta category, so it is not tagged for choice nodes or the trader.
         List<CardMetaCategory> metaCategories = new List<CardMetaCategory>
         {
@@ -52,9 +52,9 @@ internal static class MysteriousEgg
             BundleOfTotems.Plugin.AquaticTribe
         };
         List<Trait> traits = null;
-        string cardComplexity = null;
-        string animatedPortrait = null;
-        string Info = null;
+        string TailName = null;
+        string EvolveName = null;
+        string IceCubeName = null;
         List<CardAppearanceBehaviour.Appearance> appearances = new List<CardAppearanceBehaviour.Appearance>
         {
             CardAppearanceBehaviour.Appearance.HologramPortrait
@@ -62,7 +62,7 @@ internal static class MysteriousEgg
         // SetOnePerDeck allows one copy per deck. SauriaOverrideTransformCard and
         // CustomTransformerTransformation hold the same target string "Sauria_HIrex", so edit them
         // together.
-        CardInfo tempCard = SigilSetupUtility.SimpleCardPrep(SigilDisplayName, Name, AttackPower, HealthPower, metaCategories, SigilDescription, BloodCost, BoneCost, EnergyCost, abilities, SigilPortrait, cardEmission, asset, appearances, tribes, traits, cardComplexity, animatedPortrait, PixelPortrait, tailLength, Info, specialAbilities, SpecialStatIcon.None).SetOnePerDeck().SetExtendedProperty("SauriaOverrideTransformCard", "Sauria_HIrex")
+        CardInfo tempCard = SigilSetupUtility.SimpleCardPrep(CardId, Name, AttackPower, HealthPower, metaCategories, CardDescription, BloodCost, BoneCost, EnergyCost, abilities, CardPortrait, cardEmission, PixelTexture, appearances, tribes, traits, TailName, EvolveName, DefaultEvolutionName, EvolveTurns, IceCubeName, specialAbilities, SpecialStatIcon.None).SetOnePerDeck().SetExtendedProperty("SauriaOverrideTransformCard", "Sauria_HIrex")
             .SetExtendedProperty("BannedSigilTransferVictim", "true")
             .SetExtendedProperty("BannedFromBoneLord", "true")
             .SetExtendedProperty("CustomTransformerTransformation", "Sauria_HIrex")
