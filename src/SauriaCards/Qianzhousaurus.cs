@@ -18,28 +18,28 @@ namespace SauriaCards
             #region Variables
             string cardId = "Qia";
             string cardName = "Qianzhousaurus";
-            string ModPrefix = null;
-            int cost = 1;
-            int decalID = 1;
+            string DefaultEvolutionName = null;
+            int bloodCost = 1;
+            int EvolveTurns = 1;
             string flavor = "The ambitious Qianzhousaurus. Though yet to reach the true King's might, it has potential for growth.";
             int health = 2;
             int power = 2;
-            // ratLord is 4 here, while most cards in this set use 0. It is passed unchanged to
+            // bonesCost is 4 here, while most cards in this set use 0. It is passed unchanged to
             // SimpleCardPrep.
-            int ratLord = 4;
-            int terrainLayer = 0;
+            int bonesCost = 4;
+            int energyCost = 0;
             Texture2D cardTexture = SauriaCardsMain.Tools.LoadTexture("Sauria_Qia.png");
             Texture2D cardEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Qia_emission.png");
-            Texture2D cardPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_QiaP.png");
+            Texture2D cardPixelPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_QiaP.png");
 
             List<CardMetaCategory> CardMetaCategories = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
             List<Ability> Abilities = new List<Ability> { SauriaSigils.Fervor.ability, SauriaSigils.Enduring.ability };
             List<SpecialTriggeredAbility> SpecialAbilities = null;
             List<Tribe> Tribes = new List<Tribe> { Tribe.Reptile };
             List<Trait> Traits = null;
-            string MoreInfo = null;
-            string SingleAnimation = null;
-            string PortraitBG = null;
+            string TailName = null;
+            string EvolveName = null;
+            string IceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> Appearance = null;
             #endregion
 
@@ -52,21 +52,21 @@ namespace SauriaCards
                 health,
                 CardMetaCategories,
                 flavor,
-                cost,
-                ratLord,
-                terrainLayer,
+                bloodCost,
+                bonesCost,
+                energyCost,
                 Abilities,
                 cardTexture,
                 cardEmission,
-                cardPortrait,
+                cardPixelPortrait,
                 Appearance,
                 Tribes,
                 Traits,
-                MoreInfo,
-                SingleAnimation,
-                ModPrefix,
-                decalID,
-                PortraitBG,
+                TailName,
+                EvolveName,
+                DefaultEvolutionName,
+                EvolveTurns,
+                IceCubeName,
                 SpecialAbilities
                 );
             // Both keys hold the string "true", not a bool. A mistyped key string compiles without

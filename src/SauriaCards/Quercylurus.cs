@@ -19,17 +19,17 @@ namespace SauriaCards
             #region Variables
             string cardId = "Que";
             string cardName = "Quercylurus";
-            string ModPrefix = null;
-            int cost = 3;
-            int decalID = 1;
+            string DefaultEvolutionName = null;
+            int bloodCost = 3;
+            int EvolveTurns = 1;
             string flavor = "Quercylurus, a massive beast resembling saber-toothed cats. It gnaws on the many bones of its numerous victims.";
             int health = 3;
             int power = 3;
-            int ratLord = 0;
-            int terrainLayer = 0;
+            int bonesCost = 0;
+            int energyCost = 0;
             Texture2D cardTexture = SauriaCardsMain.Tools.LoadTexture("Sauria_Que.png");
             Texture2D cardEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Que_emission.png");
-            Texture2D cardPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_QueP.png");
+            Texture2D cardPixelPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_QueP.png");
 
             List<CardMetaCategory> CardMetaCategories = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
             // Three abilities from two sigil libraries, in this list order. Each .ability field is
@@ -42,9 +42,9 @@ namespace SauriaCards
             List<Trait> Traits = null;
             // The same "Tail_Furry" string is passed by Sansanosmilus. Any other card meant to
             // share that entry needs the identical spelling.
-            string MoreInfo = "Tail_Furry";
-            string SingleAnimation = null;
-            string PortraitBG = null;
+            string TailName = "Tail_Furry";
+            string EvolveName = null;
+            string IceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> Appearance = null;
             #endregion
 
@@ -55,21 +55,21 @@ namespace SauriaCards
                 health,
                 CardMetaCategories,
                 flavor,
-                cost,
-                ratLord,
-                terrainLayer,
+                bloodCost,
+                bonesCost,
+                energyCost,
                 Abilities,
                 cardTexture,
                 cardEmission,
-                cardPortrait,
+                cardPixelPortrait,
                 Appearance,
                 Tribes,
                 Traits,
-                MoreInfo,
-                SingleAnimation,
-                ModPrefix,
-                decalID,
-                PortraitBG,
+                TailName,
+                EvolveName,
+                DefaultEvolutionName,
+                EvolveTurns,
+                IceCubeName,
                 SpecialAbilities
                 );
         }

@@ -19,17 +19,17 @@ namespace SauriaCards
             #region Variables
             string cardId = "Rham";
             string cardName = "Rhamphorhynchus";
-            string ModPrefix = null;
-            int cost = 1;
-            int decalID = 1;
+            string DefaultEvolutionName = null;
+            int bloodCost = 1;
+            int EvolveTurns = 1;
             string flavor = "Rhamphorhynchus, a tiny flying reptile with a mouth full of sharp teeth. Though it prefers fish, it can and will bite your fingers.";
             int health = 1;
             int power = 1;
-            int ratLord = 0;
-            int terrainLayer = 0;
+            int bonesCost = 0;
+            int energyCost = 0;
             Texture2D cardTexture = SauriaCardsMain.Tools.LoadTexture("Sauria_Rham.png");
             Texture2D cardEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Rham_emission.png");
-            Texture2D cardPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_RhamP.png");
+            Texture2D cardPixelPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_RhamP.png");
 
             List<CardMetaCategory> CardMetaCategories = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
             // This list mixes a library sigil with the built-in Ability.Flying. Entries are passed
@@ -38,9 +38,9 @@ namespace SauriaCards
             List<SpecialTriggeredAbility> SpecialAbilities = null;
             List<Tribe> Tribes = new List<Tribe> { Tribe.Reptile };
             List<Trait> Traits = null;
-            string MoreInfo = null;
-            string SingleAnimation = null;
-            string PortraitBG = null;
+            string TailName = null;
+            string EvolveName = null;
+            string IceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> Appearance = null;
             #endregion
 
@@ -52,21 +52,21 @@ namespace SauriaCards
                 health,
                 CardMetaCategories,
                 flavor,
-                cost,
-                ratLord,
-                terrainLayer,
+                bloodCost,
+                bonesCost,
+                energyCost,
                 Abilities,
                 cardTexture,
                 cardEmission,
-                cardPortrait,
+                cardPixelPortrait,
                 Appearance,
                 Tribes,
                 Traits,
-                MoreInfo,
-                SingleAnimation,
-                ModPrefix,
-                decalID,
-                PortraitBG,
+                TailName,
+                EvolveName,
+                DefaultEvolutionName,
+                EvolveTurns,
+                IceCubeName,
                 SpecialAbilities
                 );
             // Keep this between SimpleCardPrep and ACard, so the card carries the tag when ACard

@@ -20,19 +20,19 @@ namespace SauriaCards
             #region Variables
             string cardId = "Sacaba";
             string cardName = "Sacabambaspis";
-            string ModPrefix = null;
-            // With cost 0, power 0 and health 1, the card's only sigil is void_ThickShell.
-            int cost = 0;
-            int decalID = 1;
+            string DefaultEvolutionName = null;
+            // With bloodCost 0, power 0 and health 1, the card's only sigil is void_ThickShell.
+            int bloodCost = 0;
+            int EvolveTurns = 1;
             string flavor = "The jawless Sacabambaspis, an adorable little fish with an armored hide.";
             int health = 1;
             int power = 0;
-            // ratLord is 2 and is forwarded unchanged, positionally after cost.
-            int ratLord = 2;
-            int terrainLayer = 0;
+            // bonesCost is 2 and is forwarded unchanged, positionally after bloodCost.
+            int bonesCost = 2;
+            int energyCost = 0;
             Texture2D cardTexture = SauriaCardsMain.Tools.LoadTexture("Sauria_Sacaba.png");
             Texture2D cardEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Sacaba_emission.png");
-            Texture2D cardPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_SacabaP.png");
+            Texture2D cardPixelPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_SacabaP.png");
 
             List<CardMetaCategory> CardMetaCategories = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
             List<Ability> Abilities = new List<Ability> { void_ThickShell.ability };
@@ -40,9 +40,9 @@ namespace SauriaCards
             // AquaticTribe is read from Plugin, as for Sarcoprion and Ichthyotitan.
             List<Tribe> Tribes = new List<Tribe> { Plugin.AquaticTribe };
             List<Trait> Traits = null;
-            string MoreInfo = null;
-            string SingleAnimation = null;
-            string PortraitBG = null;
+            string TailName = null;
+            string EvolveName = null;
+            string IceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> Appearance = null;
             #endregion
 
@@ -55,21 +55,21 @@ namespace SauriaCards
                 health,
                 CardMetaCategories,
                 flavor,
-                cost,
-                ratLord,
-                terrainLayer,
+                bloodCost,
+                bonesCost,
+                energyCost,
                 Abilities,
                 cardTexture,
                 cardEmission,
-                cardPortrait,
+                cardPixelPortrait,
                 Appearance,
                 Tribes,
                 Traits,
-                MoreInfo,
-                SingleAnimation,
-                ModPrefix,
-                decalID,
-                PortraitBG,
+                TailName,
+                EvolveName,
+                DefaultEvolutionName,
+                EvolveTurns,
+                IceCubeName,
                 SpecialAbilities
                 );
         }

@@ -21,17 +21,17 @@ namespace SauriaCards
             #region Variables
             string cardId = "San";
             string cardName = "Sansanosmilus";
-            string ModPrefix = null;
-            int cost = 2;
-            int decalID = 1;
+            string DefaultEvolutionName = null;
+            int bloodCost = 2;
+            int EvolveTurns = 1;
             string flavor = "Sansanosmilus, a cat-like predator with a particularly wounding bite. Smaller size does not make it any less dangerous.";
             int health = 2;
             int power = 2;
-            int ratLord = 0;
-            int terrainLayer = 0;
+            int bonesCost = 0;
+            int energyCost = 0;
             Texture2D cardTexture = SauriaCardsMain.Tools.LoadTexture("Sauria_San.png");
             Texture2D cardEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_San_emission.png");
-            Texture2D cardPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_SanP.png");
+            Texture2D cardPixelPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_SanP.png");
 
             List<CardMetaCategory> CardMetaCategories = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
             // void_Ambush comes from AllTheSigils and Wounding from SauriaSigils. Both are read
@@ -43,9 +43,9 @@ namespace SauriaCards
             List<Trait> Traits = null;
             // Same "Tail_Furry" string as Quercylurus, and it must match exactly for both cards to
             // share it.
-            string MoreInfo = "Tail_Furry";
-            string SingleAnimation = null;
-            string PortraitBG = null;
+            string TailName = "Tail_Furry";
+            string EvolveName = null;
+            string IceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> Appearance = null;
             #endregion
 
@@ -56,21 +56,21 @@ namespace SauriaCards
                 health,
                 CardMetaCategories,
                 flavor,
-                cost,
-                ratLord,
-                terrainLayer,
+                bloodCost,
+                bonesCost,
+                energyCost,
                 Abilities,
                 cardTexture,
                 cardEmission,
-                cardPortrait,
+                cardPixelPortrait,
                 Appearance,
                 Tribes,
                 Traits,
-                MoreInfo,
-                SingleAnimation,
-                ModPrefix,
-                decalID,
-                PortraitBG,
+                TailName,
+                EvolveName,
+                DefaultEvolutionName,
+                EvolveTurns,
+                IceCubeName,
                 SpecialAbilities
                 );
         }

@@ -21,19 +21,19 @@ namespace SauriaCards
             #region Variables
             string cardId = "Sar";
             string cardName = "Sarcoprion";
-            string ModPrefix = null;
-            // Cost is 0 while power and health are both 2, and ratLord is 5, the highest value in
-            // this set.
-            int cost = 0;
-            int decalID = 1;
+            string DefaultEvolutionName = null;
+            // bloodCost is 0 while power and health are both 2, and bonesCost is 5, the highest
+            // value in this set.
+            int bloodCost = 0;
+            int EvolveTurns = 1;
             string flavor = "Sarcoprion, a monstrous shark with a bizarre set of jaws. It uses them to cut its prey in half.";
             int health = 2;
             int power = 2;
-            int ratLord = 5;
-            int terrainLayer = 0;
+            int bonesCost = 5;
+            int energyCost = 0;
             Texture2D cardTexture = SauriaCardsMain.Tools.LoadTexture("Sauria_Sar.png");
             Texture2D cardEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Sar_emission.png");
-            Texture2D cardPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_SarP.png");
+            Texture2D cardPixelPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_SarP.png");
 
             List<CardMetaCategory> CardMetaCategories = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
             // Bisection comes from NevernamedsSigils, and Submerge is a built-in Ability.
@@ -42,9 +42,9 @@ namespace SauriaCards
             // AquaticTribe is read from Plugin, as for Sacabambaspis.
             List<Tribe> Tribes = new List<Tribe> { Plugin.AquaticTribe };
             List<Trait> Traits = null;
-            string MoreInfo = null;
-            string SingleAnimation = null;
-            string PortraitBG = null;
+            string TailName = null;
+            string EvolveName = null;
+            string IceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> Appearance = null;
             #endregion
 
@@ -55,21 +55,21 @@ namespace SauriaCards
                 health,
                 CardMetaCategories,
                 flavor,
-                cost,
-                ratLord,
-                terrainLayer,
+                bloodCost,
+                bonesCost,
+                energyCost,
                 Abilities,
                 cardTexture,
                 cardEmission,
-                cardPortrait,
+                cardPixelPortrait,
                 Appearance,
                 Tribes,
                 Traits,
-                MoreInfo,
-                SingleAnimation,
-                ModPrefix,
-                decalID,
-                PortraitBG,
+                TailName,
+                EvolveName,
+                DefaultEvolutionName,
+                EvolveTurns,
+                IceCubeName,
                 SpecialAbilities
                 );
         }

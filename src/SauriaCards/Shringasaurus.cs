@@ -19,18 +19,18 @@ namespace SauriaCards
             #region Variables
             string cardId = "Shri";
             string cardName = "Shringasaurus";
-            string ModPrefix = null;
-            int cost = 1;
-            int decalID = 1;
+            string DefaultEvolutionName = null;
+            int bloodCost = 1;
+            int EvolveTurns = 1;
             string flavor = "Shringasaurus, a horned reptile from the distant past. It shoves its attackers back in retaliation.";
-            // Cost 1, power 1 and health 2, with ratLord left at 0.
+            // bloodCost 1, power 1 and health 2, with bonesCost left at 0.
             int health = 2;
             int power = 1;
-            int ratLord = 0;
-            int terrainLayer = 0;
+            int bonesCost = 0;
+            int energyCost = 0;
             Texture2D cardTexture = SauriaCardsMain.Tools.LoadTexture("Sauria_Shri.png");
             Texture2D cardEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Shri_emission.png");
-            Texture2D cardPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_ShriP.png");
+            Texture2D cardPixelPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_ShriP.png");
 
             List<CardMetaCategory> CardMetaCategories = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
             // Same ReturnStrike sigil as Shunosaurus, read from NevernamedsSigils when Init runs.
@@ -38,9 +38,9 @@ namespace SauriaCards
             List<SpecialTriggeredAbility> SpecialAbilities = null;
             List<Tribe> Tribes = new List<Tribe> { Tribe.Reptile };
             List<Trait> Traits = null;
-            string MoreInfo = null;
-            string SingleAnimation = null;
-            string PortraitBG = null;
+            string TailName = null;
+            string EvolveName = null;
+            string IceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> Appearance = null;
             #endregion
 
@@ -53,21 +53,21 @@ namespace SauriaCards
                 health,
                 CardMetaCategories,
                 flavor,
-                cost,
-                ratLord,
-                terrainLayer,
+                bloodCost,
+                bonesCost,
+                energyCost,
                 Abilities,
                 cardTexture,
                 cardEmission,
-                cardPortrait,
+                cardPixelPortrait,
                 Appearance,
                 Tribes,
                 Traits,
-                MoreInfo,
-                SingleAnimation,
-                ModPrefix,
-                decalID,
-                PortraitBG,
+                TailName,
+                EvolveName,
+                DefaultEvolutionName,
+                EvolveTurns,
+                IceCubeName,
                 SpecialAbilities
                 );
         }

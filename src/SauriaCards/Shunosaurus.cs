@@ -18,18 +18,19 @@ namespace SauriaCards
             #region Variables
             string cardId = "Shuno";
             string cardName = "Shunosaurus";
-            string ModPrefix = null;
-            int cost = 2;
-            int decalID = 1;
+            string DefaultEvolutionName = null;
+            int bloodCost = 2;
+            int EvolveTurns = 1;
             string flavor = "Shunosaurus, a long-necked creature with a club at the end of its tail. It can land debilitating strikes upon its enemies.";
             int health = 5;
             int power = 2;
-            // ratLord is 4, the same as Qianzhousaurus, and is forwarded positionally after cost.
-            int ratLord = 4;
-            int terrainLayer = 0;
+            // bonesCost is 4, the same as Qianzhousaurus, and is forwarded positionally after
+            // bloodCost.
+            int bonesCost = 4;
+            int energyCost = 0;
             Texture2D cardTexture = SauriaCardsMain.Tools.LoadTexture("Sauria_Shuno.png");
             Texture2D cardEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Shuno_emission.png");
-            Texture2D cardPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_ShunoP.png");
+            Texture2D cardPixelPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_ShunoP.png");
 
             List<CardMetaCategory> CardMetaCategories = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
             // ReturnStrike and Paralytic both come from NevernamedsSigils. ReturnStrike is shared
@@ -40,9 +41,9 @@ namespace SauriaCards
             List<SpecialTriggeredAbility> SpecialAbilities = new List<SpecialTriggeredAbility> { SauriaCardsSpec.Sauropod.ability };
             List<Tribe> Tribes = new List<Tribe> { Tribe.Reptile };
             List<Trait> Traits = null;
-            string MoreInfo = null;
-            string SingleAnimation = null;
-            string PortraitBG = null;
+            string TailName = null;
+            string EvolveName = null;
+            string IceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> Appearance = null;
             #endregion
 
@@ -54,21 +55,21 @@ namespace SauriaCards
                 health,
                 CardMetaCategories,
                 flavor,
-                cost,
-                ratLord,
-                terrainLayer,
+                bloodCost,
+                bonesCost,
+                energyCost,
                 Abilities,
                 cardTexture,
                 cardEmission,
-                cardPortrait,
+                cardPixelPortrait,
                 Appearance,
                 Tribes,
                 Traits,
-                MoreInfo,
-                SingleAnimation,
-                ModPrefix,
-                decalID,
-                PortraitBG,
+                TailName,
+                EvolveName,
+                DefaultEvolutionName,
+                EvolveTurns,
+                IceCubeName,
                 SpecialAbilities
                 );
         }

@@ -22,17 +22,17 @@ namespace SauriaCards
             // The display name contains a space. The id "Rhino" and the "Sauria_Rhino" texture
             // names are independent of it.
             string cardName = "Woolly Rhinoceros";
-            string ModPrefix = null;
-            int cost = 3;
-            int decalID = 1;
+            string DefaultEvolutionName = null;
+            int bloodCost = 3;
+            int EvolveTurns = 1;
             string flavor = "Woolly Rhinoceros, a particularly hairy beast with eyesight that does not help its temper. Its long horn can pierce multiple foes.";
             int health = 5;
             int power = 3;
-            int ratLord = 0;
-            int terrainLayer = 0;
+            int bonesCost = 0;
+            int energyCost = 0;
             Texture2D cardTexture = SauriaCardsMain.Tools.LoadTexture("Sauria_Rhino.png");
             Texture2D cardEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Rhino_emission.png");
-            Texture2D cardPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_RhinoP.png");
+            Texture2D cardPixelPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_RhinoP.png");
 
             List<CardMetaCategory> CardMetaCategories = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
             // Both abilities come from AllTheSigils (void_ prefix), imported above.
@@ -42,9 +42,9 @@ namespace SauriaCards
             // here.
             List<Tribe> Tribes = new List<Tribe> { Tribe.Hooved };
             List<Trait> Traits = null;
-            string MoreInfo = null;
-            string SingleAnimation = null;
-            string PortraitBG = null;
+            string TailName = null;
+            string EvolveName = null;
+            string IceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> Appearance = null;
             #endregion
 
@@ -57,21 +57,21 @@ namespace SauriaCards
                 health,
                 CardMetaCategories,
                 flavor,
-                cost,
-                ratLord,
-                terrainLayer,
+                bloodCost,
+                bonesCost,
+                energyCost,
                 Abilities,
                 cardTexture,
                 cardEmission,
-                cardPortrait,
+                cardPixelPortrait,
                 Appearance,
                 Tribes,
                 Traits,
-                MoreInfo,
-                SingleAnimation,
-                ModPrefix,
-                decalID,
-                PortraitBG,
+                TailName,
+                EvolveName,
+                DefaultEvolutionName,
+                EvolveTurns,
+                IceCubeName,
                 SpecialAbilities
                 );
         }

@@ -23,17 +23,17 @@ namespace SauriaRareCards
             // change without renaming files.
             string cardId = "Shoni";
             string cardName = "Ichthyotitan";
-            string ModPrefix = null;
-            int cost = 3;
-            int decalID = 1;
+            string DefaultEvolutionName = null;
+            int bloodCost = 3;
+            int EvolveTurns = 1;
             string flavor = "Ichthyotitan, an awe-inspiring aquatic titan. Its sheer size alone dictates the flow of tides.";
             int health = 7;
             int power = 2;
-            int ratLord = 0;
-            int terrainLayer = 0;
+            int bonesCost = 0;
+            int energyCost = 0;
             Texture2D cardTexture = SauriaCardsMain.Tools.LoadTexture("Sauria_Shoni.png");
             Texture2D cardEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Shoni_emission.png");
-            Texture2D cardPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_ShoniP.png");
+            Texture2D cardPixelPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_ShoniP.png");
 
             List<CardMetaCategory> CardMetaCategories = new List<CardMetaCategory>() { CardMetaCategory.Rare };
             // void_TurbulentWaters comes from AllTheSigils and PointNemo from NevernamedsSigils.
@@ -42,9 +42,9 @@ namespace SauriaRareCards
             // Two tribes: the built-in Reptile and Plugin.AquaticTribe.
             List<Tribe> Tribes = new List<Tribe> { Tribe.Reptile, Plugin.AquaticTribe };
             List<Trait> Traits = null;
-            string MoreInfo = null;
-            string SingleAnimation = null;
-            string PortraitBG = null;
+            string TailName = null;
+            string EvolveName = null;
+            string IceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> Appearance = new List<CardAppearanceBehaviour.Appearance> { CardAppearanceBehaviour.Appearance.RareCardBackground };
             #endregion
 
@@ -57,21 +57,21 @@ namespace SauriaRareCards
                 health,
                 CardMetaCategories,
                 flavor,
-                cost,
-                ratLord,
-                terrainLayer,
+                bloodCost,
+                bonesCost,
+                energyCost,
                 Abilities,
                 cardTexture,
                 cardEmission,
-                cardPortrait,
+                cardPixelPortrait,
                 Appearance,
                 Tribes,
                 Traits,
-                MoreInfo,
-                SingleAnimation,
-                ModPrefix,
-                decalID,
-                PortraitBG,
+                TailName,
+                EvolveName,
+                DefaultEvolutionName,
+                EvolveTurns,
+                IceCubeName,
                 SpecialAbilities
                 );
         }

@@ -23,17 +23,17 @@ namespace SauriaRareCards
             // "Sauria_PyroP.png".
             string cardId = "Pyro";
             string cardName = "Pyroraptor";
-            string ModPrefix = null;
-            int cost = 1;
-            int decalID = 1;
+            string DefaultEvolutionName = null;
+            int bloodCost = 1;
+            int EvolveTurns = 1;
             string flavor = "Like a bird of legend, Pyroraptor rose from the ashes to greet the world. Perhaps it could use a bit more fire?";
             int health = 2;
             int power = 1;
-            int ratLord = 0;
-            int terrainLayer = 0;
+            int bonesCost = 0;
+            int energyCost = 0;
             Texture2D cardTexture = SauriaCardsMain.Tools.LoadTexture("Sauria_Pyro.png");
             Texture2D cardEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Pyro_emission.png");
-            Texture2D cardPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_PyroP.png");
+            Texture2D cardPixelPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_PyroP.png");
 
             // The Rare category goes with the RareCardBackground appearance below, as on the other
             // rare cards here.
@@ -44,9 +44,9 @@ namespace SauriaRareCards
             List<SpecialTriggeredAbility> SpecialAbilities = new List<SpecialTriggeredAbility> { SauriaSigils.Raptor.ability, SauriaCardsSpec.Pyro.ability };
             List<Tribe> Tribes = new List<Tribe> { Tribe.Reptile, Tribe.Bird };
             List<Trait> Traits = null;
-            string MoreInfo = null;
-            string SingleAnimation = null;
-            string PortraitBG = null;
+            string TailName = null;
+            string EvolveName = null;
+            string IceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> Appearance = new List<CardAppearanceBehaviour.Appearance>()
             {
                 CardAppearanceBehaviour.Appearance.RareCardBackground
@@ -55,8 +55,8 @@ namespace SauriaRareCards
 
             #region CardCreator
 
-            // Arguments are positional and several share a type (cost, ratLord, terrainLayer and
-            // decalID are all int), so a swapped order still compiles.
+            // Arguments are positional and several share a type (bloodCost, bonesCost, energyCost
+            // and EvolveTurns are all int), so a swapped order still compiles.
             SauriaSigils.SigilSetupUtility.SimpleCard(
                 cardId,
                 cardName,
@@ -64,21 +64,21 @@ namespace SauriaRareCards
                 health,
                 CardMetaCategories,
                 flavor,
-                cost,
-                ratLord,
-                terrainLayer,
+                bloodCost,
+                bonesCost,
+                energyCost,
                 Abilities,
                 cardTexture,
                 cardEmission,
-                cardPortrait,
+                cardPixelPortrait,
                 Appearance,
                 Tribes,
                 Traits,
-                MoreInfo,
-                SingleAnimation,
-                ModPrefix,
-                decalID,
-                PortraitBG,
+                TailName,
+                EvolveName,
+                DefaultEvolutionName,
+                EvolveTurns,
+                IceCubeName,
                 SpecialAbilities
                 );
 

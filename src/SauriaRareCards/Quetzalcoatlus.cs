@@ -20,17 +20,17 @@ namespace SauriaRareCards
             #region Variables
             string cardId = "Quetz";
             string cardName = "Quetzalcoatlus";
-            string ModPrefix = null;
-            int cost = 3;
-            int decalID = 1;
+            string DefaultEvolutionName = null;
+            int bloodCost = 3;
+            int EvolveTurns = 1;
             string flavor = "The terrible Quetzalcoatlus, an alarmingly massive ruler of skies with an appetite to match.";
             int health = 3;
             int power = 3;
-            int ratLord = 0;
-            int terrainLayer = 0;
+            int bonesCost = 0;
+            int energyCost = 0;
             Texture2D cardTexture = SauriaCardsMain.Tools.LoadTexture("Sauria_Quetz.png");
             Texture2D cardEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Quetz_emission.png");
-            Texture2D cardPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_QuetzP.png");
+            Texture2D cardPixelPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_QuetzP.png");
 
             List<CardMetaCategory> CardMetaCategories = new List<CardMetaCategory>() { CardMetaCategory.Rare };
             // The void_ abilities come from the AllTheSigils namespace imported above, and
@@ -39,9 +39,9 @@ namespace SauriaRareCards
             List<SpecialTriggeredAbility> SpecialAbilities = null;
             List<Tribe> Tribes = new List<Tribe> { Tribe.Reptile };
             List<Trait> Traits = null;
-            string MoreInfo = null;
-            string SingleAnimation = null;
-            string PortraitBG = null;
+            string TailName = null;
+            string EvolveName = null;
+            string IceCubeName = null;
             // RareCardBackground matches the Rare meta category set above.
             List<CardAppearanceBehaviour.Appearance> Appearance = new List<CardAppearanceBehaviour.Appearance> { CardAppearanceBehaviour.Appearance.RareCardBackground };
             #endregion
@@ -55,21 +55,21 @@ namespace SauriaRareCards
                 health,
                 CardMetaCategories,
                 flavor,
-                cost,
-                ratLord,
-                terrainLayer,
+                bloodCost,
+                bonesCost,
+                energyCost,
                 Abilities,
                 cardTexture,
                 cardEmission,
-                cardPortrait,
+                cardPixelPortrait,
                 Appearance,
                 Tribes,
                 Traits,
-                MoreInfo,
-                SingleAnimation,
-                ModPrefix,
-                decalID,
-                PortraitBG,
+                TailName,
+                EvolveName,
+                DefaultEvolutionName,
+                EvolveTurns,
+                IceCubeName,
                 SpecialAbilities
                 );
             // Rhamphorhynchus uses the same "Sauria_Ptero" key and "true" value. Both cards must

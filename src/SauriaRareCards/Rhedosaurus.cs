@@ -19,17 +19,17 @@ namespace SauriaRareCards
             #region Variables
             string cardId = "Rhed";
             string cardName = "Rhedosaurus";
-            string ModPrefix = null;
-            int cost = 3;
-            int decalID = 1;
+            string DefaultEvolutionName = null;
+            int bloodCost = 3;
+            int EvolveTurns = 1;
             string flavor = "A Rhedosaurus from a distant world. The plague it carries in its blood is much too alien for most creatures to bear.";
             int health = 6;
             int power = 2;
-            int ratLord = 0;
-            int terrainLayer = 0;
+            int bonesCost = 0;
+            int energyCost = 0;
             Texture2D cardTexture = SauriaCardsMain.Tools.LoadTexture("Sauria_Rhed.png");
             Texture2D cardEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Rhed_emission.png");
-            Texture2D cardPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_RhedP.png");
+            Texture2D cardPixelPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_RhedP.png");
 
             // Rare category, paired with the RareCardBackground appearance below.
             List<CardMetaCategory> CardMetaCategories = new List<CardMetaCategory>() { CardMetaCategory.Rare };
@@ -39,9 +39,9 @@ namespace SauriaRareCards
             List<SpecialTriggeredAbility> SpecialAbilities = new List<SpecialTriggeredAbility> { SauriaCardsSpec.Rhed.ability };
             List<Tribe> Tribes = new List<Tribe> { Tribe.Reptile };
             List<Trait> Traits = null;
-            string MoreInfo = null;
-            string SingleAnimation = null;
-            string PortraitBG = null;
+            string TailName = null;
+            string EvolveName = null;
+            string IceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> Appearance = new List<CardAppearanceBehaviour.Appearance> { CardAppearanceBehaviour.Appearance.RareCardBackground };
             #endregion
 
@@ -54,21 +54,21 @@ namespace SauriaRareCards
                 health,
                 CardMetaCategories,
                 flavor,
-                cost,
-                ratLord,
-                terrainLayer,
+                bloodCost,
+                bonesCost,
+                energyCost,
                 Abilities,
                 cardTexture,
                 cardEmission,
-                cardPortrait,
+                cardPixelPortrait,
                 Appearance,
                 Tribes,
                 Traits,
-                MoreInfo,
-                SingleAnimation,
-                ModPrefix,
-                decalID,
-                PortraitBG,
+                TailName,
+                EvolveName,
+                DefaultEvolutionName,
+                EvolveTurns,
+                IceCubeName,
                 SpecialAbilities
                 ).SetOnePerDeck(true);
 

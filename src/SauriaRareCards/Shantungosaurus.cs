@@ -19,17 +19,17 @@ namespace SauriaRareCards
             #region Variables
             string cardId = "Shan";
             string cardName = "Shantungosaurus";
-            string ModPrefix = null;
-            int cost = 4;
-            int decalID = 1;
+            string DefaultEvolutionName = null;
+            int bloodCost = 4;
+            int EvolveTurns = 1;
             string flavor = "Shantungosaurus, absurdly massive for something that can stand on its rear legs. Their herds are as awe-inspiring as they are terrifying.";
             int health = 7;
             int power = 3;
-            int ratLord = 0;
-            int terrainLayer = 0;
+            int bonesCost = 0;
+            int energyCost = 0;
             Texture2D cardTexture = SauriaCardsMain.Tools.LoadTexture("Sauria_Shan.png");
             Texture2D cardEmission = SauriaCardsMain.Tools.LoadTexture("Sauria_Shan_emission.png");
-            Texture2D cardPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_ShanP.png");
+            Texture2D cardPixelPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_ShanP.png");
 
             // Rare category, matched by the RareCardBackground appearance below.
             List<CardMetaCategory> CardMetaCategories = new List<CardMetaCategory>() { CardMetaCategory.Rare };
@@ -41,9 +41,9 @@ namespace SauriaRareCards
             List<SpecialTriggeredAbility> SpecialAbilities = new List<SpecialTriggeredAbility> { SauriaCardsSpec.Shan.ability };
             List<Tribe> Tribes = new List<Tribe> { Tribe.Reptile };
             List<Trait> Traits = null;
-            string MoreInfo = null;
-            string SingleAnimation = null;
-            string PortraitBG = null;
+            string TailName = null;
+            string EvolveName = null;
+            string IceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> Appearance = new List<CardAppearanceBehaviour.Appearance> { CardAppearanceBehaviour.Appearance.RareCardBackground };
             #endregion
 
@@ -56,21 +56,21 @@ namespace SauriaRareCards
                 health,
                 CardMetaCategories,
                 flavor,
-                cost,
-                ratLord,
-                terrainLayer,
+                bloodCost,
+                bonesCost,
+                energyCost,
                 Abilities,
                 cardTexture,
                 cardEmission,
-                cardPortrait,
+                cardPixelPortrait,
                 Appearance,
                 Tribes,
                 Traits,
-                MoreInfo,
-                SingleAnimation,
-                ModPrefix,
-                decalID,
-                PortraitBG,
+                TailName,
+                EvolveName,
+                DefaultEvolutionName,
+                EvolveTurns,
+                IceCubeName,
                 SpecialAbilities
                 );
             // Only this card sets "Sauria_HadroPool". The value is the string "true".
