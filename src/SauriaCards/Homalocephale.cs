@@ -21,30 +21,30 @@ namespace SauriaCards
         {
             string name = "Hom";
             string displayedname = "Homalocephale";
-            string pixelPath = null;
+            string defaultEvolutionName = null;
             int attack = 0;
             int health = 1;
             string description = "What an adorable Homalocephale. Alas, a grim fate awaits this poor creature. Will your heart sink when you hear its cries?";
             int bloodCost = 1;
             int bonesCost = 0;
             int energyCost = 0;
-            int randomAmount = 1;
+            int evolveTurns = 1;
             Texture2D texture = SauriaCardsMain.Tools.LoadTexture("Sauria_Hom.png");
             Texture2D emTex = SauriaCardsMain.Tools.LoadTexture("Sauria_Hom_emission.png");
             Texture2D portrait = SauriaCardsMain.Tools.LoadTexture("Sauria_HomP.png");
-            List<CardMetaCategory> specialCategories = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
+            List<CardMetaCategory> metaCategories = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
             List<Ability> abilities = new List<Ability>() { Crunchy.ability, TriflingSacrifice.ability };
             List<SpecialTriggeredAbility> specialAbilities = null;
             List<Tribe> tribes = new List<Tribe>() { Tribe.Reptile };
             List<Trait> traits = null;
-            string mod = null;
+            string tailName = null;
             // Matches the alternate card registered below as Hom2, with the Sauria_ prefix.
-            string animatedPortraitPath = "Sauria_Hom2";
-            string metaPortraitPath = null;
+            string evolveName = "Sauria_Hom2";
+            string iceCubeName = null;
 
             List<CardAppearanceBehaviour.Appearance> appearances = null;
 
-            CardInfo card = SauriaSigils.SigilSetupUtility.SimpleCardPrep(name, displayedname, attack, health, specialCategories, description, bloodCost, bonesCost, energyCost, abilities, texture, emTex, portrait, appearances, tribes, traits, mod, animatedPortraitPath, pixelPath, randomAmount, metaPortraitPath, specialAbilities, SpecialStatIcon.None);
+            CardInfo card = SauriaSigils.SigilSetupUtility.SimpleCardPrep(name, displayedname, attack, health, metaCategories, description, bloodCost, bonesCost, energyCost, abilities, texture, emTex, portrait, appearances, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, specialAbilities, SpecialStatIcon.None);
             // Flagged for the theropod pool before ACard registers it.
             card.SetExtendedProperty("Sauria_TheropodPool", "true");
             SauriaSigils.SigilSetupUtility.ACard(card);
@@ -64,7 +64,7 @@ namespace SauriaCards
 
             // Categories are null, so the alternate is never drafted directly. Stats are fixed at
             // 1 attack and 4 health, and the reference slot is null, so nothing chains on from it.
-            SauriaSigils.SigilSetupUtility.SimpleCard(alt_name, displayedname, 1, 4, null, description, bloodCost, bonesCost, energyCost, alt_abilities, alt_texture, alt_emTex, portrait, alt_appearances, tribes, traits, mod, null, pixelPath, randomAmount, metaPortraitPath, alt_specialAbilities, SpecialStatIcon.None);
+            SauriaSigils.SigilSetupUtility.SimpleCard(alt_name, displayedname, 1, 4, null, description, bloodCost, bonesCost, energyCost, alt_abilities, alt_texture, alt_emTex, portrait, alt_appearances, tribes, traits, tailName, null, defaultEvolutionName, evolveTurns, iceCubeName, alt_specialAbilities, SpecialStatIcon.None);
 
         }
     }

@@ -23,34 +23,34 @@ namespace SauriaRareCards
             // so renaming it breaks any such reference.
             string name = "Giga";
             string displayedname = "Giganotosaurus";
-            string pixelPath = null;
+            string defaultEvolutionName = null;
             int attack = 3;
             int health = 5;
             string description = "The horrifying Giganotosaurus. Though it normally hunts alone, big enough prey may attract more of its kind.";
             int bloodCost = 3;
             int bonesCost = 0;
             int energyCost = 0;
-            int randomAmount = 1;
+            int evolveTurns = 1;
             Texture2D texture = SauriaCardsMain.Tools.LoadTexture("Sauria_Giga.png");
             Texture2D emTex = SauriaCardsMain.Tools.LoadTexture("Sauria_Giga_emission.png");
             Texture2D portrait = SauriaCardsMain.Tools.LoadTexture("Sauria_GigaP.png");
             // Only GBCPack is listed. This card is therefore not offered at choice nodes or by
             // traders, unlike the cards here that list ChoiceNode and TraderOffer.
-            List<CardMetaCategory> specialCategories = new List<CardMetaCategory>() { CardMetaCategory.GBCPack };
+            List<CardMetaCategory> metaCategories = new List<CardMetaCategory>() { CardMetaCategory.GBCPack };
             List<Ability> abilities = new List<Ability>() { SauriaSigils.Wounding.ability, NevernamedsSigils.TrophyHunter.ability };
             List<SpecialTriggeredAbility> specialAbilities = new List<SpecialTriggeredAbility>() { SauriaCardsSpec.Giga.ability };
             List<Tribe> tribes = new List<Tribe>() { Tribe.Reptile };
             List<Trait> traits = null;
-            string mod = null;
-            string animatedPortraitPath = null;
-            string metaPortraitPath = null;
+            string tailName = null;
+            string evolveName = null;
+            string iceCubeName = null;
 
             List<CardAppearanceBehaviour.Appearance> appearances = new List<CardAppearanceBehaviour.Appearance>()
             { CardAppearanceBehaviour.Appearance.GoldEmission};
 
             // SimpleCard builds and registers the card in one call. Cards that need extended
             // properties use SimpleCardPrep followed by ACard instead.
-            SauriaSigils.SigilSetupUtility.SimpleCard(name, displayedname, attack, health, specialCategories, description, bloodCost, bonesCost, energyCost, abilities, texture, emTex, portrait, appearances, tribes, traits, mod, animatedPortraitPath, pixelPath, randomAmount, metaPortraitPath, specialAbilities, SpecialStatIcon.None);
+            SauriaSigils.SigilSetupUtility.SimpleCard(name, displayedname, attack, health, metaCategories, description, bloodCost, bonesCost, energyCost, abilities, texture, emTex, portrait, appearances, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, specialAbilities, SpecialStatIcon.None);
         }
     }
 }

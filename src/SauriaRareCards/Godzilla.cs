@@ -16,34 +16,34 @@ namespace SauriaRareCards
         {
             string name = "Goj3";
             string displayedname = "Godzilla";
-            string pixelPath = null;
+            string defaultEvolutionName = null;
             int attack = 4;
             int health = 54;
             string description = "The legendary King of the Monsters. It will take more than claws and fangs to take it down.";
             int bloodCost = 4;
             int bonesCost = 0;
             int energyCost = 0;
-            int randomAmount = 1;
+            int evolveTurns = 1;
             Texture2D texture = SauriaCardsMain.Tools.LoadTexture("Sauria_Goj3.png");
             Texture2D emTex = SauriaCardsMain.Tools.LoadTexture("Sauria_Goj3_emission.png");
             Texture2D portrait = SauriaCardsMain.Tools.LoadTexture("Sauria_Goj3P.png");
-            List<CardMetaCategory> specialCategories = null;
+            List<CardMetaCategory> metaCategories = null;
             List<Ability> abilities = new List<Ability>() { Ability.Submerge, Giant.ability, TransformerCustom.ability };
             // Both Godzilla forms carry Goj, so the achievement check runs whichever form is on
             // the board.
             List<SpecialTriggeredAbility> specialAbilities = new List<SpecialTriggeredAbility>() { Goj.ability };
             List<Tribe> tribes = new List<Tribe>() { Tribe.Reptile };
             List<Trait> traits = null;
-            string mod = null;
-            string animatedPortraitPath = null;
-            string metaPortraitPath = null;
+            string tailName = null;
+            string evolveName = null;
+            string iceCubeName = null;
 
             List<CardAppearanceBehaviour.Appearance> appearances = new List<CardAppearanceBehaviour.Appearance>() { CardAppearanceBehaviour.Appearance.GoldEmission};
 
             // Goj3 points to Sauria_Goj4 and Goj4 points back to Sauria_Goj3, so TransformerCustom
             // alternates between the two forms. Both strings must keep the Sauria_ prefix and
             // match the names registered here.
-            SauriaSigils.SigilSetupUtility.ACard(SauriaSigils.SigilSetupUtility.SimpleCardPrep(name, displayedname, attack, health, specialCategories, description, bloodCost, bonesCost, energyCost, abilities, texture, emTex, portrait, appearances, tribes, traits, mod, animatedPortraitPath, pixelPath, randomAmount, metaPortraitPath, specialAbilities, SpecialStatIcon.None).SetExtendedProperty("CustomTransformerTransformation", "Sauria_Goj4"));
+            SauriaSigils.SigilSetupUtility.ACard(SauriaSigils.SigilSetupUtility.SimpleCardPrep(name, displayedname, attack, health, metaCategories, description, bloodCost, bonesCost, energyCost, abilities, texture, emTex, portrait, appearances, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, specialAbilities, SpecialStatIcon.None).SetExtendedProperty("CustomTransformerTransformation", "Sauria_Goj4"));
 
             // The second form reuses the display name, stats, costs, description, texture and
             // portrait of the first. Only the name, abilities, emission and appearances differ.
@@ -54,7 +54,7 @@ namespace SauriaRareCards
             Texture2D goj4_emTex = SauriaCardsMain.Tools.LoadTexture("Sauria_Goj4_emission.png");
             List<CardAppearanceBehaviour.Appearance> goj4_appearances = new List<CardAppearanceBehaviour.Appearance>() { CardAppearanceBehaviour.Appearance.GoldEmission, CardAppearanceBehaviour.Appearance.GoldenPelt };
 
-            SauriaSigils.SigilSetupUtility.ACard(SauriaSigils.SigilSetupUtility.SimpleCardPrep(goj4_name, displayedname, attack, health, specialCategories, description, bloodCost, bonesCost, energyCost, goj4_abilities, texture, goj4_emTex, portrait, goj4_appearances, tribes, traits, mod, animatedPortraitPath, pixelPath, randomAmount, metaPortraitPath, specialAbilities, SpecialStatIcon.None).SetExtendedProperty("CustomTransformerTransformation", "Sauria_Goj3"));
+            SauriaSigils.SigilSetupUtility.ACard(SauriaSigils.SigilSetupUtility.SimpleCardPrep(goj4_name, displayedname, attack, health, metaCategories, description, bloodCost, bonesCost, energyCost, goj4_abilities, texture, goj4_emTex, portrait, goj4_appearances, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, specialAbilities, SpecialStatIcon.None).SetExtendedProperty("CustomTransformerTransformation", "Sauria_Goj3"));
         }
     }
 }

@@ -14,20 +14,20 @@ namespace SauriaRareCards
         {
             string name = "Goj2";
             string displayedname = "Godzillasaurus";
-            string pixelPath = null;
+            string defaultEvolutionName = null;
             int attack = 2;
             int health = 7;
             string description = "Once a relatively peaceful beast, Godzillasaurus would go down in history as the King of the Monsters.";
             int bloodCost = 3;
             int bonesCost = 0;
             int energyCost = 0;
-            int randomAmount = 3;
+            int evolveTurns = 3;
             Texture2D texture = SauriaCardsMain.Tools.LoadTexture("Sauria_Goj2.png");
             Texture2D emTex = SauriaCardsMain.Tools.LoadTexture("Sauria_Goj2_emission.png");
             Texture2D portrait = SauriaCardsMain.Tools.LoadTexture("Sauria_Goj2P.png");
             // No meta categories, so this card sits in no draft, trade or pack pool of its own.
             // Gojirasaurus refers to it as Sauria_Goj2.
-            List<CardMetaCategory> specialCategories = null;
+            List<CardMetaCategory> metaCategories = null;
             // void_Vicious.ability is read from AllTheSigils at this moment. That mod must have
             // registered it before Init runs, or the list gets whatever the field held at the
             // time.
@@ -35,15 +35,15 @@ namespace SauriaRareCards
             List<SpecialTriggeredAbility> specialAbilities = null;
             List<Tribe> tribes = new List<Tribe>() { Tribe.Reptile };
             List<Trait> traits = null;
-            string mod = null;
+            string tailName = null;
             // Matches the Godzilla card's prefixed name, so both must be renamed together.
-            string animatedPortraitPath = "Sauria_Goj3";
-            string metaPortraitPath = null;
+            string evolveName = "Sauria_Goj3";
+            string iceCubeName = null;
 
             // GoldEmission matches the other rare cards in this set.
             List<CardAppearanceBehaviour.Appearance> appearances = new List<CardAppearanceBehaviour.Appearance>() { CardAppearanceBehaviour.Appearance.GoldEmission};
 
-            SauriaSigils.SigilSetupUtility.SimpleCard(name, displayedname, attack, health, specialCategories, description, bloodCost, bonesCost, energyCost, abilities, texture, emTex, portrait, appearances, tribes, traits, mod, animatedPortraitPath, pixelPath, randomAmount, metaPortraitPath, specialAbilities, SpecialStatIcon.None);
+            SauriaSigils.SigilSetupUtility.SimpleCard(name, displayedname, attack, health, metaCategories, description, bloodCost, bonesCost, energyCost, abilities, texture, emTex, portrait, appearances, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, specialAbilities, SpecialStatIcon.None);
         }
     }
 }
