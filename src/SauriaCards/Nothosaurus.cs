@@ -16,15 +16,15 @@ namespace SauriaCards
         {
             string name = "Noth";
             string displayedName = "Nothosaurus";
-            string bossName = null;
-            int cost = 1;
-            int attack = 3;
+            string defaultEvolutionName = null;
+            int attack = 1;
+            int health = 3;
             List<CardMetaCategory> category = new List<CardMetaCategory> { CardMetaCategory.TraderOffer, CardMetaCategory.ChoiceNode };
             string description = "Though this Nothosaurus is clumsy on land, it is an adept swimmer with a mouth full of sharp teeth.";
-            int decal = 0;
-            int health = 5;
-            int iceCube = 0;
-            int artOrder = 1;
+            int bloodCost = 0;
+            int bonesCost = 5;
+            int energyCost = 0;
+            int evolveTurns = 1;
             Texture2D texture = Tools.LoadTexture("Sauria_Noth.png");
             Texture2D emission = Tools.LoadTexture("Sauria_Noth_emission.png");
             Texture2D pixel = Tools.LoadTexture("Sauria_NothP.png");
@@ -37,22 +37,23 @@ namespace SauriaCards
             List<Tribe> tribeOverride = new List<Tribe>() { Tribe.Reptile };
             List<Trait> forceTraits = null;
 
-            string abilityLearningText = null;
-            string onewayEvolveTo = null;
-            string twowayEvolveTo = null;
+            string tailName = null;
+            string evolveName = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> cardAppearance = null;
-            // The arguments are positional and do not follow declaration order (bossName comes
-            // after onewayEvolveTo). Swapping two string slots would still compile.
+            // The arguments are positional and do not follow declaration order
+            // (defaultEvolutionName comes after evolveName). Swapping two string slots would
+            // still compile.
             SigilSetupUtility.SimpleCard(
                 name,
                 displayedName,
-                cost,
                 attack,
+                health,
                 category,
                 description,
-                decal,
-                health,
-                iceCube,
+                bloodCost,
+                bonesCost,
+                energyCost,
                 ability,
                 texture,
                 emission,
@@ -60,11 +61,11 @@ namespace SauriaCards
                 cardAppearance,
                 tribeOverride,
                 forceTraits,
-                abilityLearningText,
-                onewayEvolveTo,
-                bossName,
-                artOrder,
-                twowayEvolveTo,
+                tailName,
+                evolveName,
+                defaultEvolutionName,
+                evolveTurns,
+                iceCubeName,
                 special,
                 SpecialStatIcon.None);
         }

@@ -16,15 +16,15 @@ namespace SauriaCards
         {
             string name = "Olo";
             string displayedName = "Olorotitan";
-            string bossName = null;
-            int cost = 2;
-            int attack = 6;
+            string defaultEvolutionName = null;
+            int attack = 2;
+            int health = 6;
             List<CardMetaCategory> category = new List<CardMetaCategory> { CardMetaCategory.TraderOffer, CardMetaCategory.ChoiceNode };
             string description = "This Olorotitan is more concerned about helping its allies than itself. Such altruism.";
-            int decal = 2;
-            int health = 4;
-            int iceCube = 0;
-            int artOrder = 1;
+            int bloodCost = 2;
+            int bonesCost = 4;
+            int energyCost = 0;
+            int evolveTurns = 1;
             Texture2D texture = Tools.LoadTexture("Sauria_Olo.png");
             Texture2D emission = Tools.LoadTexture("Sauria_Olo_emission.png");
             Texture2D pixel = Tools.LoadTexture("Sauria_OloP.png");
@@ -37,22 +37,22 @@ namespace SauriaCards
             List<Tribe> tribeOverride = new List<Tribe>() { Tribe.Reptile };
             List<Trait> forceTraits = null;
 
-            string abilityLearningText = null;
-            string onewayEvolveTo = null;
-            string twowayEvolveTo = null;
+            string tailName = null;
+            string evolveName = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> cardAppearance = null;
             // SimpleCardPrep returns the CardInfo rather than finishing in one call. This lets the
             // pool tag be attached before the card is passed to ACard.
             CardInfo card = SigilSetupUtility.SimpleCardPrep(
                 name,
                 displayedName,
-                cost,
                 attack,
+                health,
                 category,
                 description,
-                decal,
-                health,
-                iceCube,
+                bloodCost,
+                bonesCost,
+                energyCost,
                 ability,
                 texture,
                 emission,
@@ -60,11 +60,11 @@ namespace SauriaCards
                 cardAppearance,
                 tribeOverride,
                 forceTraits,
-                abilityLearningText,
-                onewayEvolveTo,
-                bossName,
-                artOrder,
-                twowayEvolveTo,
+                tailName,
+                evolveName,
+                defaultEvolutionName,
+                evolveTurns,
+                iceCubeName,
                 special,
                 SpecialStatIcon.None);
             // The key must match wherever "Sauria_HadroPool" is read. The value is the string

@@ -16,15 +16,15 @@ namespace SauriaCards
         {
             string name = "Ou";
             string displayedName = "Ouranosaurus";
-            string bossName = null;
-            int cost = 1;
-            int attack = 3;
+            string defaultEvolutionName = null;
+            int attack = 1;
+            int health = 3;
             List<CardMetaCategory> category = new List<CardMetaCategory> { CardMetaCategory.TraderOffer, CardMetaCategory.ChoiceNode };
             string description = "Though it is not an outstanding fighter, this Ouranosaurus encourages its comrades to fight with greater strength.";
-            int decal = 2;
-            int health = 0;
-            int iceCube = 0;
-            int artOrder = 1;
+            int bloodCost = 2;
+            int bonesCost = 0;
+            int energyCost = 0;
+            int evolveTurns = 1;
             Texture2D texture = Tools.LoadTexture("Sauria_Ou.png");
             Texture2D emission = Tools.LoadTexture("Sauria_Ou_emission.png");
             Texture2D pixel = Tools.LoadTexture("Sauria_OuP.png");
@@ -37,22 +37,22 @@ namespace SauriaCards
             List<Tribe> tribeOverride = new List<Tribe>() { Tribe.Reptile };
             List<Trait> forceTraits = null;
 
-            string abilityLearningText = null;
-            string onewayEvolveTo = null;
-            string twowayEvolveTo = null;
+            string tailName = null;
+            string evolveName = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> cardAppearance = null;
             // The pool tag is attached between SimpleCardPrep and ACard. Cards that need no extra
             // property use SimpleCard alone.
             CardInfo card = SigilSetupUtility.SimpleCardPrep(
                 name,
                 displayedName,
-                cost,
                 attack,
+                health,
                 category,
                 description,
-                decal,
-                health,
-                iceCube, 
+                bloodCost,
+                bonesCost,
+                energyCost, 
                 ability, 
                 texture, 
                 emission, 
@@ -60,11 +60,11 @@ namespace SauriaCards
                 cardAppearance, 
                 tribeOverride,
                 forceTraits, 
-                abilityLearningText,
-                onewayEvolveTo,
-                bossName, 
-                artOrder, 
-                twowayEvolveTo, 
+                tailName,
+                evolveName,
+                defaultEvolutionName, 
+                evolveTurns, 
+                iceCubeName, 
                 special, 
                 SpecialStatIcon.None);
             // Same key as Olorotitan and both Parasaurolophus variants, so keep the spelling

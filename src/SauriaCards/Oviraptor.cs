@@ -18,15 +18,15 @@ namespace SauriaCards
             // rather than a short code.
             string name = "Oviraptor";
             string displayedName = "Oviraptor";
-            string bossName = null;
-            int cost = 1;
-            int attack = 2;
+            string defaultEvolutionName = null;
+            int attack = 1;
+            int health = 2;
             List<CardMetaCategory> category = new List<CardMetaCategory> { CardMetaCategory.TraderOffer, CardMetaCategory.ChoiceNode };
             string description = "Once thought to be a mere egg thief, this feathered fiend takes great care of its young.";
-            int decal = 0;
-            int health = 4;
-            int iceCube = 0;
-            int artOrder = 1;
+            int bloodCost = 0;
+            int bonesCost = 4;
+            int energyCost = 0;
+            int evolveTurns = 1;
             Texture2D texture = Tools.LoadTexture("Sauria_Oviraptor.png");
             Texture2D emission = Tools.LoadTexture("Sauria_Oviraptor_emission.png");
             Texture2D pixel = Tools.LoadTexture("Sauria_OviraptorP.png");
@@ -38,21 +38,21 @@ namespace SauriaCards
             List<Trait> forceTraits = null;
 
             // These three strings are card names, not text. "Sauria_Egg" fills both the
-            // learning-text and two-way slots, and "Sauria_Giganto" fills the one-way slot.
-            string abilityLearningText = "Sauria_Egg";
-            string onewayEvolveTo = "Sauria_Giganto";
-            string twowayEvolveTo = "Sauria_Egg";
+            // tail and ice-cube slots, and "Sauria_Giganto" fills the evolve slot.
+            string tailName = "Sauria_Egg";
+            string evolveName = "Sauria_Giganto";
+            string iceCubeName = "Sauria_Egg";
             List<CardAppearanceBehaviour.Appearance> cardAppearance = null;
             CardInfo card = SigilSetupUtility.SimpleCardPrep(
                 name,
                 displayedName,
-                cost,
                 attack,
+                health,
                 category,
                 description,
-                decal,
-                health,
-                iceCube,
+                bloodCost,
+                bonesCost,
+                energyCost,
                 ability,
                 texture,
                 emission,
@@ -60,11 +60,11 @@ namespace SauriaCards
                 cardAppearance, 
                 tribeOverride,
                 forceTraits, 
-                abilityLearningText,
-                onewayEvolveTo,
-                bossName, 
-                artOrder, 
-                twowayEvolveTo, 
+                tailName,
+                evolveName,
+                defaultEvolutionName, 
+                evolveTurns, 
+                iceCubeName, 
                 special, 
                 SpecialStatIcon.None);
             // Same "Sauria_TheropodPool" key as Pachycephalosaurus. The value is the string

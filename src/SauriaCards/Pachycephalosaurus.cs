@@ -17,15 +17,15 @@ namespace SauriaCards
         {
             string name = "Pachy";
             string displayedName = "Pachycephalosaurus";
-            string bossName = null;
-            int cost = 1;
-            int attack = 2;
+            string defaultEvolutionName = null;
+            int attack = 1;
+            int health = 2;
             List<CardMetaCategory> category = new List<CardMetaCategory> { CardMetaCategory.TraderOffer, CardMetaCategory.ChoiceNode };
             string description = "The stubborn Pachycephalosaurus. It will attack anything that intrudes upon its territory regardless of size.";
-            int decal = 1;
-            int health = 2;
-            int iceCube = 0;
-            int artOrder = 1;
+            int bloodCost = 1;
+            int bonesCost = 2;
+            int energyCost = 0;
+            int evolveTurns = 1;
             Texture2D texture = Tools.LoadTexture("Sauria_Pachy.png");
             Texture2D emission = Tools.LoadTexture("Sauria_Pachy_emission.png");
             Texture2D pixel = Tools.LoadTexture("Sauria_PachyP.png");
@@ -38,21 +38,21 @@ namespace SauriaCards
             List<Tribe> tribeOverride = new List<Tribe>() { Tribe.Reptile };
             List<Trait> forceTraits = null;
 
-            string abilityLearningText = null;
-            string onewayEvolveTo = null;
-            string twowayEvolveTo = null;
+            string tailName = null;
+            string evolveName = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> cardAppearance = null;
             // Prep first so the pool tag can be added to the returned CardInfo before ACard.
             CardInfo card = SigilSetupUtility.SimpleCardPrep(
                 name,
                 displayedName,
-                cost,
                 attack,
+                health,
                 category,
                 description,
-                decal,
-                health,
-                iceCube,
+                bloodCost,
+                bonesCost,
+                energyCost,
                 ability,
                 texture,
                 emission,
@@ -60,11 +60,11 @@ namespace SauriaCards
                 cardAppearance,
                 tribeOverride,
                 forceTraits,
-                abilityLearningText,
-                onewayEvolveTo,
-                bossName,
-                artOrder,
-                twowayEvolveTo,
+                tailName,
+                evolveName,
+                defaultEvolutionName,
+                evolveTurns,
+                iceCubeName,
                 special,
                 SpecialStatIcon.None);
             // This key string must match Oviraptor's exactly, since nothing checks it at compile

@@ -16,15 +16,15 @@ namespace SauriaCards
         {
             string name = "Pach";
             string displayedName = "Pachyrhinosaurus";
-            string bossName = null;
-            int cost = 2;
-            int attack = 3;
+            string defaultEvolutionName = null;
+            int attack = 2;
+            int health = 3;
             List<CardMetaCategory> category = new List<CardMetaCategory> { CardMetaCategory.TraderOffer, CardMetaCategory.ChoiceNode };
             string description = "The nomadic Pachyrhinosaurus. It lost many brothers during its travels. It cannot bear to lose more.";
-            int decal = 2;
-            int health = 0;
-            int iceCube = 0;
-            int artOrder = 1;
+            int bloodCost = 2;
+            int bonesCost = 0;
+            int energyCost = 0;
+            int evolveTurns = 1;
             Texture2D texture = Tools.LoadTexture("Sauria_Pach.png");
             Texture2D emission = Tools.LoadTexture("Sauria_Pach_emission.png");
             Texture2D pixel = Tools.LoadTexture("Sauria_PachP.png");
@@ -37,21 +37,21 @@ namespace SauriaCards
             List<Tribe> tribeOverride = new List<Tribe>() { Tribe.Reptile };
             List<Trait> forceTraits = null;
 
-            string abilityLearningText = null;
-            string onewayEvolveTo = null;
-            string twowayEvolveTo = null;
+            string tailName = null;
+            string evolveName = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> cardAppearance = null;
             // SimpleCardPrep hands back the CardInfo so the tag can be set before ACard.
             CardInfo card = SigilSetupUtility.SimpleCardPrep(
                 name,
                 displayedName,
-                cost,
                 attack,
+                health,
                 category,
                 description,
-                decal,
-                health,
-                iceCube,
+                bloodCost,
+                bonesCost,
+                energyCost,
                 ability,
                 texture,
                 emission,
@@ -59,11 +59,11 @@ namespace SauriaCards
                 cardAppearance,
                 tribeOverride,
                 forceTraits,
-                abilityLearningText,
-                onewayEvolveTo,
-                bossName,
-                artOrder,
-                twowayEvolveTo,
+                tailName,
+                evolveName,
+                defaultEvolutionName,
+                evolveTurns,
+                iceCubeName,
                 special,
                 SpecialStatIcon.None);
             // "Sauria_CeratopsPool" appears only once here, and a misspelling still compiles.

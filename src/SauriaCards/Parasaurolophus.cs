@@ -16,19 +16,19 @@ namespace SauriaCards
     {
         public static void Init()
         {
-            // Renaming "Para" means updating "Sauria_Para" in ParasaurolophusB's onewayEvolveTo
+            // Renaming "Para" means updating "Sauria_Para" in ParasaurolophusB's evolveName
             // too.
             string name = "Para";
             string displayedName = "Parasaurolophus";
-            string bossName = null;
-            int cost = 1;
-            int attack = 5;
+            string defaultEvolutionName = null;
+            int attack = 1;
+            int health = 5;
             List<CardMetaCategory> category = new List<CardMetaCategory> { CardMetaCategory.TraderOffer, CardMetaCategory.ChoiceNode };
             string description = "The peaceful Parasaurolophus. Its peculiar crest allows it to call upon its allies when in trouble.";
-            int decal = 2;
-            int health = 0;
-            int iceCube = 0;
-            int artOrder = 1;
+            int bloodCost = 2;
+            int bonesCost = 0;
+            int energyCost = 0;
+            int evolveTurns = 1;
             Texture2D texture = Tools.LoadTexture("Sauria_Para.png");
             Texture2D emission = Tools.LoadTexture("Sauria_Para_emission.png");
             Texture2D pixel = Tools.LoadTexture("Sauria_ParaP.png");
@@ -41,20 +41,20 @@ namespace SauriaCards
             List<Tribe> tribeOverride = new List<Tribe>() { Tribe.Reptile };
             List<Trait> forceTraits = null;
 
-            string abilityLearningText = null;
-            string onewayEvolveTo = null;
-            string twowayEvolveTo = null;
+            string tailName = null;
+            string evolveName = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> cardAppearance = null;
             CardInfo card = SigilSetupUtility.SimpleCardPrep(
                 name,
                 displayedName,
-                cost,
                 attack,
+                health,
                 category,
                 description,
-                decal,
-                health,
-                iceCube,
+                bloodCost,
+                bonesCost,
+                energyCost,
                 ability,
                 texture,
                 emission,
@@ -62,11 +62,11 @@ namespace SauriaCards
                 cardAppearance,
                 tribeOverride,
                 forceTraits,
-                abilityLearningText,
-                onewayEvolveTo,
-                bossName,
-                artOrder,
-                twowayEvolveTo,
+                tailName,
+                evolveName,
+                defaultEvolutionName,
+                evolveTurns,
+                iceCubeName,
                 special,
                 SpecialStatIcon.None);
             // Shares the hadrosaur tag with the hatchling, the rare variant, Olorotitan and

@@ -17,17 +17,17 @@ namespace SauriaCards
         {
             string name = "ParaB";
             string displayedName = "Parasaurolophus Hatchling";
-            string bossName = null;
-            // Zero cost, the only free card among these that also enters trader and choice-node
+            string defaultEvolutionName = null;
+            // Zero attack, the only such card among these that also enters trader and choice-node
             // offers.
-            int cost = 0;
-            int attack = 2;
+            int attack = 0;
+            int health = 2;
             List<CardMetaCategory> category = new List<CardMetaCategory> { CardMetaCategory.TraderOffer, CardMetaCategory.ChoiceNode };
             string description = "A meek Parasaurolophus hatchling. It has yet to develop a prominent crest to match its parents.";
-            int decal = 1;
-            int health = 0;
-            int iceCube = 0;
-            int artOrder = 1;
+            int bloodCost = 1;
+            int bonesCost = 0;
+            int energyCost = 0;
+            int evolveTurns = 1;
             Texture2D texture = Tools.LoadTexture("Sauria_ParaB.png");
             Texture2D emission = Tools.LoadTexture("Sauria_ParaB_emission.png");
             Texture2D pixel = Tools.LoadTexture("Sauria_ParaBP.png");
@@ -39,21 +39,21 @@ namespace SauriaCards
             List<Tribe> tribeOverride = new List<Tribe>() { Tribe.Reptile };
             List<Trait> forceTraits = null;
 
-            string abilityLearningText = null;
+            string tailName = null;
             // "Sauria_Para" matches the adult registered as "Para", so keep the two in step.
-            string onewayEvolveTo = "Sauria_Para";
-            string twowayEvolveTo = null;
+            string evolveName = "Sauria_Para";
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> cardAppearance = null;
             CardInfo card = SigilSetupUtility.SimpleCardPrep(
                 name,
                 displayedName,
-                cost,
                 attack,
+                health,
                 category,
                 description,
-                decal,
-                health,
-                iceCube,
+                bloodCost,
+                bonesCost,
+                energyCost,
                 ability,
                 texture,
                 emission,
@@ -61,11 +61,11 @@ namespace SauriaCards
                 cardAppearance,
                 tribeOverride,
                 forceTraits,
-                abilityLearningText,
-                onewayEvolveTo,
-                bossName,
-                artOrder,
-                twowayEvolveTo,
+                tailName,
+                evolveName,
+                defaultEvolutionName,
+                evolveTurns,
+                iceCubeName,
                 special,
                 SpecialStatIcon.None);
             // Tagged for the hadrosaur pool like its adult form.

@@ -16,16 +16,16 @@ namespace SauriaRareCards
         {
             string name = "OrnF";
             string displayedName = "Beautiful Feather";
-            string bossName = null;
-            int cost = 0;
-            int attack = 1;
+            string defaultEvolutionName = null;
+            int attack = 0;
+            int health = 1;
             // Has no meta category, unlike the cards that join trader and choice-node offers.
             List<CardMetaCategory> category = null;
             string description = "Dazzling.";
-            int decal = 0;
-            int health = 0;
-            int iceCube = 0;
-            int artOrder = 1;
+            int bloodCost = 0;
+            int bonesCost = 0;
+            int energyCost = 0;
+            int evolveTurns = 1;
             Texture2D texture = Tools.LoadTexture("Sauria_Feather.png");
             Texture2D emission = Tools.LoadTexture("Sauria_Feather_emission.png");
             // Reuses Ornithomimus's pixel file "Sauria_OrnP.png"; no feather-specific pixel
@@ -38,24 +38,24 @@ namespace SauriaRareCards
             List<Tribe> tribeOverride = new List<Tribe>() { Tribe.Reptile, Tribe.Bird };
             List<Trait> forceTraits = null;
 
-            string abilityLearningText = null;
+            string tailName = null;
             // Points back at Ornithomimus by its prefixed name: "Sauria_Orn" for the card
             // registered as "Orn".
-            string onewayEvolveTo = "Sauria_Orn";
-            string twowayEvolveTo = null;
+            string evolveName = "Sauria_Orn";
+            string iceCubeName = null;
             // Gets both the rare background and the gold emission, even though its category list
             // is null.
             List<CardAppearanceBehaviour.Appearance> cardAppearance = new List<CardAppearanceBehaviour.Appearance>() { CardAppearanceBehaviour.Appearance.RareCardBackground, CardAppearanceBehaviour.Appearance.GoldEmission };
             SigilSetupUtility.SimpleCard(
                 name,
                 displayedName,
-                cost,
                 attack,
+                health,
                 category,
                 description,
-                decal,
-                health,
-                iceCube,
+                bloodCost,
+                bonesCost,
+                energyCost,
                 ability,
                 texture,
                 emission,
@@ -63,11 +63,11 @@ namespace SauriaRareCards
                 cardAppearance,
                 tribeOverride,
                 forceTraits,
-                abilityLearningText,
-                onewayEvolveTo,
-                bossName,
-                artOrder,
-                twowayEvolveTo,
+                tailName,
+                evolveName,
+                defaultEvolutionName,
+                evolveTurns,
+                iceCubeName,
                 special,
                 SpecialStatIcon.None);
         }

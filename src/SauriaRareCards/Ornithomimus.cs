@@ -17,15 +17,15 @@ namespace SauriaRareCards
         {
             string name = "Orn";
             string displayedName = "Ornithomimus";
-            string bossName = null;
-            int cost = 1;
-            int attack = 2;
+            string defaultEvolutionName = null;
+            int attack = 1;
+            int health = 2;
             List<CardMetaCategory> category = new List<CardMetaCategory> { CardMetaCategory.Rare };
             string description = "The vain Ornithomimus, a feast for the eyes. When threatened, it flees and leaves behind colorful feathers for predators to marvel at.";
-            int decal = 1;
-            int health = 0;
-            int iceCube = 0;
-            int artOrder = 1;
+            int bloodCost = 1;
+            int bonesCost = 0;
+            int energyCost = 0;
+            int evolveTurns = 1;
             Texture2D texture = Tools.LoadTexture("Sauria_Orn.png");
             Texture2D emission = Tools.LoadTexture("Sauria_Orn_emission.png");
             Texture2D pixel = Tools.LoadTexture("Sauria_OrnP.png");
@@ -38,21 +38,21 @@ namespace SauriaRareCards
 
             // This holds a card name, not prose. "Sauria_OrnF" matches the card registered as
             // "OrnF" in BeautifulFeather, so keep the two in step if either is renamed.
-            string abilityLearningText = "Sauria_OrnF";
-            string onewayEvolveTo = null;
-            string twowayEvolveTo = null;
+            string tailName = "Sauria_OrnF";
+            string evolveName = null;
+            string iceCubeName = null;
             // The Rare category goes with the rare background here, as on the other rare cards.
             List<CardAppearanceBehaviour.Appearance> cardAppearance = new List<CardAppearanceBehaviour.Appearance>() { CardAppearanceBehaviour.Appearance.RareCardBackground};
             CardInfo card = SigilSetupUtility.SimpleCardPrep(
                 name,
                 displayedName,
-                cost,
                 attack,
+                health,
                 category,
                 description,
-                decal,
-                health,
-                iceCube,
+                bloodCost,
+                bonesCost,
+                energyCost,
                 ability,
                 texture,
                 emission,
@@ -60,11 +60,11 @@ namespace SauriaRareCards
                 cardAppearance,
                 tribeOverride,
                 forceTraits,
-                abilityLearningText,
-                onewayEvolveTo,
-                bossName,
-                artOrder,
-                twowayEvolveTo,
+                tailName,
+                evolveName,
+                defaultEvolutionName,
+                evolveTurns,
+                iceCubeName,
                 special,
                 SpecialStatIcon.None);
             // Unlike the pool tags, this property is an int, 12, so whatever reads

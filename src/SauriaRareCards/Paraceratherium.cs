@@ -17,15 +17,15 @@ namespace SauriaRareCards
         {
             string name = "Parac";
             string displayedName = "Paraceratherium";
-            string bossName = null;
-            int cost = 2;
-            int attack = 6;
+            string defaultEvolutionName = null;
+            int attack = 2;
+            int health = 6;
             List<CardMetaCategory> category = new List<CardMetaCategory> { CardMetaCategory.Rare };
             string description = "Paraceratherium, one of the largest mammals to set foot on land. Kindred beasts walk by its side.";
-            int decal = 3;
-            int health = 0;
-            int iceCube = 0;
-            int artOrder = 1;
+            int bloodCost = 3;
+            int bonesCost = 0;
+            int energyCost = 0;
+            int evolveTurns = 1;
             Texture2D texture = Tools.LoadTexture("Sauria_Parac.png");
             Texture2D emission = Tools.LoadTexture("Sauria_Parac_emission.png");
             Texture2D pixel = Tools.LoadTexture("Sauria_ParacP.png");
@@ -37,22 +37,22 @@ namespace SauriaRareCards
             List<Tribe> tribeOverride = new List<Tribe>() { Tribe.Hooved};
             List<Trait> forceTraits = null;
 
-            string abilityLearningText = null;
-            string onewayEvolveTo = null;
-            string twowayEvolveTo = null;
+            string tailName = null;
+            string evolveName = null;
+            string iceCubeName = null;
             // The rare background goes with the Rare category.
             List<CardAppearanceBehaviour.Appearance> cardAppearance = new List<CardAppearanceBehaviour.Appearance>() { CardAppearanceBehaviour.Appearance.RareCardBackground };
             // No pool tag is set, so the one-call SimpleCard is used instead of prep and ACard.
             SigilSetupUtility.SimpleCard(
                 name,
                 displayedName,
-                cost,
                 attack,
+                health,
                 category,
                 description,
-                decal,
-                health,
-                iceCube,
+                bloodCost,
+                bonesCost,
+                energyCost,
                 ability,
                 texture,
                 emission,
@@ -60,11 +60,11 @@ namespace SauriaRareCards
                 cardAppearance,
                 tribeOverride,
                 forceTraits,
-                abilityLearningText,
-                onewayEvolveTo,
-                bossName,
-                artOrder,
-                twowayEvolveTo,
+                tailName,
+                evolveName,
+                defaultEvolutionName,
+                evolveTurns,
+                iceCubeName,
                 special,
                 SpecialStatIcon.None);
         }

@@ -17,17 +17,17 @@ namespace SauriaRareCards
         {
             string name = "ParaD";
             string displayedName = "Real Parasaurolophus";
-            // The boss name differs from the displayed name and is passed separately, near the end
-            // of the argument list.
-            string bossName = "Definitely Real Parasaurolophus";
-            int cost = 1;
-            int attack = 4;
+            // The default evolution name differs from the displayed name and is passed separately,
+            // near the end of the argument list.
+            string defaultEvolutionName = "Definitely Real Parasaurolophus";
+            int attack = 1;
+            int health = 4;
             List<CardMetaCategory> category = new List<CardMetaCategory> { CardMetaCategory.Rare };
             string description = "Parasaurolophus, a dragon with a bizarre appearance. It produces flames by igniting the fuel stored in its crest via flint-like teeth.";
-            int decal = 2;
-            int health = 0;
-            int iceCube = 0;
-            int artOrder = 1;
+            int bloodCost = 2;
+            int bonesCost = 0;
+            int energyCost = 0;
+            int evolveTurns = 1;
             Texture2D texture = Tools.LoadTexture("Sauria_ParaD.png");
             Texture2D emission = Tools.LoadTexture("Sauria_ParaD_emission.png");
             Texture2D pixel = Tools.LoadTexture("Sauria_ParaDP.png");
@@ -40,21 +40,21 @@ namespace SauriaRareCards
             List<Tribe> tribeOverride = new List<Tribe>() { Tribe.Reptile };
             List<Trait> forceTraits = null;
 
-            string abilityLearningText = null;
-            string onewayEvolveTo = null;
-            string twowayEvolveTo = null;
+            string tailName = null;
+            string evolveName = null;
+            string iceCubeName = null;
             // The rare background matches the Rare category set above.
             List<CardAppearanceBehaviour.Appearance> cardAppearance = new List<CardAppearanceBehaviour.Appearance>() { CardAppearanceBehaviour.Appearance.RareCardBackground };
             CardInfo card = SigilSetupUtility.SimpleCardPrep(
                 name,
                 displayedName,
-                cost,
                 attack,
+                health,
                 category,
                 description,
-                decal,
-                health,
-                iceCube,
+                bloodCost,
+                bonesCost,
+                energyCost,
                 ability,
                 texture,
                 emission,
@@ -62,11 +62,11 @@ namespace SauriaRareCards
                 cardAppearance,
                 tribeOverride,
                 forceTraits,
-                abilityLearningText,
-                onewayEvolveTo,
-                bossName,
-                artOrder,
-                twowayEvolveTo,
+                tailName,
+                evolveName,
+                defaultEvolutionName,
+                evolveTurns,
+                iceCubeName,
                 special,
                 SpecialStatIcon.None);
             // Although rare, it still gets the hadrosaur pool tag, so it shares that tag with the
