@@ -18,32 +18,32 @@ namespace SauriaCards
             // them together.
             string nameInput = "Icht";
             string displayedNameInput = "Ichthyosaurus";
-            string descriptionInput = null;
-            int healthInput = 1;
-            int powerLevelInput = 3;
+            string defaultEvolutionNameInput = null;
+            int attackInput = 1;
+            int healthInput = 3;
             string flavourInput = "The swift Ichthyosaurus. It can attack submerged foes in the blink of an eye.";
             int bloodCostInput = 0;
             int bonesCostInput = 4;
             int energyCostInput = 0;
-            int randomAbilityCount = 1;
+            int evolveTurnsInput = 1;
             Texture2D defaultTextureInput = SauriaCardsMain.Tools.LoadTexture("Sauria_Icht.png");
             Texture2D emissiveTextureInput = SauriaCardsMain.Tools.LoadTexture("Sauria_Icht_emission.png");
             Texture2D pixelTextureInput = SauriaCardsMain.Tools.LoadTexture("Sauria_IchtP.png");
-            List<CardMetaCategory> appearanceBehaviorList = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
+            List<CardMetaCategory> metaCategoriesInput = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
             // ShoalStrike.ability is read at the moment Init runs, and that is the value the card
             // keeps.
             List<Ability> abilitiesListInput = new List<Ability> { SauriaSigils.ShoalStrike.ability, Ability.Submerge };
             List<SpecialTriggeredAbility> specialAbilityList = null;
             List<Tribe> tribesInput = new List<Tribe>() { Tribe.Reptile, BundleOfTotems.Plugin.AquaticTribe };
             List<Trait> traitsListInput = null;
-            String customTextLookupInput = null;
-            String animationPathInput = null;
-            String altPortraitInput = null;
+            String tailNameInput = null;
+            String evolveNameInput = null;
+            String iceCubeNameInput = null;
             List<CardAppearanceBehaviour.Appearance> appearanceList = null;
 
             // The arguments are positional and several neighbours share a type, so swapping health
             // and power would still compile.
-            SigilSetupUtility.SimpleCard(nameInput, displayedNameInput, healthInput, powerLevelInput, appearanceBehaviorList, flavourInput, bloodCostInput, bonesCostInput, energyCostInput, abilitiesListInput, defaultTextureInput, emissiveTextureInput, pixelTextureInput, appearanceList, tribesInput, traitsListInput, customTextLookupInput, animationPathInput, descriptionInput, randomAbilityCount, altPortraitInput, specialAbilityList);
+            SigilSetupUtility.SimpleCard(nameInput, displayedNameInput, attackInput, healthInput, metaCategoriesInput, flavourInput, bloodCostInput, bonesCostInput, energyCostInput, abilitiesListInput, defaultTextureInput, emissiveTextureInput, pixelTextureInput, appearanceList, tribesInput, traitsListInput, tailNameInput, evolveNameInput, defaultEvolutionNameInput, evolveTurnsInput, iceCubeNameInput, specialAbilityList);
         }
     }
 }

@@ -17,28 +17,28 @@ namespace SauriaCards
         {
             string nameInput = "Iguano";
             string displayedNameInput = "Iguanodon";
-            string descriptionInput = null;
-            int healthInput = 1;
-            int powerLevelInput = 4;
+            string defaultEvolutionNameInput = null;
+            int attackInput = 1;
+            int healthInput = 4;
             string flavourInput = "Mind your manners before this Iguanodon if you do not wish to feel its clawed thumb pierce you.";
             int bloodCostInput = 2;
             int bonesCostInput = 0;
             int energyCostInput = 0;
-            int randomAbilityCount = 1;
+            int evolveTurnsInput = 1;
             Texture2D defaultTextureInput = SauriaCardsMain.Tools.LoadTexture("Sauria_Iguano.png");
             Texture2D emissiveTextureInput = SauriaCardsMain.Tools.LoadTexture("Sauria_Iguano_emission.png");
             Texture2D pixelTextureInput = SauriaCardsMain.Tools.LoadTexture("Sauria_IguanoP.png");
-            List<CardMetaCategory> appearanceBehaviorList = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
+            List<CardMetaCategory> metaCategoriesInput = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
             List<Ability> abilitiesListInput = new List<Ability> { NevernamedsSigils.ReturnStrike.ability, SauriaSigils.Wounding.ability };
             List<SpecialTriggeredAbility> specialAbilityList = null;
             List<Tribe> tribesInput = new List<Tribe>() { Tribe.Reptile };
             List<Trait> traitsListInput = null;
-            String customTextLookupInput = null;
-            String animationPathInput = null;
-            String altPortraitInput = null;
+            String tailNameInput = null;
+            String evolveNameInput = null;
+            String iceCubeNameInput = null;
             List<CardAppearanceBehaviour.Appearance> appearanceList = null;
 
-            CardInfo card = SigilSetupUtility.SimpleCardPrep(nameInput, displayedNameInput, healthInput, powerLevelInput, appearanceBehaviorList, flavourInput, bloodCostInput, bonesCostInput, energyCostInput, abilitiesListInput, defaultTextureInput, emissiveTextureInput, pixelTextureInput, appearanceList, tribesInput, traitsListInput, customTextLookupInput, animationPathInput, descriptionInput, randomAbilityCount, altPortraitInput, specialAbilityList);
+            CardInfo card = SigilSetupUtility.SimpleCardPrep(nameInput, displayedNameInput, attackInput, healthInput, metaCategoriesInput, flavourInput, bloodCostInput, bonesCostInput, energyCostInput, abilitiesListInput, defaultTextureInput, emissiveTextureInput, pixelTextureInput, appearanceList, tribesInput, traitsListInput, tailNameInput, evolveNameInput, defaultEvolutionNameInput, evolveTurnsInput, iceCubeNameInput, specialAbilityList);
             // Lambeosaurus uses the same pool key and value. The value is the string "true", not a
             // bool, so other cards added to this pool should use the same form.
             card.SetExtendedProperty("Sauria_HadroPool", "true");

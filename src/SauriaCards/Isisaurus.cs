@@ -17,29 +17,29 @@ namespace SauriaCards
         {
             string nameInput = "Is";
             string displayedNameInput = "Isisaurus";
-            string descriptionInput = null;
-            int healthInput = 2;
-            int powerLevelInput = 7;
+            string defaultEvolutionNameInput = null;
+            int attackInput = 2;
+            int healthInput = 7;
             string flavourInput = "This Isisaurus leads a herd of its own. Though they do not belong to its kind, those beasts trust this experienced titan.";
             int bloodCostInput = 0;
             int bonesCostInput = 10;
             int energyCostInput = 0;
-            int randomAbilityCount = 1;
+            int evolveTurnsInput = 1;
             Texture2D defaultTextureInput = SauriaCardsMain.Tools.LoadTexture("Sauria_Is.png");
             Texture2D emissiveTextureInput = SauriaCardsMain.Tools.LoadTexture("Sauria_Is_emission.png");
             Texture2D pixelTextureInput = SauriaCardsMain.Tools.LoadTexture("Sauria_IsP.png");
-            List<CardMetaCategory> appearanceBehaviorList = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
+            List<CardMetaCategory> metaCategoriesInput = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
             List<Ability> abilitiesListInput = new List<Ability> { NevernamedsSigils.Draw.ability, NevernamedsSigils.Summoner.ability, Ability.DrawCopyOnDeath };
             // Sauropod goes in the special triggered list, kept apart from the sigil list above.
             List<SpecialTriggeredAbility> specialAbilityList = new List<SpecialTriggeredAbility> { SauriaCardsSpec.Sauropod.ability };
             List<Tribe> tribesInput = new List<Tribe>() { Tribe.Reptile };
             List<Trait> traitsListInput = null;
-            String customTextLookupInput = null;
-            String animationPathInput = null;
-            String altPortraitInput = null;
+            String tailNameInput = null;
+            String evolveNameInput = null;
+            String iceCubeNameInput = null;
             List<CardAppearanceBehaviour.Appearance> appearanceList = null;
 
-            CardInfo card = SigilSetupUtility.SimpleCardPrep(nameInput, displayedNameInput, healthInput, powerLevelInput, appearanceBehaviorList, flavourInput, bloodCostInput, bonesCostInput, energyCostInput, abilitiesListInput, defaultTextureInput, emissiveTextureInput, pixelTextureInput, appearanceList, tribesInput, traitsListInput, customTextLookupInput, animationPathInput, descriptionInput, randomAbilityCount, altPortraitInput, specialAbilityList);
+            CardInfo card = SigilSetupUtility.SimpleCardPrep(nameInput, displayedNameInput, attackInput, healthInput, metaCategoriesInput, flavourInput, bloodCostInput, bonesCostInput, energyCostInput, abilitiesListInput, defaultTextureInput, emissiveTextureInput, pixelTextureInput, appearanceList, tribesInput, traitsListInput, tailNameInput, evolveNameInput, defaultEvolutionNameInput, evolveTurnsInput, iceCubeNameInput, specialAbilityList);
             // These values are a bool and ints, not the string "true" that other cards store. Each
             // key needs the type its reader expects.
             card.SetExtendedProperty("SummonerAdoptsMods", true);

@@ -16,32 +16,32 @@ namespace SauriaCards
 
             string nameInput = "Kat";
             string displayedNameInput = "Katifelis";
-            string descriptionInput = null;
+            string defaultEvolutionNameInput = null;
+            int attackInput = 1;
             int healthInput = 1;
-            int powerLevelInput = 1;
             string flavourInput = "Katifelis, an unremarkable feline. It does not respond well to approaching strangers.";
             int bloodCostInput = 1;
             int bonesCostInput = 0;
             int energyCostInput = 0;
-            int randomAbilityCount = 1;
+            int evolveTurnsInput = 1;
             Texture2D defaultTextureInput = SauriaCardsMain.Tools.LoadTexture("Sauria_Kat.png");
             Texture2D emissiveTextureInput = SauriaCardsMain.Tools.LoadTexture("Sauria_Kat_emission.png");
             Texture2D pixelTextureInput = SauriaCardsMain.Tools.LoadTexture("Sauria_KatP.png");
-            List<CardMetaCategory> appearanceBehaviorList = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
+            List<CardMetaCategory> metaCategoriesInput = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
             List<Ability> abilitiesListInput = new List<Ability> { SauriaSigils.Skittish.ability, SauriaSigils.Wounding.ability };
             List<SpecialTriggeredAbility> specialAbilityList = null;
             List<Tribe> tribesInput = new List<Tribe>() { BundleOfTotems.Plugin.FelineTribe };
             List<Trait> traitsListInput = null;
-            // This is the only card here with a custom text lookup. Every other card passes null
+            // This is the only card here with a tail name. Every other card passes null
             // in this slot.
-            String customTextLookupInput = "Tail_Furry";
-            String animationPathInput = null;
-            String altPortraitInput = null;
+            String tailNameInput = "Tail_Furry";
+            String evolveNameInput = null;
+            String iceCubeNameInput = null;
             List<CardAppearanceBehaviour.Appearance> appearanceList = null;
 
             // No extended properties are needed, so SimpleCard is used. The argument order must
             // match its positional signature.
-            SigilSetupUtility.SimpleCard(nameInput, displayedNameInput, healthInput, powerLevelInput, appearanceBehaviorList, flavourInput, bloodCostInput, bonesCostInput, energyCostInput, abilitiesListInput, defaultTextureInput, emissiveTextureInput, pixelTextureInput, appearanceList, tribesInput, traitsListInput, customTextLookupInput, animationPathInput, descriptionInput, randomAbilityCount, altPortraitInput, specialAbilityList);
+            SigilSetupUtility.SimpleCard(nameInput, displayedNameInput, attackInput, healthInput, metaCategoriesInput, flavourInput, bloodCostInput, bonesCostInput, energyCostInput, abilitiesListInput, defaultTextureInput, emissiveTextureInput, pixelTextureInput, appearanceList, tribesInput, traitsListInput, tailNameInput, evolveNameInput, defaultEvolutionNameInput, evolveTurnsInput, iceCubeNameInput, specialAbilityList);
         }
     }
 }

@@ -17,32 +17,32 @@ namespace SauriaCards
         {
             string nameInput = "Kentro";
             string displayedNameInput = "Kentrosaurus";
-            string descriptionInput = null;
-            int healthInput = 1;
-            int powerLevelInput = 3;
+            string defaultEvolutionNameInput = null;
+            int attackInput = 1;
+            int healthInput = 3;
             string flavourInput = "Kentrosaurus, a herbivore with a threatening appearance. Said appearance is far from deceiving, however.";
             int bloodCostInput = 1;
             int bonesCostInput = 2;
             int energyCostInput = 0;
-            int randomAbilityCount = 1;
+            int evolveTurnsInput = 1;
             Texture2D defaultTextureInput = SauriaCardsMain.Tools.LoadTexture("Sauria_Kentro.png");
             Texture2D emissiveTextureInput = SauriaCardsMain.Tools.LoadTexture("Sauria_Kentro_emission.png");
             Texture2D pixelTextureInput = SauriaCardsMain.Tools.LoadTexture("Sauria_KentroP.png");
-            List<CardMetaCategory> appearanceBehaviorList = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
+            List<CardMetaCategory> metaCategoriesInput = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
             // Wounding is shared with Iguanodon and Katifelis, while TailOnHit is a base-game
             // ability.
             List<Ability> abilitiesListInput = new List<Ability> { Ability.TailOnHit, SauriaSigils.Wounding.ability };
             List<SpecialTriggeredAbility> specialAbilityList = null;
             List<Tribe> tribesInput = new List<Tribe>() { Tribe.Reptile };
             List<Trait> traitsListInput = null;
-            String customTextLookupInput = null;
-            String animationPathInput = null;
-            String altPortraitInput = null;
+            String tailNameInput = null;
+            String evolveNameInput = null;
+            String iceCubeNameInput = null;
             List<CardAppearanceBehaviour.Appearance> appearanceList = null;
 
             // No extended properties are needed, so SimpleCard is used. The arguments are
             // positional and neighbouring ints share a type.
-            SigilSetupUtility.SimpleCard(nameInput, displayedNameInput, healthInput, powerLevelInput, appearanceBehaviorList, flavourInput, bloodCostInput, bonesCostInput, energyCostInput, abilitiesListInput, defaultTextureInput, emissiveTextureInput, pixelTextureInput, appearanceList, tribesInput, traitsListInput, customTextLookupInput, animationPathInput, descriptionInput, randomAbilityCount, altPortraitInput, specialAbilityList);
+            SigilSetupUtility.SimpleCard(nameInput, displayedNameInput, attackInput, healthInput, metaCategoriesInput, flavourInput, bloodCostInput, bonesCostInput, energyCostInput, abilitiesListInput, defaultTextureInput, emissiveTextureInput, pixelTextureInput, appearanceList, tribesInput, traitsListInput, tailNameInput, evolveNameInput, defaultEvolutionNameInput, evolveTurnsInput, iceCubeNameInput, specialAbilityList);
         }
     }
 }

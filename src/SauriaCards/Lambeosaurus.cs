@@ -16,29 +16,29 @@ namespace SauriaCards
         {
             string nameInput = "Lam";
             string displayedNameInput = "Lambeosaurus";
-            string descriptionInput = null;
-            int healthInput = 2;
-            int powerLevelInput = 4;
+            string defaultEvolutionNameInput = null;
+            int attackInput = 2;
+            int healthInput = 4;
             string flavourInput = "The solitary Lambeosaurus. It strikes its foes multiple times when disturbed.";
             int bloodCostInput = 0;
             int bonesCostInput = 7;
             int energyCostInput = 0;
-            int randomAbilityCount = 1;
+            int evolveTurnsInput = 1;
             Texture2D defaultTextureInput = SauriaCardsMain.Tools.LoadTexture("Sauria_Lam.png");
             Texture2D emissiveTextureInput = SauriaCardsMain.Tools.LoadTexture("Sauria_Lam_emission.png");
             Texture2D pixelTextureInput = SauriaCardsMain.Tools.LoadTexture("Sauria_LamP.png");
-            List<CardMetaCategory> appearanceBehaviorList = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
+            List<CardMetaCategory> metaCategoriesInput = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
             // These two sigils come from two different external sigil libraries.
             List<Ability> abilitiesListInput = new List<Ability> { NevernamedsSigils.Potent.ability, AllTheSigils.void_DoubleAttack.ability };
             List<SpecialTriggeredAbility> specialAbilityList = null;
             List<Tribe> tribesInput = new List<Tribe>() { Tribe.Reptile };
             List<Trait> traitsListInput = null;
-            String customTextLookupInput = null;
-            String animationPathInput = null;
-            String altPortraitInput = null;
+            String tailNameInput = null;
+            String evolveNameInput = null;
+            String iceCubeNameInput = null;
             List<CardAppearanceBehaviour.Appearance> appearanceList = null;
 
-            CardInfo card = SigilSetupUtility.SimpleCardPrep(nameInput, displayedNameInput, healthInput, powerLevelInput, appearanceBehaviorList, flavourInput, bloodCostInput, bonesCostInput, energyCostInput, abilitiesListInput, defaultTextureInput, emissiveTextureInput, pixelTextureInput, appearanceList, tribesInput, traitsListInput, customTextLookupInput, animationPathInput, descriptionInput, randomAbilityCount, altPortraitInput, specialAbilityList);
+            CardInfo card = SigilSetupUtility.SimpleCardPrep(nameInput, displayedNameInput, attackInput, healthInput, metaCategoriesInput, flavourInput, bloodCostInput, bonesCostInput, energyCostInput, abilitiesListInput, defaultTextureInput, emissiveTextureInput, pixelTextureInput, appearanceList, tribesInput, traitsListInput, tailNameInput, evolveNameInput, defaultEvolutionNameInput, evolveTurnsInput, iceCubeNameInput, specialAbilityList);
             // This matches Iguanodon's key and string value exactly. A different spelling or a
             // bool value would fail to match it.
             card.SetExtendedProperty("Sauria_HadroPool", "true");

@@ -16,20 +16,20 @@ namespace SauriaRareCards
         {
             string nameInput = "Igu";
             string displayedNameInput = "Ancient Iguanodon";
-            string descriptionInput = null;
-            int healthInput = 1;
-            int powerLevelInput = 4;
+            string defaultEvolutionNameInput = null;
+            int attackInput = 1;
+            int healthInput = 4;
             string flavourInput = "A remnant of an old belief and proof of science's perpetual march, this beast has much to learn.";
             int bloodCostInput = 2;
             int bonesCostInput = 0;
             int energyCostInput = 0;
-            int randomAbilityCount = 1;
+            int evolveTurnsInput = 1;
             Texture2D defaultTextureInput = SauriaCardsMain.Tools.LoadTexture("Sauria_Igu.png");
             Texture2D emissiveTextureInput = SauriaCardsMain.Tools.LoadTexture("Sauria_Igu_emission.png");
             Texture2D pixelTextureInput = SauriaCardsMain.Tools.LoadTexture("Sauria_IguP.png");
             // Rare is the only category here, unlike the ChoiceNode and TraderOffer pair on the
             // common cards.
-            List<CardMetaCategory> appearanceBehaviorList = new List<CardMetaCategory>() { CardMetaCategory.Rare };
+            List<CardMetaCategory> metaCategoriesInput = new List<CardMetaCategory>() { CardMetaCategory.Rare };
             // DoubleStrike is listed twice and both entries are passed on, so removing duplicates
             // would change the card.
             List<Ability> abilitiesListInput = new List<Ability> { Ability.DoubleStrike, Ability.DoubleStrike, NevernamedsSigils.FossilRecord.ability };
@@ -37,12 +37,12 @@ namespace SauriaRareCards
             List<Tribe> tribesInput = new List<Tribe>() { Tribe.Reptile };
             // This Pelt trait sits alongside the GoldPelt appearance set below.
             List<Trait> traitsListInput = new List<Trait>() { Trait.Pelt};
-            String customTextLookupInput = null;
-            String animationPathInput = null;
-            String altPortraitInput = null;
+            String tailNameInput = null;
+            String evolveNameInput = null;
+            String iceCubeNameInput = null;
             List<CardAppearanceBehaviour.Appearance> appearanceList = new List<CardAppearanceBehaviour.Appearance>() { CardAppearanceBehaviour.Appearance.GoldPelt };
 
-            SigilSetupUtility.SimpleCard(nameInput, displayedNameInput, healthInput, powerLevelInput, appearanceBehaviorList, flavourInput, bloodCostInput, bonesCostInput, energyCostInput, abilitiesListInput, defaultTextureInput, emissiveTextureInput, pixelTextureInput, appearanceList, tribesInput, traitsListInput, customTextLookupInput, animationPathInput, descriptionInput, randomAbilityCount, altPortraitInput, specialAbilityList);
+            SigilSetupUtility.SimpleCard(nameInput, displayedNameInput, attackInput, healthInput, metaCategoriesInput, flavourInput, bloodCostInput, bonesCostInput, energyCostInput, abilitiesListInput, defaultTextureInput, emissiveTextureInput, pixelTextureInput, appearanceList, tribesInput, traitsListInput, tailNameInput, evolveNameInput, defaultEvolutionNameInput, evolveTurnsInput, iceCubeNameInput, specialAbilityList);
         }
     }
 }

@@ -17,29 +17,29 @@ namespace SauriaRareCards
         {
             string nameInput = "Leed";
             string displayedNameInput = "Leedsichthys";
-            string descriptionInput = null;
-            // A health of 0 is passed through as is.
-            int healthInput = 0;
-            int powerLevelInput = 4;
+            string defaultEvolutionNameInput = null;
+            // An attack of 0 is passed through as is.
+            int attackInput = 0;
+            int healthInput = 4;
             string flavourInput = "The gigantic Leedsichthys, one of the biggest fish to ever inhabit the oceans. However, it is hardly one of the most dangerous.";
             int bloodCostInput = 3;
             int bonesCostInput = 0;
             int energyCostInput = 0;
-            int randomAbilityCount = 1;
+            int evolveTurnsInput = 1;
             Texture2D defaultTextureInput = SauriaCardsMain.Tools.LoadTexture("Sauria_Leed.png");
             Texture2D emissiveTextureInput = SauriaCardsMain.Tools.LoadTexture("Sauria_Leed_emission.png");
             Texture2D pixelTextureInput = SauriaCardsMain.Tools.LoadTexture("Sauria_LeedP.png");
-            List<CardMetaCategory> appearanceBehaviorList = new List<CardMetaCategory>() { CardMetaCategory.Rare };
+            List<CardMetaCategory> metaCategoriesInput = new List<CardMetaCategory>() { CardMetaCategory.Rare };
             List<Ability> abilitiesListInput = new List<Ability> { NevernamedsSigils.FilterFeeder.ability, NevernamedsSigils.Disembowel.ability };
             List<SpecialTriggeredAbility> specialAbilityList = null;
             List<Tribe> tribesInput = new List<Tribe>() { BundleOfTotems.Plugin.AquaticTribe };
             List<Trait> traitsListInput = null;
-            String customTextLookupInput = null;
-            String animationPathInput = null;
-            String altPortraitInput = null;
+            String tailNameInput = null;
+            String evolveNameInput = null;
+            String iceCubeNameInput = null;
             List<CardAppearanceBehaviour.Appearance> appearanceList = new List<CardAppearanceBehaviour.Appearance>() { CardAppearanceBehaviour.Appearance.GoldPelt };
 
-            CardInfo card = SigilSetupUtility.SimpleCardPrep(nameInput, displayedNameInput, healthInput, powerLevelInput, appearanceBehaviorList, flavourInput, bloodCostInput, bonesCostInput, energyCostInput, abilitiesListInput, defaultTextureInput, emissiveTextureInput, pixelTextureInput, appearanceList, tribesInput, traitsListInput, customTextLookupInput, animationPathInput, descriptionInput, randomAbilityCount, altPortraitInput, specialAbilityList);
+            CardInfo card = SigilSetupUtility.SimpleCardPrep(nameInput, displayedNameInput, attackInput, healthInput, metaCategoriesInput, flavourInput, bloodCostInput, bonesCostInput, energyCostInput, abilitiesListInput, defaultTextureInput, emissiveTextureInput, pixelTextureInput, appearanceList, tribesInput, traitsListInput, tailNameInput, evolveNameInput, defaultEvolutionNameInput, evolveTurnsInput, iceCubeNameInput, specialAbilityList);
             // All three gut-override keys name the same card, Sauria_FMeat, so change them
             // together. The key strings are not checked by the compiler.
             card.SetExtendedProperty("DisembowelGutOverride", "Sauria_FMeat");
