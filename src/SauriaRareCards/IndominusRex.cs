@@ -16,14 +16,14 @@ namespace SauriaRareCards
         {
             string nameInput = "IRex";
             string titleInput = "Indominus";
-            string description = null;
-            int healthInput = 3;
-            int powerLevelInput = 1;
+            string defaultEvolutionName = null;
+            int attackInput = 3;
+            int healthInput = 1;
             string flavourInput = "Such is the power of science...";
             int bloodCost = 1;
             int bonesCost = 0;
             int energyCost = 0;
-            int randomAbilityCount = 1;
+            int evolveTurns = 1;
             Texture2D nameTextureInput = SauriaCardsMain.Tools.LoadTexture("Sauria_IRex.png");
             Texture2D emissionTextureInput = SauriaCardsMain.Tools.LoadTexture("Sauria_IRex_emission.png");
             Texture2D pixelInput = SauriaCardsMain.Tools.LoadTexture("Sauria_IRexP.png");
@@ -34,17 +34,17 @@ namespace SauriaRareCards
             List<SpecialTriggeredAbility> specialAbilityList = new List<SpecialTriggeredAbility> { SauriaSigils.Indominus.ability };
             List<Tribe> tribes = new List<Tribe>() { Tribe.Reptile, Tribe.Bird, BundleOfTotems.Plugin.AquaticTribe };
             List<Trait> traits = null;
-            string customLookupText = null;
-            // Only the base form gets this path, and the second form passes null in the same slot.
-            // The string ends in IRexE, which is the second form's name.
-            string animationPathInput = "Sauria_IRexE";
-            string altPortrait = null;
+            string tailName = null;
+            // Only the base form gets this evolve name, and the second form passes null in the same
+            // slot. The string ends in IRexE, which is the second form's name.
+            string evolveNameInput = "Sauria_IRexE";
+            string iceCubeName = null;
             // Both forms pass null categories. Neither is placed in the ChoiceNode, TraderOffer or
             // Rare lists that the other cards use.
-            List<CardMetaCategory> appearanceBehaviorList = null;
+            List<CardMetaCategory> metaCategoriesInput = null;
 
             // SetOnePerDeck is applied to the returned card before any extended property is set.
-            CardInfo IRex = SigilSetupUtility.SimpleCardPrep(nameInput, titleInput, healthInput, powerLevelInput, appearanceBehaviorList, flavourInput, bloodCost, bonesCost, energyCost, abilityList, nameTextureInput, emissionTextureInput, pixelInput, appearanceList, tribes, traits, customLookupText, animationPathInput, description, randomAbilityCount, altPortrait, specialAbilityList).SetOnePerDeck();
+            CardInfo IRex = SigilSetupUtility.SimpleCardPrep(nameInput, titleInput, attackInput, healthInput, metaCategoriesInput, flavourInput, bloodCost, bonesCost, energyCost, abilityList, nameTextureInput, emissionTextureInput, pixelInput, appearanceList, tribes, traits, tailName, evolveNameInput, defaultEvolutionName, evolveTurns, iceCubeName, specialAbilityList).SetOnePerDeck();
             // This key and CustomTransformerTransformation both name Sauria_HIrex2. The same seven
             // properties are repeated on the second form, so edit both blocks together.
             IRex.SetExtendedProperty("SauriaOverrideTransformCard", "Sauria_HIrex2");
@@ -58,9 +58,9 @@ namespace SauriaRareCards
             string nameInputE = "IRexE";
             List<Ability> abilityListE = new List<Ability> { NevernamedsSigils.Bully.ability, NevernamedsSigils.Gorge.ability, SauriaSigils.GeneticPerfection.ability };
 
-            // The second form has health 3 + 1 = 4 and power 1 + 2 = 3. Its costs, textures,
+            // The second form has attack 3 + 1 = 4 and health 1 + 2 = 3. Its costs, textures,
             // tribes and special ability match the base form.
-            CardInfo IRexE = SigilSetupUtility.SimpleCardPrep(nameInputE, titleInput, healthInput + 1, powerLevelInput + 2, null, flavourInput, bloodCost, bonesCost, energyCost, abilityListE, nameTextureInput, emissionTextureInput, pixelInput, appearanceList, tribes, traits, customLookupText, null, description, randomAbilityCount, altPortrait, specialAbilityList).SetOnePerDeck();
+            CardInfo IRexE = SigilSetupUtility.SimpleCardPrep(nameInputE, titleInput, attackInput + 1, healthInput + 2, null, flavourInput, bloodCost, bonesCost, energyCost, abilityListE, nameTextureInput, emissionTextureInput, pixelInput, appearanceList, tribes, traits, tailName, null, defaultEvolutionName, evolveTurns, iceCubeName, specialAbilityList).SetOnePerDeck();
             IRexE.SetExtendedProperty("SauriaOverrideTransformCard", "Sauria_HIrex2");
             IRexE.SetExtendedProperty("BannedSigilTransferVictim", "true");
             IRexE.SetExtendedProperty("BannedFromBoneLord", "true");
