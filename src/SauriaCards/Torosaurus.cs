@@ -20,16 +20,15 @@ namespace SauriaCards
 		{
 			string name = "Toro";
 			string displayedName = "Torosaurus";
-			string titleTextCol = null;
-			int slotStat = 0;
+			string defaultEvolutionName = null;
+			int attack = 0;
 			int hp = 6;
 			string description = "This elderly beast can hardly muster the will to retaliate. I advise against testing its patience, however.";
-			int atk = 0;
-			// Blood cost of 7 with 0 attack. Its offensive role comes only from its sigils.
-			int bloodCost = 7;
-			int bonesCost = 0;
+			int bloodCost = 0;
+			// Bones cost of 7 with 0 attack. Its offensive role comes only from its sigils.
+			int bonesCost = 7;
 			int energyCost = 0;
-			int tier = 1;
+			int evolveTurns = 1;
 			var cardArt = Tools.LoadTexture("Sauria_Toro.png");
 			var cardArtEmission = Tools.LoadTexture("Sauria_Toro_emission.png");
 			var portraitTex = Tools.LoadTexture("Sauria_ToroP.png");
@@ -39,17 +38,17 @@ namespace SauriaCards
 			List<SpecialTriggeredAbility> specAb = null;
 			var tribes = new List<Tribe> { Tribe.Reptile };
 			List<Trait> traits = null;
-			string defaultEvolution = null;
-			string decal = null;
-			string evolveParams = null;
+			string evolveName = null;
+			string iceCubeName = null;
+			string tailName = null;
 
 			List<CardAppearanceBehaviour.Appearance> ptvCoverageAppearances = null;
 
 
 			// The tag value is the string "true". Code that reads the pool must compare against
 			// the same string form.
-			var card = SigilSetupUtility.SimpleCardPrep(name, displayedName, slotStat, hp, metaCategories, description, atk, bloodCost, bonesCost, sigils,
-				cardArt, cardArtEmission, portraitTex, ptvCoverageAppearances, tribes, traits, evolveParams, defaultEvolution, titleTextCol, tier, decal, specAb).SetExtendedProperty("Sauria_CeratopsPool", "true");
+			var card = SigilSetupUtility.SimpleCardPrep(name, displayedName, attack, hp, metaCategories, description, bloodCost, bonesCost, energyCost, sigils,
+				cardArt, cardArtEmission, portraitTex, ptvCoverageAppearances, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, specAb).SetExtendedProperty("Sauria_CeratopsPool", "true");
 
 			// Registered under the "Sauria" prefix, which evolution strings such as
 			// "Sauria_Tricera" depend on.

@@ -17,18 +17,17 @@ namespace SauriaCards
         /// </summary>
         public static void Init()
         {
-			// TriceratopsB's defaultEvolution "Sauria_Tricera" depends on this exact name.
+			// TriceratopsB's evolveName "Sauria_Tricera" depends on this exact name.
 			string name = "Tricera";
 			string displayedName = "Triceratops";
-			string titleTextCol = null;
-			int slotStat = 3;
+			string defaultEvolutionName = null;
+			int attack = 3;
 			int hp = 5;
 			string description = "Many have tried to best this lone Triceratops. Few could walk away.";
-			int atk = 3;
-			int bloodCost = 0;
+			int bloodCost = 3;
 			int bonesCost = 0;
 			int energyCost = 0;
-			int tier = 1;
+			int evolveTurns = 1;
 			var cardArt = Tools.LoadTexture("Sauria_Tricera.png");
 			var cardArtEmission = Tools.LoadTexture("Sauria_Tricera_emission.png");
 			var portraitTex = Tools.LoadTexture("Sauria_TriceraP.png");
@@ -38,16 +37,16 @@ namespace SauriaCards
 			List<SpecialTriggeredAbility> specAb = null;
 			var tribes = new List<Tribe> { Tribe.Reptile };
 			List<Trait> traits = null;
-			string defaultEvolution = null;
-			string decal = null;
-			string evolveParams = null;
+			string evolveName = null;
+			string iceCubeName = null;
+			string tailName = null;
 
 			List<CardAppearanceBehaviour.Appearance> ptvCoverageAppearances = null;
 
 
 			// Tagged with the string value "true" for the ceratops pool.
-			var card = SigilSetupUtility.SimpleCardPrep(name, displayedName, slotStat, hp, metaCategories, description, atk, bloodCost, bonesCost, sigils,
-				cardArt, cardArtEmission, portraitTex, ptvCoverageAppearances, tribes, traits, evolveParams, defaultEvolution, titleTextCol, tier, decal, specAb).SetExtendedProperty("Sauria_CeratopsPool", "true");
+			var card = SigilSetupUtility.SimpleCardPrep(name, displayedName, attack, hp, metaCategories, description, bloodCost, bonesCost, energyCost, sigils,
+				cardArt, cardArtEmission, portraitTex, ptvCoverageAppearances, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, specAb).SetExtendedProperty("Sauria_CeratopsPool", "true");
 
 			// The prefix "Sauria" combined with the name gives the evolution key "Sauria_Tricera".
 			CardManager.Add("Sauria", card);
@@ -68,16 +67,15 @@ namespace SauriaCards
 			// A distinct name is required so it does not collide with the adult in the catalogue.
 			string name = "TriceraB";
 			string displayedName = "Triceratops Hatchling";
-			string titleTextCol = null;
-			int slotStat = 1;
+			string defaultEvolutionName = null;
+			int attack = 1;
 			int hp = 2;
 			string description = "A playful Triceratops hatchling. Cherish these moments before it turns into a fierce behemoth.";
-			int atk = 1;
-			int bloodCost = 0;
+			int bloodCost = 1;
 			int bonesCost = 0;
 			int energyCost = 0;
-			// Tier 2 hatchling, while the adult is tier 1.
-			int tier = 2;
+			// Evolves after 2 turns, while the adult's count is 1.
+			int evolveTurns = 2;
 			var cardArt = Tools.LoadTexture("Sauria_TriceraB.png");
 			var cardArtEmission = Tools.LoadTexture("Sauria_TriceraB_emission.png");
 			var portraitTex = Tools.LoadTexture("Sauria_TriceraBP.png");
@@ -87,16 +85,16 @@ namespace SauriaCards
 			var tribes = new List<Tribe> { Tribe.Reptile };
 			List<Trait> traits = null;
 			// Must be the "Sauria" prefix plus the adult's name "Tricera".
-			string defaultEvolution = "Sauria_Tricera";
-			string decal = null;
-			string evolveParams = null;
+			string evolveName = "Sauria_Tricera";
+			string iceCubeName = null;
+			string tailName = null;
 
 			List<CardAppearanceBehaviour.Appearance> ptvCoverageAppearances = null;
 
 
 			// Tagged into the ceratops pool alongside Tricera and Toro.
-			var card = SigilSetupUtility.SimpleCardPrep(name, displayedName, slotStat, hp, metaCategories, description, atk, bloodCost, bonesCost, sigils,
-				cardArt, cardArtEmission, portraitTex, ptvCoverageAppearances, tribes, traits, evolveParams, defaultEvolution, titleTextCol, tier, decal, specAb).SetExtendedProperty("Sauria_CeratopsPool", "true");
+			var card = SigilSetupUtility.SimpleCardPrep(name, displayedName, attack, hp, metaCategories, description, bloodCost, bonesCost, energyCost, sigils,
+				cardArt, cardArtEmission, portraitTex, ptvCoverageAppearances, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, specAb).SetExtendedProperty("Sauria_CeratopsPool", "true");
 
 			// Both classes in this file must be initialized for the evolution to resolve.
 			CardManager.Add("Sauria", card);

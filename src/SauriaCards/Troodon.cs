@@ -19,15 +19,14 @@ namespace SauriaCards
 		{
 			string name = "Trood";
 			string displayedName = "Troodon";
-			string titleTextCol = null;
-			int slotStat = 1;
+			string defaultEvolutionName = null;
+			int attack = 1;
 			int hp = 1;
 			string description = "New life shall spring from those unfortunate to feel its venomous bite.";
-			int atk = 1;
-			int bloodCost = 0;
+			int bloodCost = 1;
 			int bonesCost = 0;
 			int energyCost = 0;
-			int tier = 1;
+			int evolveTurns = 1;
 			var cardArt = Tools.LoadTexture("Sauria_Trood.png");
 			var cardArtEmission = Tools.LoadTexture("Sauria_Trood_emission.png");
 			var portraitTex = Tools.LoadTexture("Sauria_TroodP.png");
@@ -39,17 +38,17 @@ namespace SauriaCards
 			var tribes = new List<Tribe> { Tribe.Reptile, Tribe.Bird };
 			// Flying is set as a trait here, not as a sigil.
 			var traits = new List<Trait> { Trait.Flying};
-			string defaultEvolution = null;
-			string decal = null;
-			string evolveParams = null;
+			string evolveName = null;
+			string iceCubeName = null;
+			string tailName = null;
 
 			List<CardAppearanceBehaviour.Appearance> ptvCoverageAppearances = null;
 
 
 			// Unlike the rare cards, this one uses SimpleCardPrep's return value and chains the pool
 			// tag onto it.
-			var card = SigilSetupUtility.SimpleCardPrep(name, displayedName, slotStat, hp, metaCategories, description, atk, bloodCost, bonesCost, sigils,
-				cardArt, cardArtEmission, portraitTex, ptvCoverageAppearances, tribes, traits, evolveParams, defaultEvolution, titleTextCol, tier, decal, specAb).SetExtendedProperty("Sauria_TheropodPool", "true");
+			var card = SigilSetupUtility.SimpleCardPrep(name, displayedName, attack, hp, metaCategories, description, bloodCost, bonesCost, energyCost, sigils,
+				cardArt, cardArtEmission, portraitTex, ptvCoverageAppearances, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, specAb).SetExtendedProperty("Sauria_TheropodPool", "true");
 
 			// Uses the same "Sauria" prefix as the rest of the set.
 			CardManager.Add("Sauria", card);

@@ -19,16 +19,15 @@ namespace SauriaCards
 		{
 			string name = "TrexB";
 			string displayedName = "Tyrannosaurus Hatchling";
-			string titleTextCol = null;
-			int slotStat = 1;
+			string defaultEvolutionName = null;
+			int attack = 1;
 			int hp = 2;
 			string description = "The innocent Tyrannosaurus hatchling. When the time comes, the throne will belong to this little creature.";
-			int atk = 1;
-			int bloodCost = 0;
+			int bloodCost = 1;
 			int bonesCost = 0;
 			int energyCost = 0;
-			// Tier 3, unlike the tier 1 adult.
-			int tier = 3;
+			// Evolves after 3 turns, unlike the adult's count of 1.
+			int evolveTurns = 3;
 			var cardArt = Tools.LoadTexture("Sauria_TrexB.png");
 			var cardArtEmission = Tools.LoadTexture("Sauria_TrexB_emission.png");
 			var portraitTex = Tools.LoadTexture("Sauria_TrexBP.png");
@@ -40,15 +39,15 @@ namespace SauriaCards
 			var tribes = new List<Tribe> { Tribe.Reptile };
 			List<Trait> traits = null;
 			// Must equal the "Sauria" prefix, an underscore, and the adult's name "Trex".
-			string defaultEvolution = "Sauria_Trex";
-			string decal = null;
-			string evolveParams = null;
+			string evolveName = "Sauria_Trex";
+			string iceCubeName = null;
+			string tailName = null;
 
 			List<CardAppearanceBehaviour.Appearance> ptvCoverageAppearances = null;
 
 
-			var card = SigilSetupUtility.SimpleCardPrep(name, displayedName, slotStat, hp, metaCategories, description, atk, bloodCost, bonesCost, sigils,
-				cardArt, cardArtEmission, portraitTex, ptvCoverageAppearances, tribes, traits, evolveParams, defaultEvolution, titleTextCol, tier, decal, specAb).SetExtendedProperty("Sauria_TheropodPool", "true");
+			var card = SigilSetupUtility.SimpleCardPrep(name, displayedName, attack, hp, metaCategories, description, bloodCost, bonesCost, energyCost, sigils,
+				cardArt, cardArtEmission, portraitTex, ptvCoverageAppearances, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, specAb).SetExtendedProperty("Sauria_TheropodPool", "true");
 
 			// The pool tag is chained on the call above; this second tag is set on the same card
 			// object.

@@ -22,15 +22,14 @@ namespace SauriaRareCards
 			// prefix plus this name, so renaming it breaks those references.
 			string name = "Titano";
 			string displayedName = "Titanosaurus";
-			string titleTextCol = null;
-			int slotStat = 2;
+			string defaultEvolutionName = null;
+			int attack = 2;
 			int hp = 20;
 			string description = "Life was not meant to reach such sizes on land. This titan bears more resemblance to a force of nature than a beast.";
-			int atk = 4;
-			int bloodCost = 15;
-			int bonesCost = 0;
+			int bloodCost = 4;
+			int bonesCost = 15;
 			int energyCost = 0;
-			int tier = 1;
+			int evolveTurns = 1;
 			var cardArt = Tools.LoadTexture("Sauria_Titano.png");
 			var cardArtEmission = Tools.LoadTexture("Sauria_Titano_emission.png");
 			var portraitTex = Tools.LoadTexture("Sauria_TitanoP.png");
@@ -42,9 +41,9 @@ namespace SauriaRareCards
 			var specAb = new List<SpecialTriggeredAbility> { Sauropod.ability, Titano.ability };
 			var tribes = new List<Tribe> { Tribe.Reptile };
 			List<Trait> traits = null;
-			string defaultEvolution = null;
-			string decal = null;
-			string evolveParams = null;
+			string evolveName = null;
+			string iceCubeName = null;
+			string tailName = null;
 
 			// PixelPortrait appearance is listed for the rare cards, while the choice-node cards
 			// in this set pass null here.
@@ -53,8 +52,8 @@ namespace SauriaRareCards
 
 			// The returned card is discarded. Any extended property would have to come from
 			// SimpleCard itself.
-			SigilSetupUtility.SimpleCard(name, displayedName, slotStat, hp, metaCategories, description, atk, bloodCost, bonesCost, sigils,
-				cardArt, cardArtEmission, portraitTex, ptvCoverageAppearances, tribes, traits, evolveParams, defaultEvolution, titleTextCol, tier, decal, specAb);
+			SigilSetupUtility.SimpleCard(name, displayedName, attack, hp, metaCategories, description, bloodCost, bonesCost, energyCost, sigils,
+				cardArt, cardArtEmission, portraitTex, ptvCoverageAppearances, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, specAb);
 
 		}
     }

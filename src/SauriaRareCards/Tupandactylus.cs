@@ -18,15 +18,14 @@ namespace SauriaRareCards
         {
 			string name = "Tupe";
 			string displayedName = "Tupandactylus";
-			string titleTextCol = null;
-			int slotStat = 1;
+			string defaultEvolutionName = null;
+			int attack = 1;
 			int hp = 3;
 			string description = "The majestic Tupandactylus. Many flying creatures find themselves drawn to its exceptional crest.";
-			int atk = 2;
-			int bloodCost = 0;
+			int bloodCost = 2;
 			int bonesCost = 0;
 			int energyCost = 0;
-			int tier = 1;
+			int evolveTurns = 1;
 			var cardArt = Tools.LoadTexture("Sauria_Tupe.png");
 			var cardArtEmission = Tools.LoadTexture("Sauria_Tupe_emission.png");
 			var portraitTex = Tools.LoadTexture("Sauria_TupeP.png");
@@ -37,15 +36,15 @@ namespace SauriaRareCards
 			// Only the Reptile tribe, despite Flying.
 			var tribes = new List<Tribe> { Tribe.Reptile };
 			List<Trait> traits = null;
-			string defaultEvolution = null;
-			string decal = null;
-			string evolveParams = null;
+			string evolveName = null;
+			string iceCubeName = null;
+			string tailName = null;
 
 			var ptvCoverageAppearances = new List<CardAppearanceBehaviour.Appearance> { CardAppearanceBehaviour.Appearance.PixelPortrait };
 
 
-			var card = SigilSetupUtility.SimpleCardPrep(name, displayedName, slotStat, hp, metaCategories, description, atk, bloodCost, bonesCost, sigils,
-				cardArt, cardArtEmission, portraitTex, ptvCoverageAppearances, tribes, traits, evolveParams, defaultEvolution, titleTextCol, tier, decal, specAb);
+			var card = SigilSetupUtility.SimpleCardPrep(name, displayedName, attack, hp, metaCategories, description, bloodCost, bonesCost, energyCost, sigils,
+				cardArt, cardArtEmission, portraitTex, ptvCoverageAppearances, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, specAb);
 
 			// "Sauria_Ptero" is the only tag here. The card is in no theropod or ceratops pool.
 			card.SetExtendedProperty("Sauria_Ptero", "true");

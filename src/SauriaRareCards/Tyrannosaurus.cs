@@ -18,18 +18,17 @@ namespace SauriaRareCards
 		/// </summary>
 		public static void Init()
 		{
-			// Renaming this breaks TrexB's defaultEvolution, which is "Sauria_Trex".
+			// Renaming this breaks TrexB's evolveName, which is "Sauria_Trex".
 			string name = "Trex";
 			string displayedName = "Tyrannosaurus";
-			string titleTextCol = null;
-			int slotStat = 4;
+			string defaultEvolutionName = null;
+			int attack = 4;
 			int hp = 5;
 			string description = "The infamous Tyrant Lizard King. Do you have the courage to oppose the largest land predator the world has ever seen?";
-			int atk = 3;
-			int bloodCost = 0;
+			int bloodCost = 3;
 			int bonesCost = 0;
 			int energyCost = 0;
-			int tier = 1;
+			int evolveTurns = 1;
 			var cardArt = Tools.LoadTexture("Sauria_Trex.png");
 			var cardArtEmission = Tools.LoadTexture("Sauria_Trex_emission.png");
 			var portraitTex = Tools.LoadTexture("Sauria_TrexP.png");
@@ -39,15 +38,15 @@ namespace SauriaRareCards
 			var specAb = new List<SpecialTriggeredAbility> { TRex.ability };
 			var tribes = new List<Tribe> { Tribe.Reptile };
 			List<Trait> traits = null;
-			string defaultEvolution = null;
-			string decal = null;
-			string evolveParams = null;
+			string evolveName = null;
+			string iceCubeName = null;
+			string tailName = null;
 
 			var ptvCoverageAppearances = new List<CardAppearanceBehaviour.Appearance> { CardAppearanceBehaviour.Appearance.PixelPortrait };
 
 
-			 var card = SigilSetupUtility.SimpleCardPrep(name, displayedName, slotStat, hp, metaCategories, description, atk, bloodCost, bonesCost, sigils,
-				cardArt, cardArtEmission, portraitTex, ptvCoverageAppearances, tribes, traits, evolveParams, defaultEvolution, titleTextCol, tier, decal, specAb);
+			 var card = SigilSetupUtility.SimpleCardPrep(name, displayedName, attack, hp, metaCategories, description, bloodCost, bonesCost, energyCost, sigils,
+				cardArt, cardArtEmission, portraitTex, ptvCoverageAppearances, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, specAb);
 
 			// The same "Sauria_TRex" tag is set on TrexB, TrexF and Yu, grouping them as one line.
 			card.SetExtendedProperty("Sauria_TRex", "true");

@@ -14,22 +14,21 @@ namespace SauriaRareCards
 	internal static class TyrannosaurusF
 	{
 		/// <summary>
-		/// Reached through Yu's defaultEvolution "Sauria_TrexF".
+		/// Reached through Yu's evolveName "Sauria_TrexF".
 		/// </summary>
 		public static void Init()
 		{
 			// Renaming this breaks Yutyrannus's evolution target.
 			string name = "TrexF";
 			string displayedName = "Feathered Tyrannosaurus";
-			string titleTextCol = null;
-			int slotStat = 3;
+			string defaultEvolutionName = null;
+			int attack = 3;
 			int hp = 4;
 			string description = "This whole...feather thing is getting out of hand. Have you considered that not every dinosaur was covered in them?";
-			int atk = 3;
-			int bloodCost = 0;
+			int bloodCost = 3;
 			int bonesCost = 0;
 			int energyCost = 0;
-			int tier = 1;
+			int evolveTurns = 1;
 			var cardArt = Tools.LoadTexture("Sauria_TrexF.png");
 			var cardArtEmission = Tools.LoadTexture("Sauria_TrexF_emission.png");
 			var portraitTex = Tools.LoadTexture("Sauria_TrexFP.png");
@@ -40,17 +39,17 @@ namespace SauriaRareCards
 			// Belongs to both Reptile and Bird tribes, so tribe checks for either will match.
 			var tribes = new List<Tribe> { Tribe.Reptile, Tribe.Bird };
 			List<Trait> traits = null;
-			string defaultEvolution = null;
-			// The decal and evolveParams both hold "AP_Chicken", passed through unchanged to the
+			string evolveName = null;
+			// The iceCubeName and tailName both hold "AP_Chicken", passed through unchanged to the
 			// setup utility.
-			string decal = "AP_Chicken";
-			string evolveParams = "AP_Chicken";
+			string iceCubeName = "AP_Chicken";
+			string tailName = "AP_Chicken";
 
 			var ptvCoverageAppearances = new List<CardAppearanceBehaviour.Appearance> { CardAppearanceBehaviour.Appearance.PixelPortrait };
 
 
-			var card = SigilSetupUtility.SimpleCardPrep(name, displayedName, slotStat, hp, metaCategories, description, atk, bloodCost, bonesCost, sigils,
-				cardArt, cardArtEmission, portraitTex, ptvCoverageAppearances, tribes, traits, evolveParams, defaultEvolution, titleTextCol, tier, decal, specAb);
+			var card = SigilSetupUtility.SimpleCardPrep(name, displayedName, attack, hp, metaCategories, description, bloodCost, bonesCost, energyCost, sigils,
+				cardArt, cardArtEmission, portraitTex, ptvCoverageAppearances, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, specAb);
 
 			// Shares the T. rex tag with Trex, TrexB and Yu.
 			card.SetExtendedProperty("Sauria_TRex", "true");
