@@ -22,29 +22,29 @@ namespace SauriaCards
             // lookups too.
             string name = "Pata";
             string displayname = "Patagopelta";
-            string portraitFile = null;
+            string defaultEvolutionName = null;
             int attack = 1;
             int health = 2;
             string description = "While far from the biggest armored dinosaur, Patagopelta is still perfectly capable of enduring blows.";
-            int cost = 1;
-            int BloodCost = 0;
-            int BoneCost = 0;
-            int Decals = 1;
+            int bloodCost = 1;
+            int bonesCost = 0;
+            int energyCost = 0;
+            int evolveTurns = 1;
             Texture2D mainImage = SauriaCardsMain.Tools.LoadTexture("Sauria_Pata.png");
             Texture2D emission = SauriaCardsMain.Tools.LoadTexture("Sauria_Pata_emission.png");
             Texture2D pixel = SauriaCardsMain.Tools.LoadTexture("Sauria_PataP.png");
-            var type = new List<CardMetaCategory> { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
+            var metaCategories = new List<CardMetaCategory> { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
             // void_ThickShell.ability is read from another sigil set when Init runs, so that sigil
             // must be registered first.
             var sigils = new List<Ability> { void_ThickShell.ability };
-            List<SpecialTriggeredAbility> sigils2 = null;
+            List<SpecialTriggeredAbility> specialAbilities = null;
             var tribes = new List<Tribe> { Tribe.Reptile };
             List<Trait> traits = null;
-            string altPortrait = null;
-            string animated = null;
-            string animatedpaint = null;
+            string tailName = null;
+            string evolveName = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearances = null;
-            SigilSetupUtility.SimpleCard(name, displayname, attack, health, type, description, cost, BloodCost, BoneCost, sigils, mainImage, emission, pixel, appearances, tribes, traits, altPortrait, animated, portraitFile, Decals, animatedpaint, sigils2);
+            SigilSetupUtility.SimpleCard(name, displayname, attack, health, metaCategories, description, bloodCost, bonesCost, energyCost, sigils, mainImage, emission, pixel, appearances, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, specialAbilities);
         }
     }
 }

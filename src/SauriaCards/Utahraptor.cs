@@ -20,32 +20,32 @@ namespace SauriaCards
         {
             string name = "Utah";
             string displayname = "Utahraptor";
-            string portraitFile = null;
+            string defaultEvolutionName = null;
             int attack = 3;
             int health = 4;
             string description = "Utahraptor, an unpleasantly large beast for its kind. It can disembowel you in seconds.";
-            int cost = 2;
-            int BloodCost = 4;
-            int BoneCost = 0;
-            int Decals = 1;
+            int bloodCost = 2;
+            int bonesCost = 4;
+            int energyCost = 0;
+            int evolveTurns = 1;
             Texture2D mainImage = SauriaCardsMain.Tools.LoadTexture("Sauria_Utah.png");
             Texture2D emission = SauriaCardsMain.Tools.LoadTexture("Sauria_Utah_emission.png");
             Texture2D pixel = SauriaCardsMain.Tools.LoadTexture("Sauria_UtahP.png");
-            var type = new List<CardMetaCategory> { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
+            var metaCategories = new List<CardMetaCategory> { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
             // DoubleStrike is listed twice, so removing one entry changes the sigil list that
             // SimpleCard receives.
             var sigils = new List<Ability> { Ability.DoubleStrike, Ability.DoubleStrike, NevernamedsSigils.Bonelust.ability };
-            var sigils2 = new List<SpecialTriggeredAbility> {  Raptor.ability };
+            var specialAbilities = new List<SpecialTriggeredAbility> {  Raptor.ability };
             var tribes = new List<Tribe> { Tribe.Reptile, Tribe.Bird};
             List<Trait> traits = null;
-            string altPortrait = null;
-            string animated = null;
-            string animatedpaint = null;
+            string tailName = null;
+            string evolveName = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearances = null;
             // Arguments are positional, and several neighbouring ones are ints or strings, so a
             // swapped pair such as attack and health still compiles. The theropod pool tag is
             // stored as the string "true".
-            SigilSetupUtility.ACard(SigilSetupUtility.SimpleCard(name, displayname, attack, health, type, description, cost, BloodCost, BoneCost, sigils, mainImage, emission, pixel, appearances, tribes, traits, altPortrait, animated, portraitFile, Decals, animatedpaint, sigils2).SetExtendedProperty("Sauria_TheropodPool", "true"));
+            SigilSetupUtility.ACard(SigilSetupUtility.SimpleCard(name, displayname, attack, health, metaCategories, description, bloodCost, bonesCost, energyCost, sigils, mainImage, emission, pixel, appearances, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, specialAbilities).SetExtendedProperty("Sauria_TheropodPool", "true"));
         }
     }
 }

@@ -19,31 +19,31 @@ namespace SauriaCards
         {
             string name = "Xi";
             string displayname = "Xiphactinus";
-            string portraitFile = null;
+            string defaultEvolutionName = null;
             int attack = 2;
             int health = 2;
             string description = "Xiphactinus, a monstrous fish with endless appetite. A single bite is not enough to sate it.";
-            int cost = 2;
-            int BloodCost = 0;
-            int BoneCost = 0;
-            int Decals = 1;
+            int bloodCost = 2;
+            int bonesCost = 0;
+            int energyCost = 0;
+            int evolveTurns = 1;
             // Texture names follow one pattern: the base file, the base plus "_emission", and the
             // base plus "P" for the pixel version.
             Texture2D mainImage = SauriaCardsMain.Tools.LoadTexture("Sauria_Xi.png");
             Texture2D emission = SauriaCardsMain.Tools.LoadTexture("Sauria_Xi_emission.png");
             Texture2D pixel = SauriaCardsMain.Tools.LoadTexture("Sauria_XiP.png");
-            var type = new List<CardMetaCategory> { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
+            var metaCategories = new List<CardMetaCategory> { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
             var sigils = new List<Ability> { void_DoubleAttack.ability, Ability.MadeOfStone };
-            List<SpecialTriggeredAbility> sigils2 = null;
+            List<SpecialTriggeredAbility> specialAbilities = null;
             // The tribe comes from BundleOfTotems and is read when Init runs, so that plugin's
             // tribe must be set by then.
             var tribes = new List<Tribe> { BundleOfTotems.Plugin.AquaticTribe };
             List<Trait> traits = null;
-            string altPortrait = null;
-            string animated = null;
-            string animatedpaint = null;
+            string tailName = null;
+            string evolveName = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearances = null;
-            SigilSetupUtility.SimpleCard(name, displayname, attack, health, type, description, cost, BloodCost, BoneCost, sigils, mainImage, emission, pixel, appearances, tribes, traits, altPortrait, animated, portraitFile, Decals, animatedpaint, sigils2);
+            SigilSetupUtility.SimpleCard(name, displayname, attack, health, metaCategories, description, bloodCost, bonesCost, energyCost, sigils, mainImage, emission, pixel, appearances, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, specialAbilities);
         }
     }
 }

@@ -20,30 +20,30 @@ namespace SauriaCards
         {
             string name = "Yu";
             string displayname = "Yutyrannus";
-            string portraitFile = null;
+            string defaultEvolutionName = null;
             int attack = 2;
             int health = 2;
             string description = "The fiendish Yutyrannus. It tears its prey apart while it's still alive.";
-            int cost = 2;
-            int BloodCost = 0;
-            int BoneCost = 0;
-            int Decals = 1;
+            int bloodCost = 2;
+            int bonesCost = 0;
+            int energyCost = 0;
+            int evolveTurns = 1;
             Texture2D mainImage = SauriaCardsMain.Tools.LoadTexture("Sauria_Yu.png");
             Texture2D emission = SauriaCardsMain.Tools.LoadTexture("Sauria_Yu_emission.png");
             Texture2D pixel = SauriaCardsMain.Tools.LoadTexture("Sauria_YuP.png");
-            var type = new List<CardMetaCategory> { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
+            var metaCategories = new List<CardMetaCategory> { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
             var sigils = new List<Ability> { SauriaSigils.Dismember.ability, void_Familiar.ability };
-            List<SpecialTriggeredAbility> sigils2 = null;
+            List<SpecialTriggeredAbility> specialAbilities = null;
             var tribes = new List<Tribe> { Tribe.Reptile };
             List<Trait> traits = null;
-            string altPortrait = null;
-            // Reuses the "Sauria_TrexF" animation name rather than one built from "Yu".
-            string animated = "Sauria_TrexF";
-            string animatedpaint = null;
+            string tailName = null;
+            // Reuses the "Sauria_TrexF" evolve-into card name rather than one built from "Yu".
+            string evolveName = "Sauria_TrexF";
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearances = null;
             // SimpleCardPrep returns the card so both tags can be added before ACard. Both tag
             // values are the string "true".
-            var card = SigilSetupUtility.SimpleCardPrep(name, displayname, attack, health, type, description, cost, BloodCost, BoneCost, sigils, mainImage, emission, pixel, appearances, tribes, traits, altPortrait, animated, portraitFile, Decals, animatedpaint, sigils2);
+            var card = SigilSetupUtility.SimpleCardPrep(name, displayname, attack, health, metaCategories, description, bloodCost, bonesCost, energyCost, sigils, mainImage, emission, pixel, appearances, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, specialAbilities);
             card.SetExtendedProperty("Sauria_TheropodPool", "true");
             card.SetExtendedProperty("Sauria_TRex", "true");
             SigilSetupUtility.ACard(card);
