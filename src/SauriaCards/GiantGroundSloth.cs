@@ -20,25 +20,25 @@ namespace SauriaCards
         {
             // This short key is what names the card. cardName is only the display name and may
             // hold spaces, as it does here.
-            string rulebookName = "Slo";
+            string cardId = "Slo";
             string cardName = "Giant Ground Sloth";
             string cardDescription = "The Giant Ground Sloth, a massive beast far surpassing its modern relatives. It is much less friendly than you would think.";
-            int cost = 0;
             int blood = 0;
-            // The price is paid purely in bones: 8, with cost and blood both at 0.
+            int energy = 0;
+            // The price is paid purely in bones: 8, with blood and energy both at 0.
             int bone = 8;
             int attack = 2;
             int health = 5;
             string portrait = "Sauria_Slo.png";
             string emissivePortrait = "Sauria_Slo_emission.png";
             string pixelPortrait = "Sauria_SloP.png";
-            string evoName = null;
-            int biomod1Index = 1;
-            string evoDescription = null;
+            string defaultEvolutionName = null;
+            int evolveTurns = 1;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehavior = null;
-            // Unlike the other cards in this set, this one passes a decal instead of null.
-            string decal = "Tail_Furry";
-            string animatedPortrait = null;
+            // Unlike the other cards in this set, this one passes a tail card name instead of null.
+            string tailName = "Tail_Furry";
+            string evolveName = null;
             List<CardMetaCategory> metaCategories = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
 
             // Ability(ies)
@@ -51,7 +51,7 @@ namespace SauriaCards
             List<Trait> traits = null;
 
             //Card
-            SigilSetupUtility.SimpleCard(rulebookName, cardName, attack, health, metaCategories, cardDescription, cost, bone, blood, abilities, LoadTexture(portrait), LoadTexture(emissivePortrait), LoadTexture(pixelPortrait), appearanceBehavior, tribes, traits, decal, animatedPortrait, evoName, biomod1Index, evoDescription, specAbils);
+            SigilSetupUtility.SimpleCard(cardId, cardName, attack, health, metaCategories, cardDescription, blood, bone, energy, abilities, LoadTexture(portrait), LoadTexture(emissivePortrait), LoadTexture(pixelPortrait), appearanceBehavior, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, specAbils);
         }
     }
 }

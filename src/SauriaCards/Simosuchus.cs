@@ -18,27 +18,27 @@ namespace SauriaCards
         public static void Init()
         {
             //Card Data
-            string rulebookName = "Simo";
+            string cardId = "Simo";
             string cardName = "Simosuchus";
             string cardDescription = "Simosuchus, an adorable and completely harmless crocodilian. It protects itself with its thick scales.";
-            // cost is a price separate from blood and bone. It is 1 here, while both of those are
+            // blood is a price separate from energy and bone. It is 1 here, while both of those are
             // 0.
-            int cost = 1;
-            // This is declared before bone, but the call below passes bone ahead of blood. The
+            int blood = 1;
+            // This is declared before bone, but the call below passes bone ahead of energy. The
             // arguments are positional, so keep that order or the two costs swap.
-            int blood = 0;
+            int energy = 0;
             int bone = 0;
             int attack = 0;
             int health = 1;
             string portrait = "Sauria_Simo.png";
             string emissivePortrait = "Sauria_Simo_emission.png";
             string pixelPortrait = "Sauria_SimoP.png";
-            string evoName = null;
-            int biomod1Index = 1;
-            string evoDescription = null;
+            string defaultEvolutionName = null;
+            int evolveTurns = 1;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehavior = null;
-            string decal = null;
-            string animatedPortrait = null;
+            string tailName = null;
+            string evolveName = null;
             List<CardMetaCategory> metaCategories = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
             
             // Ability(ies)
@@ -51,7 +51,7 @@ namespace SauriaCards
             List<Trait> traits = null;
 
             //Card
-            SigilSetupUtility.SimpleCard(rulebookName, cardName, attack, health, metaCategories, cardDescription, cost, bone, blood, abilities, LoadTexture(portrait), LoadTexture(emissivePortrait), LoadTexture(pixelPortrait), appearanceBehavior, tribes, traits, decal, animatedPortrait, evoName, biomod1Index, evoDescription, specAbils);
+            SigilSetupUtility.SimpleCard(cardId, cardName, attack, health, metaCategories, cardDescription, blood, bone, energy, abilities, LoadTexture(portrait), LoadTexture(emissivePortrait), LoadTexture(pixelPortrait), appearanceBehavior, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, specAbils);
         }
     }
 }

@@ -18,23 +18,23 @@ namespace SauriaCards
     {
         public static void Init()
         {
-            string rulebookName = "Sino";
+            string cardId = "Sino";
             string cardName = "Sinosauropteryx";
             string cardDescription = "The sneaky Sinosauropteryx, a feathered reptilian pest resembling a racoon in more than appearance.";
-            int cost = 1;
-            int blood = 0;
+            int blood = 1;
+            int energy = 0;
             int bone = 0;
             int attack = 1;
             int health = 1;
             string portrait = "Sauria_Sino.png";
             string emissivePortrait = "Sauria_Sino_emission.png";
             string pixelPortrait = "Sauria_SinoP.png";
-            string evoName = null;
-            int biomod1Index = 1;
-            string evoDescription = null;
+            string defaultEvolutionName = null;
+            int evolveTurns = 1;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehavior = null;
-            string decal = null;
-            string animatedPortrait = null;
+            string tailName = null;
+            string evolveName = null;
             List<CardMetaCategory> metaCategories = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
 
             // Ability(ies)
@@ -49,7 +49,7 @@ namespace SauriaCards
             List<Trait> traits = null;
 
             //Card
-            var card = SigilSetupUtility.SimpleCardPrep(rulebookName, cardName, attack, health, metaCategories, cardDescription, cost, bone, blood, abilities, LoadTexture(portrait), LoadTexture(emissivePortrait), LoadTexture(pixelPortrait), appearanceBehavior, tribes, traits, decal, animatedPortrait, evoName, biomod1Index, evoDescription, specAbils);
+            var card = SigilSetupUtility.SimpleCardPrep(cardId, cardName, attack, health, metaCategories, cardDescription, blood, bone, energy, abilities, LoadTexture(portrait), LoadTexture(emissivePortrait), LoadTexture(pixelPortrait), appearanceBehavior, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, specAbils);
             // This is set after SimpleCardPrep and before ACard, so the card already carries the
             // flag when it is handed over. The value is the string "true", as on the other cards
             // in this pool.

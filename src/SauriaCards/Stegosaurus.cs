@@ -19,24 +19,24 @@ namespace SauriaCards
         public static void Init()
         {
             //Card Data
-            string rulebookName = "Stego";
+            string cardId = "Stego";
             string cardName = "Stegosaurus";
             string cardDescription = "This territorial Stegosaurus is not willing to share room with anyone, friend or foe.";
-            int cost = 0;
             int blood = 0;
-            // The price is 6 bones, with cost and blood at 0.
+            int energy = 0;
+            // The price is 6 bones, with blood and energy at 0.
             int bone = 6;
             int attack = 2;
             int health = 4;
             string portrait = "Sauria_Stego.png";
             string emissivePortrait = "Sauria_Stego_emission.png";
             string pixelPortrait = "Sauria_StegoP.png";
-            string evoName = null;
-            int biomod1Index = 1;
-            string evoDescription = null;
+            string defaultEvolutionName = null;
+            int evolveTurns = 1;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehavior = null;
-            string decal = null;
-            string animatedPortrait = null;
+            string tailName = null;
+            string evolveName = null;
             // It is offered at choice nodes and by the trader, unlike the rare Spinosaurus that
             // shares its SauriaSpecialMerge flag.
             List<CardMetaCategory> metaCategories = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
@@ -51,7 +51,7 @@ namespace SauriaCards
             List<Trait> traits = null;
 
             //Card
-            var card = SigilSetupUtility.SimpleCard(rulebookName, cardName, attack, health, metaCategories, cardDescription, cost, bone, blood, abilities, LoadTexture(portrait), LoadTexture(emissivePortrait), LoadTexture(pixelPortrait), appearanceBehavior, tribes, traits, decal, animatedPortrait, evoName, biomod1Index, evoDescription, specAbils);
+            var card = SigilSetupUtility.SimpleCard(cardId, cardName, attack, health, metaCategories, cardDescription, blood, bone, energy, abilities, LoadTexture(portrait), LoadTexture(emissivePortrait), LoadTexture(pixelPortrait), appearanceBehavior, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, specAbils);
             // This is stored as a bool, as on the Spinosaurus form that sets the same key. Keep
             // the type the same on both.
             card.SetExtendedProperty("SauriaSpecialMerge", true);

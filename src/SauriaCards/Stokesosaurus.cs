@@ -20,11 +20,11 @@ namespace SauriaCards
         public static void Init()
         {
             //Card Data
-            string rulebookName = "Stok";
+            string cardId = "Stok";
             string cardName = "Stokesosaurus";
             string cardDescription = "Stokesosaurus, an unassuming predator. Perhaps it is more intelligent than it appears at a glance.";
-            int cost = 1;
-            int blood = 0;
+            int blood = 1;
+            int energy = 0;
             int bone = 0;
             // Stok2 raises attack to 2 but keeps this health of 2 and the same costs.
             int attack = 1;
@@ -34,14 +34,14 @@ namespace SauriaCards
             // Stok2 reuses this pixel portrait and the base emission texture; only its main
             // portrait is new.
             string pixelPortrait = "Sauria_StokP.png";
-            string evoName = null;
-            int biomod1Index = 1;
-            string evoDescription = null;
+            string defaultEvolutionName = null;
+            int evolveTurns = 1;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehavior = null;
-            string decal = null;
+            string tailName = null;
             // This stays null for Stok2. The base card's call passes "Sauria_Stok2" in this slot
             // instead, which is the key of the evolved form built below.
-            string animatedPortrait = null;
+            string evolveName = null;
             // Stok2 passes null here, so it gets none of these categories. It also takes the rare
             // background, which the base card does not have.
             List<CardMetaCategory> metaCategories = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
@@ -56,9 +56,9 @@ namespace SauriaCards
             List<Trait> traits = null;
 
             //Card
-            SigilSetupUtility.ACard(SigilSetupUtility.SimpleCardPrep(rulebookName, cardName, attack, health, metaCategories, cardDescription, cost, bone, blood, abilities, LoadTexture(portrait), LoadTexture(emissivePortrait), LoadTexture(pixelPortrait), appearanceBehavior, tribes, traits, decal, "Sauria_Stok2", evoName, biomod1Index, evoDescription, specAbils).SetExtendedProperty("Sauria_TheropodPool", "true"));
+            SigilSetupUtility.ACard(SigilSetupUtility.SimpleCardPrep(cardId, cardName, attack, health, metaCategories, cardDescription, blood, bone, energy, abilities, LoadTexture(portrait), LoadTexture(emissivePortrait), LoadTexture(pixelPortrait), appearanceBehavior, tribes, traits, tailName, "Sauria_Stok2", defaultEvolutionName, evolveTurns, iceCubeName, specAbils).SetExtendedProperty("Sauria_TheropodPool", "true"));
             //Actual evolved Card
-            SigilSetupUtility.SimpleCard("Stok2", cardName, 2, health, null, "A Stokesosaurus that found its true passion in the field of art. Those hands are not suited for painting, however.", cost, bone, blood,
+            SigilSetupUtility.SimpleCard("Stok2", cardName, 2, health, null, "A Stokesosaurus that found its true passion in the field of art. Those hands are not suited for painting, however.", blood, bone, energy,
                 new List<Ability> { NevernamedsSigils.Bonelust.ability, NevernamedsSigils.ArtisticLicense.ability, NevernamedsSigils.Bloodbait.ability },
                 LoadTexture("Sauria_Stok2.png"),
                 LoadTexture("Sauria_Stok_emission.png"),
@@ -66,11 +66,11 @@ namespace SauriaCards
                 new List<CardAppearanceBehaviour.Appearance> { CardAppearanceBehaviour.Appearance.RareCardBackground },
                 tribes,
                 traits,
-                decal,
-                animatedPortrait,
-                evoName,
-                biomod1Index,
-                evoDescription, new List<SpecialTriggeredAbility>() { SauriaCardsSpec.Stoke.ability }); //not added to the theropod pool because it is an evolution.
+                tailName,
+                evolveName,
+                defaultEvolutionName,
+                evolveTurns,
+                iceCubeName, new List<SpecialTriggeredAbility>() { SauriaCardsSpec.Stoke.ability }); //not added to the theropod pool because it is an evolution.
 
         }
     }

@@ -19,25 +19,25 @@ namespace SauriaCards
         public static void Init()
         {
             //Card Data
-            string rulebookName = "Styg";
+            string cardId = "Styg";
             string cardName = "Stygimoloch";
             string cardDescription = "Stygimoloch, a stubborn beast with an unpleasant attitude. It won't go down without a fight.";
-            int cost = 1;
-            int blood = 0;
+            int blood = 1;
+            int energy = 0;
             int bone = 0;
             int attack = 1;
             int health = 1;
             string portrait = "Sauria_Styg.png";
             string emissivePortrait = "Sauria_Styg_emission.png";
             string pixelPortrait = "Sauria_StygP.png";
-            string evoName = null;
-            int biomod1Index = 1;
-            string evoDescription = null;
+            string defaultEvolutionName = null;
+            int evolveTurns = 1;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehavior = null;
-            string decal = null;
+            string tailName = null;
             // This stays null here. The prep call passes "Sauria_Pachy" in this slot instead, a
             // Sauria_-prefixed key for a card registered elsewhere.
-            string animatedPortrait = null;
+            string evolveName = null;
             List<CardMetaCategory> metaCategories = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
 
             // Ability(ies)
@@ -52,7 +52,7 @@ namespace SauriaCards
             List<Trait> traits = null;
 
             //Card
-            SigilSetupUtility.ACard(SigilSetupUtility.SimpleCardPrep(rulebookName, cardName, attack, health, metaCategories, cardDescription, cost, bone, blood, abilities, LoadTexture(portrait), LoadTexture(emissivePortrait), LoadTexture(pixelPortrait), appearanceBehavior, tribes, traits, decal, "Sauria_Pachy", evoName, biomod1Index, evoDescription, specAbils).SetExtendedProperty("Sauria_TheropodPool", "true"));
+            SigilSetupUtility.ACard(SigilSetupUtility.SimpleCardPrep(cardId, cardName, attack, health, metaCategories, cardDescription, blood, bone, energy, abilities, LoadTexture(portrait), LoadTexture(emissivePortrait), LoadTexture(pixelPortrait), appearanceBehavior, tribes, traits, tailName, "Sauria_Pachy", defaultEvolutionName, evolveTurns, iceCubeName, specAbils).SetExtendedProperty("Sauria_TheropodPool", "true"));
         }
     }
 }

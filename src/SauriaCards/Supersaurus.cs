@@ -19,13 +19,13 @@ namespace SauriaCards
         public static void Init()
         {
             //Card Data
-            string rulebookName = "Sup";
+            string cardId = "Sup";
             string cardName = "Supersaurus";
             string cardDescription = "The altruistic Supersaurus. It is determined to use what's left of its essence to support its comrades.";
-            int cost = 1;
-            int blood = 0;
-            // Both prices are set here: cost 1 and 9 bones. The other bone-priced cards in this
-            // set leave cost at 0.
+            int blood = 1;
+            int energy = 0;
+            // Both prices are set here: blood 1 and 9 bones. The other bone-priced cards in this
+            // set leave blood at 0.
             int bone = 9;
             int attack = 0;
             // It has attack 0 against health 10, the highest health in this set.
@@ -33,12 +33,12 @@ namespace SauriaCards
             string portrait = "Sauria_Sup.png";
             string emissivePortrait = "Sauria_Sup_emission.png";
             string pixelPortrait = "Sauria_SupP.png";
-            string evoName = null;
-            int biomod1Index = 1;
-            string evoDescription = null;
+            string defaultEvolutionName = null;
+            int evolveTurns = 1;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehavior = null;
-            string decal = null;
-            string animatedPortrait = null;
+            string tailName = null;
+            string evolveName = null;
             List<CardMetaCategory> metaCategories = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
 
             // Ability(ies)
@@ -52,7 +52,7 @@ namespace SauriaCards
             List<Trait> traits = null;
 
             //Card
-            SigilSetupUtility.SimpleCard(rulebookName, cardName, attack, health, metaCategories, cardDescription, cost, bone, blood, abilities, LoadTexture(portrait), LoadTexture(emissivePortrait), LoadTexture(pixelPortrait), appearanceBehavior, tribes, traits, decal, animatedPortrait, evoName, biomod1Index, evoDescription, specAbils);
+            SigilSetupUtility.SimpleCard(cardId, cardName, attack, health, metaCategories, cardDescription, blood, bone, energy, abilities, LoadTexture(portrait), LoadTexture(emissivePortrait), LoadTexture(pixelPortrait), appearanceBehavior, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, specAbils);
         }
     }
 }

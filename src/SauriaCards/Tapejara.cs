@@ -17,26 +17,26 @@ namespace SauriaCards
         public static void Init()
         {
             //Card Data
-            string rulebookName = "Tape";
+            string cardId = "Tape";
             string cardName = "Tapejara";
             string cardDescription = "The illustrious Tapejara. It calls upon its kin to aid it in battle.";
-            int cost = 0;
             int blood = 0;
-            // The price is 4 bones, with cost and blood at 0.
+            int energy = 0;
+            // The price is 4 bones, with blood and energy at 0.
             int bone = 4;
             int attack = 1;
             int health = 2;
             string portrait = "Sauria_Tape.png";
             string emissivePortrait = "Sauria_Tape_emission.png";
             string pixelPortrait = "Sauria_TapeP.png";
-            string evoName = null;
-            int biomod1Index = 1;
-            string evoDescription = null;
+            string defaultEvolutionName = null;
+            int evolveTurns = 1;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehavior = null;
-            string decal = null;
+            string tailName = null;
             // This stays null here. The prep call passes "Sauria_Tupe" in this slot instead, a
             // Sauria_-prefixed key for another card.
-            string animatedPortrait = null;
+            string evolveName = null;
             List<CardMetaCategory> metaCategories = new List<CardMetaCategory>() { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
 
             // Ability(ies)
@@ -45,7 +45,7 @@ namespace SauriaCards
             List<Tribe> tribes = new List<Tribe>() { Tribe.Reptile };
             List<Trait> traits = null;
 
-            var card = SigilSetupUtility.SimpleCardPrep(rulebookName, cardName, attack, health, metaCategories, cardDescription, cost, bone, blood, abilities, LoadTexture(portrait), LoadTexture(emissivePortrait), LoadTexture(pixelPortrait), appearanceBehavior, tribes, traits, decal, "Sauria_Tupe", evoName, biomod1Index, evoDescription, specAbils);
+            var card = SigilSetupUtility.SimpleCardPrep(cardId, cardName, attack, health, metaCategories, cardDescription, blood, bone, energy, abilities, LoadTexture(portrait), LoadTexture(emissivePortrait), LoadTexture(pixelPortrait), appearanceBehavior, tribes, traits, tailName, "Sauria_Tupe", defaultEvolutionName, evolveTurns, iceCubeName, specAbils);
             card.SetExtendedProperty("Sauria_Ptero", "true");//Tapejara is pterosaurian
             // ACard is called only after the flag is set on the prepared card, the same order used
             // by the other flagged cards.

@@ -18,13 +18,13 @@ namespace SauriaRareCards
     {
         public static void Init()
         {
-            string rulebookName = "Micro";
-            // All three cards share this display name. Only the rulebook names Micro, Micro2 and
+            string cardId = "Micro";
+            // All three cards share this display name. Only the card ids Micro, Micro2 and
             // Micro3 tell them apart.
             string cardName = "Microraptor";
             string cardDescription = "This particularly petty Microraptor resembles ravens in more than its appearance. Do not get on its bad side.";
-            int cost = 1;
-            int blood = 0;
+            int blood = 1;
+            int energy = 0;
             int bone = 0;
             int attack = 1;
             // The variants keep attack 1 but take health 4, and they swap GrudgeBearer for
@@ -33,15 +33,15 @@ namespace SauriaRareCards
             string portrait = "Sauria_Micro.png";
             string emissivePortrait = "Sauria_Micro_emission.png";
             string pixelPortrait = "Sauria_MicroP.png";
-            string evoName = null;
-            int biomod1Index = 1;
-            string evoDescription = null;
+            string defaultEvolutionName = null;
+            int evolveTurns = 1;
+            string iceCubeName = null;
             // The variants keep this rare background and add the purple emission appearance.
             List<CardAppearanceBehaviour.Appearance> appearanceBehavior = new List<CardAppearanceBehaviour.Appearance>() {CardAppearanceBehaviour.Appearance.RareCardBackground};
-            string decal = null;
+            string tailName = null;
             // This stays null for the variants. The base card's call passes "Sauria_Micro2" in
-            // this slot instead: the Sauria_ prefix plus the variant's rulebook name.
-            string animatedPortrait = null;
+            // this slot instead: the Sauria_ prefix plus the variant's card id.
+            string evolveName = null;
             // The variants pass null here, so only the base card is offered as a rare. Micro3
             // differs from Micro2 only in its emission texture and the GrudgePowered stat icon.
             List<CardMetaCategory> metaCategories = new List<CardMetaCategory>() { CardMetaCategory.Rare };
@@ -57,11 +57,11 @@ namespace SauriaRareCards
             List<Trait> traits = null;
 
             //Card
-            SigilSetupUtility.SimpleCard(rulebookName, cardName, attack, health, metaCategories, cardDescription, cost, bone, blood, abilities, LoadTexture(portrait), LoadTexture(emissivePortrait), LoadTexture(pixelPortrait), appearanceBehavior, tribes, traits, decal, "Sauria_Micro2", evoName, biomod1Index, evoDescription, specAbils);
+            SigilSetupUtility.SimpleCard(cardId, cardName, attack, health, metaCategories, cardDescription, blood, bone, energy, abilities, LoadTexture(portrait), LoadTexture(emissivePortrait), LoadTexture(pixelPortrait), appearanceBehavior, tribes, traits, tailName, "Sauria_Micro2", defaultEvolutionName, evolveTurns, iceCubeName, specAbils);
 
             //Extra Cards :)
             //Evolution
-            SigilSetupUtility.SimpleCard("Micro2", cardName, attack, 4, null, cardDescription, cost, bone, blood,
+            SigilSetupUtility.SimpleCard("Micro2", cardName, attack, 4, null, cardDescription, blood, bone, energy,
                 new List<Ability> {GreaterGrudgeBearer.ability, Avenging.ability},
                 LoadTexture("Sauria_Micro2.png"),
                 LoadTexture("Sauria_Micro2_emission.png"),
@@ -69,15 +69,15 @@ namespace SauriaRareCards
                 new List<CardAppearanceBehaviour.Appearance> {CardAppearanceBehaviour.Appearance.RareCardBackground, SauriaSigils.PurpleEmApp.Purple},
                 tribes,
                 traits,
-                decal,
-                animatedPortrait,
-                evoName,
-                biomod1Index,
-                evoDescription,
+                tailName,
+                evolveName,
+                defaultEvolutionName,
+                evolveTurns,
+                iceCubeName,
                 new List<SpecialTriggeredAbility>() {Micro.ability});
 
             //Special
-            SigilSetupUtility.SimpleCard("Micro3", cardName, attack, 4, null, cardDescription, cost, bone, blood,
+            SigilSetupUtility.SimpleCard("Micro3", cardName, attack, 4, null, cardDescription, blood, bone, energy,
                 new List<Ability> { GreaterGrudgeBearer.ability, Avenging.ability },
                 LoadTexture("Sauria_Micro2.png"),
                 LoadTexture("Sauria_Micro3_emission.png"),
@@ -85,11 +85,11 @@ namespace SauriaRareCards
                 new List<CardAppearanceBehaviour.Appearance> { CardAppearanceBehaviour.Appearance.RareCardBackground, SauriaSigils.PurpleEmApp.Purple },
                 tribes,
                 traits,
-                decal,
-                animatedPortrait,
-                evoName,
-                biomod1Index,
-                evoDescription,
+                tailName,
+                evolveName,
+                defaultEvolutionName,
+                evolveTurns,
+                iceCubeName,
                 new List<SpecialTriggeredAbility>() { Micro.ability }, GrudgePowered.specialStatIcon);
         }
     }

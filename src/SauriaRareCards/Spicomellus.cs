@@ -19,26 +19,26 @@ namespace SauriaRareCards
         public static void Init()
         {
             //Card Data
-            string rulebookName = "Spico";
+            string cardId = "Spico";
             string cardName = "Spicomellus";
             string cardDescription = "Spicomellus, a beast covered in numerous spikes. It does not look pleasant to touch and it is even less pleasant to strike.";
-            int cost = 0;
             int blood = 0;
-            // The price is paid purely in bones: 7, with cost and blood at 0.
+            int energy = 0;
+            // The price is paid purely in bones: 7, with blood and energy at 0.
             int bone = 7;
             int attack = 2;
             int health = 4;
             string portrait = "Sauria_Spico.png";
             string emissivePortrait = "Sauria_Spico_emission.png";
             string pixelPortrait = "Sauria_SpicoP.png";
-            string evoName = null;
-            int biomod1Index = 1;
-            string evoDescription = null;
+            string defaultEvolutionName = null;
+            int evolveTurns = 1;
+            string iceCubeName = null;
             // The rare background goes with the Rare meta category below. The rare cards in this
             // set set both.
             List<CardAppearanceBehaviour.Appearance> appearanceBehavior = new List<CardAppearanceBehaviour.Appearance> { CardAppearanceBehaviour.Appearance.RareCardBackground };
-            string decal = null;
-            string animatedPortrait = null;
+            string tailName = null;
+            string evolveName = null;
             // With only Rare listed, it is left out of the choice-node and trader categories that
             // the common cards use.
             List<CardMetaCategory> metaCategories = new List<CardMetaCategory>() { CardMetaCategory.Rare };
@@ -53,7 +53,7 @@ namespace SauriaRareCards
             List<Trait> traits = null;
 
             //Card
-            SigilSetupUtility.SimpleCard(rulebookName, cardName, attack, health, metaCategories, cardDescription, cost, bone, blood, abilities, LoadTexture(portrait), LoadTexture(emissivePortrait), LoadTexture(pixelPortrait), appearanceBehavior, tribes, traits, decal, animatedPortrait, evoName, biomod1Index, evoDescription, specAbils);
+            SigilSetupUtility.SimpleCard(cardId, cardName, attack, health, metaCategories, cardDescription, blood, bone, energy, abilities, LoadTexture(portrait), LoadTexture(emissivePortrait), LoadTexture(pixelPortrait), appearanceBehavior, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, specAbils);
         }
     }
 }

@@ -20,23 +20,23 @@ namespace SauriaRareCards
         public static void Init()
         {
             //Card Data
-            string rulebookName = "Spino";
+            string cardId = "Spino";
             string cardName = "Spinosaurus";
             string cardDescription = "A bizarre reptile of monstrous size, few marine animals can evade its narrow jaws.";
-            int cost = 2;
-            int blood = 0;
+            int blood = 2;
+            int energy = 0;
             int bone = 0;
             int attack = 2;
             int health = 4;
             string portrait = "Sauria_Spino.png";
             string emissivePortrait = "Sauria_Spino_emission.png";
             string pixelPortrait = "Sauria_SpinoP.png";
-            string evoName = null;
-            int biomod1Index = 1;
-            string evoDescription = null;
+            string defaultEvolutionName = null;
+            int evolveTurns = 1;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehavior = new List<CardAppearanceBehaviour.Appearance> { CardAppearanceBehaviour.Appearance.RareCardBackground };
-            string decal = null;
-            string animatedPortrait = null;
+            string tailName = null;
+            string evolveName = null;
             List<CardMetaCategory> metaCategories = new List<CardMetaCategory>() { CardMetaCategory.Rare };
 
             // Ability(ies)
@@ -50,7 +50,7 @@ namespace SauriaRareCards
             List<Trait> traits = null;
 
             //Card
-            var card = SigilSetupUtility.SimpleCardPrep(rulebookName, cardName, attack, health, metaCategories, cardDescription, cost, bone, blood, abilities, LoadTexture(portrait), LoadTexture(emissivePortrait), LoadTexture(pixelPortrait), appearanceBehavior, tribes, traits, decal, animatedPortrait, evoName, biomod1Index, evoDescription, specAbils);
+            var card = SigilSetupUtility.SimpleCardPrep(cardId, cardName, attack, health, metaCategories, cardDescription, blood, bone, energy, abilities, LoadTexture(portrait), LoadTexture(emissivePortrait), LoadTexture(pixelPortrait), appearanceBehavior, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, specAbils);
             // Both Spinosaurus forms set this flag, so it marks either one of them.
             card.SetExtendedProperty("Sauria_Spino", "true");
             // This names another card by its Sauria_-prefixed key. Both forms point at the same
