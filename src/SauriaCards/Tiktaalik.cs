@@ -16,17 +16,17 @@ namespace SauriaCards
     {
         public static void Init()
         {
-            string value = "Tik";
+            string cardid = "Tik";
             string displayname = "Tiktaalik";
-            string dewscope = null;
+            string defaultevolutionname = null;
             // It is a 1/1 costing 1 blood and offered at choice nodes and by the trader.
             int attack = 1;
             int health = 1;
             string description = "Tiktaalik, the great progenitor. You may thank it for your ability to live on land.";
             int bloodcost = 1;
             int bonecost = 0;
-            int dancost = 0;
-            int oldborder = 1;
+            int energycost = 0;
+            int evolveturns = 1;
             Texture2D portrait = SauriaCardsMain.Tools.LoadTexture("Sauria_Tik.png");
             Texture2D emission = SauriaCardsMain.Tools.LoadTexture("Sauria_Tik_emission.png");
             Texture2D pixelref = SauriaCardsMain.Tools.LoadTexture("Sauria_TikP.png");
@@ -46,12 +46,12 @@ namespace SauriaCards
                 AquaticTribe,
             };
             List<Trait> traits = null;
-            string evoname = null;
-            string regionspecific = null;
-            string animsource = null;
+            string tailname = null;
+            string evolvename = null;
+            string icecubename = null;
             List<CardAppearanceBehaviour.Appearance> decorations = null;
             // The card is added through SimpleCard alone, with no extended properties.
-            SimpleCard(value, displayname, attack, health, metacategories, description, bloodcost, bonecost, dancost, basesigils, portrait, emission, pixelref, decorations, tribes, traits, evoname, regionspecific, dewscope, oldborder, animsource, specsigil);
+            SimpleCard(cardid, displayname, attack, health, metacategories, description, bloodcost, bonecost, energycost, basesigils, portrait, emission, pixelref, decorations, tribes, traits, tailname, evolvename, defaultevolutionname, evolveturns, icecubename, specsigil);
         }
     }
 }

@@ -14,16 +14,16 @@ namespace SauriaCards
     {
         public static void Init()
         {
-            string value = "Tit";
+            string cardid = "Tit";
             string displayname = "Titanis";
-            string dewscope = null;
+            string defaultevolutionname = null;
             int attack = 2;
             int health = 2;
             string description = "Titanis, an oversized carnivorous bird with a foul temper. Don't expect to outrun this beast.";
             int bloodcost = 2;
             int bonecost = 0;
-            int dancost = 0;
-            int oldborder = 1;
+            int energycost = 0;
+            int evolveturns = 1;
             Texture2D portrait = SauriaCardsMain.Tools.LoadTexture("Sauria_Tit.png");
             Texture2D emission = SauriaCardsMain.Tools.LoadTexture("Sauria_Tit_emission.png");
             Texture2D pixelref = SauriaCardsMain.Tools.LoadTexture("Sauria_TitP.png");
@@ -43,13 +43,13 @@ namespace SauriaCards
                 Tribe.Bird,
             };
             List<Trait> traits = null;
-            string evoname = null;
-            string regionspecific = null;
-            string animsource = null;
+            string tailname = null;
+            string evolvename = null;
+            string icecubename = null;
             List<CardAppearanceBehaviour.Appearance> decorations = null;
             // The card is added through SimpleCard alone, with no extended properties or separate
             // add.
-            SimpleCard(value, displayname, attack, health, metacategories, description, bloodcost, bonecost, dancost, basesigils, portrait, emission, pixelref, decorations, tribes, traits, evoname, regionspecific, dewscope, oldborder, animsource, specsigil);
+            SimpleCard(cardid, displayname, attack, health, metacategories, description, bloodcost, bonecost, energycost, basesigils, portrait, emission, pixelref, decorations, tribes, traits, tailname, evolvename, defaultevolutionname, evolveturns, icecubename, specsigil);
         }
     }
 }

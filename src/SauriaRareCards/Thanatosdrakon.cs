@@ -16,17 +16,17 @@ namespace SauriaRareCards
     {
         public static void Init()
         {
-            string value = "Than";
+            string cardid = "Than";
             string displayname = "Thanatosdrakon";
-            string dewscope = null;
+            string defaultevolutionname = null;
             int attack = 1;
             int health = 4;
             string description = "Thanatosdrakon, a beast that has breached the boundary between life and death... Hm... Perhaps this creature has been blessed by...";
             int bloodcost = 0;
             // The cost is 6 bones and no blood.
             int bonecost = 6;
-            int dancost = 0;
-            int oldborder = 1;
+            int energycost = 0;
+            int evolveturns = 1;
             Texture2D portrait = SauriaCardsMain.Tools.LoadTexture("Sauria_Than.png");
             Texture2D emission = SauriaCardsMain.Tools.LoadTexture("Sauria_Than_emission.png");
             Texture2D pixelref = SauriaCardsMain.Tools.LoadTexture("Sauria_ThanP.png");
@@ -47,16 +47,16 @@ namespace SauriaRareCards
                 BundleOfTotems.Plugin.UndeadTribe,
             };
             List<Trait> traits = null;
-            string evoname = null;
-            string regionspecific = null;
-            string animsource = null;
+            string tailname = null;
+            string evolvename = null;
+            string icecubename = null;
             List<CardAppearanceBehaviour.Appearance> decorations = new List<CardAppearanceBehaviour.Appearance>()
             {
                 CardAppearanceBehaviour.Appearance.RareCardBackground,
                 PurpleEm2App.Purple,
             };
             // The Prep variant is used here so the property below is set before the card is added.
-            CardInfo NewCard = SimpleCardPrep(value, displayname, attack, health, metacategories, description, bloodcost, bonecost, dancost, basesigils, portrait, emission, pixelref, decorations, tribes, traits, evoname, regionspecific, dewscope, oldborder, animsource, specsigil);
+            CardInfo NewCard = SimpleCardPrep(cardid, displayname, attack, health, metacategories, description, bloodcost, bonecost, energycost, basesigils, portrait, emission, pixelref, decorations, tribes, traits, tailname, evolvename, defaultevolutionname, evolveturns, icecubename, specsigil);
             // This shares the Ptero marker with Tapejara, so any check on this key matches both
             // cards.
             NewCard.SetExtendedProperty("Sauria_Ptero", "true");

@@ -15,17 +15,17 @@ namespace SauriaRareCards
     {
         public static void Init()
         {
-            string value = "Theri";
+            string cardid = "Theri";
             string displayname = "Therizinosaurus";
-            string dewscope = null;
+            string defaultevolutionname = null;
             int attack = 2;
             int health = 5;
             string description = "This Therizinosaurus can hardly see these days. However, you do not want to approach a half-blind giant with claws of such length.";
             // The cost is 3 blood, the same as the larger Spinosaurus form.
             int bloodcost = 3;
             int bonecost = 0;
-            int dancost = 0;
-            int oldborder = 1;
+            int energycost = 0;
+            int evolveturns = 1;
             Texture2D portrait = SauriaCardsMain.Tools.LoadTexture("Sauria_Theri.png");
             Texture2D emission = SauriaCardsMain.Tools.LoadTexture("Sauria_Theri_emission.png");
             Texture2D pixelref = SauriaCardsMain.Tools.LoadTexture("Sauria_TheriP.png");
@@ -46,16 +46,16 @@ namespace SauriaRareCards
                 Tribe.Bird,
             };
             List<Trait> traits = null;
-            string evoname = null;
-            string regionspecific = null;
-            string animsource = null;
+            string tailname = null;
+            string evolvename = null;
+            string icecubename = null;
             List<CardAppearanceBehaviour.Appearance> decorations = new List<CardAppearanceBehaviour.Appearance>()
             {
                 CardAppearanceBehaviour.Appearance.RareCardBackground,
             };
             // The card is added through SimpleCard alone, with no extended properties or separate
             // add.
-            SimpleCard(value, displayname, attack, health, metacategories, description, bloodcost, bonecost, dancost, basesigils, portrait, emission, pixelref, decorations, tribes, traits, evoname, regionspecific, dewscope, oldborder, animsource, specsigil);
+            SimpleCard(cardid, displayname, attack, health, metacategories, description, bloodcost, bonecost, energycost, basesigils, portrait, emission, pixelref, decorations, tribes, traits, tailname, evolvename, defaultevolutionname, evolveturns, icecubename, specsigil);
         }
     }
 }
