@@ -13,18 +13,18 @@ namespace SauriaCards
         {
             string name = "Acro";
             string name2 = "Acrocanthosaurus";
-            string description = null;
+            string defaultEvolutionName = null;
             int attack = 3;
             int health = 4;
-            string path = "Acrocanthosaurus, terror of the North. It does not take much to provoke this giant into attacking.";
+            string description = "Acrocanthosaurus, terror of the North. It does not take much to provoke this giant into attacking.";
             int bloodcost = 0;
             // Costs 9 bones with no blood.
-            int bonescommoncost = 9;
-            int bonesgoldcost = 0;
-            int energycost = 1;
+            int bonescost = 9;
+            int energycost = 0;
+            int evolveTurns = 1;
             Texture2D tex = Tools.LoadTexture("Sauria_Acro.png");
             Texture2D emission = Tools.LoadTexture("Sauria_Acro_emission.png");
-            Texture2D texture = Tools.LoadTexture("Sauria_AcroP.png");
+            Texture2D pixel = Tools.LoadTexture("Sauria_AcroP.png");
             SpecialStatIcon spi = SpecialStatIcon.None;
             // Offered at choice nodes and by the trader.
             List<CardMetaCategory> meta = new List<CardMetaCategory>
@@ -46,13 +46,13 @@ namespace SauriaCards
                 Tribe.Reptile
             };
             List<Trait> traits = null;
+            string tailName = null;
             string evolveName = null;
-            string animatedPortrait = null;
-            string flipPortrait = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance>  appear = null;
             // Marks the card for the theropod pool as the string "true", the same as Allosaurus; a
             // lookup on this key must match that text.
-            CardInfo info = SigilSetupUtility.SimpleCardPrep(name, name2, attack, health, meta, path, bloodcost, bonescommoncost, bonesgoldcost, list, tex, emission, texture, appear, tribes, traits, evolveName, animatedPortrait, description, energycost, flipPortrait, specialAbilities, spi).SetExtendedProperty("Sauria_TheropodPool","true");
+            CardInfo info = SigilSetupUtility.SimpleCardPrep(name, name2, attack, health, meta, description, bloodcost, bonescost, energycost, list, tex, emission, pixel, appear, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, specialAbilities, spi).SetExtendedProperty("Sauria_TheropodPool","true");
             CardManager.Add("Sauria", info);
         }
     }

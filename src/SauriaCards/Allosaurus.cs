@@ -12,18 +12,18 @@ namespace SauriaCards
 		{
 			string name = "Allo";
 			string name2 = "Allosaurus";
-			string description = null;
+			string defaultEvolutionName = null;
 			int attack = 2;
 			int health = 3;
-			string path = "This tenacious predator doesn't know when to stop its assault.";
+			string description = "This tenacious predator doesn't know when to stop its assault.";
 			int bloodcost = 0;
 			// Costs 6 bones with no blood.
-			int bonescommoncost = 6;
-			int bonesgoldcost = 0;
-			int energycost = 1;
+			int bonescost = 6;
+			int energycost = 0;
+			int evolveTurns = 1;
 			Texture2D tex = Tools.LoadTexture("Sauria_Allo.png");
 			Texture2D emission = Tools.LoadTexture("Sauria_Allo_emission.png");
-			Texture2D texture = Tools.LoadTexture("Sauria_AlloP.png");
+			Texture2D pixel = Tools.LoadTexture("Sauria_AlloP.png");
 			SpecialStatIcon spi = SpecialStatIcon.None;
 			List<CardMetaCategory> meta = new List<CardMetaCategory>
 			{
@@ -42,13 +42,13 @@ namespace SauriaCards
 				Tribe.Reptile
 			};
 			List<Trait> traits = null;
+			string tailName = null;
 			string evolveName = null;
-			string animatedPortrait = null;
-			string flipPortrait = null;
+			string iceCubeName = null;
 			List<CardAppearanceBehaviour.Appearance> appear = null;
 			// Pool tag uses the same key and value as Acrocanthosaurus; a mismatch would leave
 			// this card out of that pool.
-			CardInfo info = SigilSetupUtility.SimpleCardPrep(name, name2, attack, health, meta, path, bloodcost, bonescommoncost, bonesgoldcost, list, tex, emission, texture, appear, tribes, traits, evolveName, animatedPortrait, description, energycost, flipPortrait, specialAbilities, spi).SetExtendedProperty("Sauria_TheropodPool", "true");
+			CardInfo info = SigilSetupUtility.SimpleCardPrep(name, name2, attack, health, meta, description, bloodcost, bonescost, energycost, list, tex, emission, pixel, appear, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, specialAbilities, spi).SetExtendedProperty("Sauria_TheropodPool", "true");
             CardManager.Add("Sauria", info);
 		}
 	}

@@ -14,18 +14,18 @@ namespace SauriaCards
         {
             string name = "Amarga";
             string name2 = "Amargasaurus";
-            string description = null;
+            string defaultEvolutionName = null;
             int attack = 1;
             int health = 4;
-            string path = "Amargasaurus, a surprisingly small beast for its kind. Size is relative, however.";
+            string description = "Amargasaurus, a surprisingly small beast for its kind. Size is relative, however.";
             int bloodcost = 0;
             // Costs 5 bones with no blood.
-            int bonescommoncost = 5;
-            int bonesgoldcost = 0;
-            int energycost = 1;
+            int bonescost = 5;
+            int energycost = 0;
+            int evolveTurns = 1;
             Texture2D tex = Tools.LoadTexture("Sauria_Amarga.png");
             Texture2D emission = Tools.LoadTexture("Sauria_Amarga_emission.png");
-            Texture2D texture = Tools.LoadTexture("Sauria_AmargaP.png");
+            Texture2D pixel = Tools.LoadTexture("Sauria_AmargaP.png");
             SpecialStatIcon spi = SpecialStatIcon.None;
             List<CardMetaCategory> meta = new List<CardMetaCategory>
             {
@@ -49,13 +49,13 @@ namespace SauriaCards
                 Tribe.Reptile
             };
             List<Trait> traits = null;
+            string tailName = null;
             string evolveName = null;
-            string animatedPortrait = null;
-            string flipPortrait = null;
+            string iceCubeName = null;
             List<CardAppearanceBehaviour.Appearance>  appear = null;
             // SimpleCard registers the card itself, unlike the cards that call SimpleCardPrep and
             // then CardManager.Add.
-            SigilSetupUtility.SimpleCard(name, name2, attack, health, meta, path, bloodcost, bonescommoncost, bonesgoldcost, list, tex, emission, texture, appear, tribes, traits, evolveName, animatedPortrait, description, energycost, flipPortrait, specialAbilities,spi);
+            SigilSetupUtility.SimpleCard(name, name2, attack, health, meta, description, bloodcost, bonescost, energycost, list, tex, emission, pixel, appear, tribes, traits, tailName, evolveName, defaultEvolutionName, evolveTurns, iceCubeName, specialAbilities,spi);
         }
     }
 }
