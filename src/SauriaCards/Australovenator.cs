@@ -13,14 +13,14 @@ namespace SauriaCards
         {
             string name = "Australo";
             string displayname = "Australovenator";
-            string borderpath = null;
+            string defaultevolution = null;
             int atk = 1;
             int health = 3;
             string desc = "The vicious Australovenator. It pierces and tears through the hide of its victims with its enlarged claws.";
-            int cost = 1;
-            int bloodcost = 4;
-            int bonescost = 0;
-            int rare = 1;
+            int bloodcost = 1;
+            int bonescost = 4;
+            int energycost = 0;
+            int evolveturns = 1;
             Texture2D tex = SauriaCardsMain.Tools.LoadTexture("Sauria_Australo.png");
             Texture2D emiss = SauriaCardsMain.Tools.LoadTexture("Sauria_Australo_emission.png");
             Texture2D pix = SauriaCardsMain.Tools.LoadTexture("Sauria_AustraloP.png");
@@ -34,10 +34,10 @@ namespace SauriaCards
             List<CardAppearanceBehaviour.Appearance> appear = null;
             var tribe = new List<Tribe>() { Tribe.Reptile };
             List<Trait> trait = null;
-            string post = null;
-            string ablpath = null;
-            string spec = null;
-            CardInfo card = SauriaSigils.SigilSetupUtility.SimpleCardPrep(name, displayname, atk, health, meta, desc, cost, bloodcost, bonescost, abilities, tex, emiss, pix, appear, tribe, trait, post, ablpath, borderpath, rare, spec, special);
+            string tail = null;
+            string evolve = null;
+            string icecube = null;
+            CardInfo card = SauriaSigils.SigilSetupUtility.SimpleCardPrep(name, displayname, atk, health, meta, desc, bloodcost, bonescost, energycost, abilities, tex, emiss, pix, appear, tribe, trait, tail, evolve, defaultevolution, evolveturns, icecube, special);
             // Set after SimpleCardPrep and before ACard so the card handed to ACard already
             // carries the tag. The value is the string "true", not a bool.
             card.SetExtendedProperty("Sauria_TheropodPool", "true");
@@ -55,14 +55,14 @@ namespace SauriaCards
         {
             string name = "Segi";
             string displayname = "Segisaurus";
-            string borderpath = null;
+            string defaultevolution = null;
             int atk = 1;
             int health = 1;
             string desc = "Segisaurus, hardly more than a pest. It comes in great numbers, however.";
-            int cost = 0;
-            int bloodcost = 3;
-            int bonescost = 0;
-            int rare = 1;
+            int bloodcost = 0;
+            int bonescost = 3;
+            int energycost = 0;
+            int evolveturns = 1;
             Texture2D tex = SauriaCardsMain.Tools.LoadTexture("Sauria_Segi.png");
             Texture2D emiss = SauriaCardsMain.Tools.LoadTexture("Sauria_Segi_emission.png");
             Texture2D pix = SauriaCardsMain.Tools.LoadTexture("Sauria_SegiP.png");
@@ -73,10 +73,10 @@ namespace SauriaCards
             List<CardAppearanceBehaviour.Appearance> appear = null;
             var tribe = new List<Tribe>() { Tribe.Reptile};
             List<Trait> trait = null;
-            string post = null;
-            string ablpath = null;
-            string spec = null;
-            CardInfo card = SauriaSigils.SigilSetupUtility.SimpleCardPrep(name, displayname, atk, health, meta, desc, cost, bloodcost, bonescost, abilities, tex, emiss, pix, appear, tribe, trait, post, ablpath, borderpath, rare, spec, special);
+            string tail = null;
+            string evolve = null;
+            string icecube = null;
+            CardInfo card = SauriaSigils.SigilSetupUtility.SimpleCardPrep(name, displayname, atk, health, meta, desc, bloodcost, bonescost, energycost, abilities, tex, emiss, pix, appear, tribe, trait, tail, evolve, defaultevolution, evolveturns, icecube, special);
             // Same tag and string value as Australovenator, also set before ACard.
             card.SetExtendedProperty("Sauria_TheropodPool", "true");
             SauriaSigils.SigilSetupUtility.ACard(card);

@@ -15,14 +15,14 @@ namespace SauriaRareCards
         {
             string name = "CBear";
             string displayname = "Cave Bear";
-            string borderpath = null;
+            string defaultevolution = null;
             int atk = 3;
             int health = 7;
             string desc = "The reclusive Cave Bear. Though it may not be a vicious predator, it gives shelter to a fair share of beasts craving flesh.";
-            int cost = 0;
-            int bloodcost = 9;
-            int bonescost = 0;
-            int rare = 1;
+            int bloodcost = 0;
+            int bonescost = 9;
+            int energycost = 0;
+            int evolveturns = 1;
             Texture2D tex = SauriaCardsMain.Tools.LoadTexture("Sauria_CBear.png");
             Texture2D emiss = SauriaCardsMain.Tools.LoadTexture("Sauria_CBear_emission.png");
             Texture2D pix = SauriaCardsMain.Tools.LoadTexture("Sauria_CBearP.png");
@@ -36,10 +36,10 @@ namespace SauriaRareCards
             var appear = new List<CardAppearanceBehaviour.Appearance> { CardAppearanceBehaviour.Appearance.RareCardBackground };
             List<Tribe> tribe = null;
             List<Trait> trait = null;
-            string post = null;
-            string ablpath = null;
-            string spec = null;
-            CardInfo card = SauriaSigils.SigilSetupUtility.SimpleCard(name, displayname, atk, health, meta, desc, cost, bloodcost, bonescost, abilities, tex, emiss, pix, appear, tribe, trait, post, ablpath, borderpath, rare, spec, special);
+            string tail = null;
+            string evolve = null;
+            string icecube = null;
+            CardInfo card = SauriaSigils.SigilSetupUtility.SimpleCard(name, displayname, atk, health, meta, desc, bloodcost, bonescost, energycost, abilities, tex, emiss, pix, appear, tribe, trait, tail, evolve, defaultevolution, evolveturns, icecube, special);
         }
 
         
