@@ -14,17 +14,17 @@ namespace SauriaCards
         {
 			string name = "Plushie";
 			string displayname = "Raptor Plushie";
-			string title = null;
-			int cost = 0;
-			int damage = 1;
-			string description = "A cute little toy, nothing more.";
+			string defaultevolution = null;
 			int attack = 0;
-			int health = 0;
-			int dh = 0;
-			int gbc = 1;
+			int health = 1;
+			string description = "A cute little toy, nothing more.";
+			int bloodcost = 0;
+			int bonescost = 0;
+			int energycost = 0;
+			int evolveturns = 1;
 			Texture2D tex = SauriaCardsMain.Tools.LoadTexture("Sauria_Plushie.png");
-			Texture2D texture2 = SauriaCardsMain.Tools.LoadTexture("Sauria_Plushie_emission.png");
-			Texture2D pixelplayer = SauriaCardsMain.Tools.LoadTexture("Sauria_PlushieP.png");
+			Texture2D emission = SauriaCardsMain.Tools.LoadTexture("Sauria_Plushie_emission.png");
+			Texture2D pixel = SauriaCardsMain.Tools.LoadTexture("Sauria_PlushieP.png");
 			List<CardMetaCategory> metaCategories = null!;
 			// Paired with the Raptor special ability below; the gut overrides further down decide
 			// what this sigil leaves behind.
@@ -32,13 +32,13 @@ namespace SauriaCards
 			List<SpecialTriggeredAbility> specialabilities = new() { Raptor.ability };
 			List<Tribe> tribes = new() { Tribe.Reptile, Tribe.Bird };
 			List<Trait> traits = new() { Trait.Pelt };
-			string gutoverride = "Sauria_Stuffing";
-			string custometransformer = "Sauria_Deinon";
+			string tail = "Sauria_Stuffing";
+			string evolution = "Sauria_Deinon";
 
 			
-			string AnimatedPortraitEmission = null!;
-			List<CardAppearanceBehaviour.Appearance> appearancepath = null!;
-			CardInfo card = SigilSetupUtility.SimpleCardPrep(name, displayname, cost, damage, metaCategories, description, attack, health, dh, abilities, tex, texture2, pixelplayer, appearancepath, tribes, traits, gutoverride, custometransformer, title, gbc, AnimatedPortraitEmission, specialabilities, default);
+			string icecube = null!;
+			List<CardAppearanceBehaviour.Appearance> appearances = null!;
+			CardInfo card = SigilSetupUtility.SimpleCardPrep(name, displayname, attack, health, metaCategories, description, bloodcost, bonescost, energycost, abilities, tex, emission, pixel, appearances, tribes, traits, tail, evolution, defaultevolution, evolveturns, icecube, specialabilities, default);
 			// The same stuffing card is set for every gut-dropping sigil key, so whichever of
 			// those sigils fires, the card leaves Stuffing rather than that sigil's own default.
 			card.SetExtendedProperty("DisembowelGutOverride", "Sauria_Stuffing");
