@@ -39,17 +39,17 @@ namespace BradeNix
 
             string pname = "HIrex";
             string ptitle = "Indominus";
-            string dialogueIntro = null;
-            // The base form uses this count, while the evolved form passes 1 in its place.
-            int AppCount = 2;
+            string DefaultEvolutionName = null;
+            // The base form uses this blood cost, while the evolved form passes 1 in its place.
+            int BloodValue = 2;
             int AttackValue = 2;
             string FlavourDescription = "Hm... Maybe something got mixed up in there...";
             int HealthValue = 3;
             int BoneValues = 0;
             int EnergyValue = 0;
-            int LandLayer = 1;
-            Texture2D LowResTexture = null;
-            Texture2D? OldLowResTexture = null;
+            int EvolveTurns = 1;
+            Texture2D PortraitTexture = null;
+            Texture2D? EmissionTexture = null;
             Texture2D PixelTexture = SauriaCardsMain.Tools.LoadTexture("Sauria_HIrexP.png");
             List<CardMetaCategory> metaCategories = null;
             List<Ability> abilities = new()
@@ -74,11 +74,11 @@ namespace BradeNix
             {
                 Trait.Uncuttable
             };
-            string Animation = "Sauria_Plushie";
+            string TailName = "Sauria_Plushie";
             // Transform target for the base form. The evolved form passes null here and relies
             // only on the extended property set after it is built.
             string TransformOrFullEvoName = "Sauria_HIrex2";
-            string TranformOrFullEvoFlipped = null;
+            string IceCubeName = null;
             List<CardAppearanceBehaviour.Appearance> appearanceBehaviour = new()
             {
                 CardAppearanceBehaviour.Appearance.RainbowCardTextEffect
@@ -86,8 +86,8 @@ namespace BradeNix
 
             // The argument order must match SimpleCardPrep's parameters exactly. Many are of the
             // same type, so a swap still compiles but produces the wrong card.
-            CardInfo indominus_base = SigilSetupUtility.SimpleCardPrep(pname, ptitle, AttackValue, HealthValue, metaCategories, FlavourDescription, AppCount, BoneValues, EnergyValue, abilities, LowResTexture, OldLowResTexture, PixelTexture,
-                appearanceBehaviour, Tribes, traits, Animation, TransformOrFullEvoName, dialogueIntro, LandLayer, TranformOrFullEvoFlipped, specialAbilities);
+            CardInfo indominus_base = SigilSetupUtility.SimpleCardPrep(pname, ptitle, AttackValue, HealthValue, metaCategories, FlavourDescription, BloodValue, BoneValues, EnergyValue, abilities, PortraitTexture, EmissionTexture, PixelTexture,
+                appearanceBehaviour, Tribes, traits, TailName, TransformOrFullEvoName, DefaultEvolutionName, EvolveTurns, IceCubeName, specialAbilities);
 
             GiveExt(indominus_base);
             // Points the base form at the evolved card's full name. Together with the mirrored
@@ -113,10 +113,10 @@ namespace BradeNix
                     (SpecialTriggeredAbility)9
                 };
 
-            // Same prep as the base form, but with 5 health instead of 3, an app count of 1 and no
+            // Same prep as the base form, but with 5 health instead of 3, a blood cost of 1 and no
             // transform name.
-            CardInfo indominus_evo = SigilSetupUtility.SimpleCardPrep("HIrex2", ptitle, AttackValue, 5, metaCategories, FlavourDescription, 1, BoneValues, EnergyValue, abilitiesBase, LowResTexture, OldLowResTexture, PixelTexture,
-                appearanceBehaviour, Tribes, traits, Animation, null, dialogueIntro, LandLayer, TranformOrFullEvoFlipped, specialAbilities2);
+            CardInfo indominus_evo = SigilSetupUtility.SimpleCardPrep("HIrex2", ptitle, AttackValue, 5, metaCategories, FlavourDescription, 1, BoneValues, EnergyValue, abilitiesBase, PortraitTexture, EmissionTexture, PixelTexture,
+                appearanceBehaviour, Tribes, traits, TailName, null, DefaultEvolutionName, EvolveTurns, IceCubeName, specialAbilities2);
 
             GiveExt(indominus_evo);
             indominus_evo.SetExtendedProperty("CustomTransformerTransformation", "Sauria_HIrex");
