@@ -15,18 +15,18 @@ namespace SauriaRareCards
         public static void Init()
         {
             // The id "Ankylod" is also the stem of the three texture file names on the next line.
-            const string cardname = "Ankylod"; const string cardextname = "Ankylodocus"; const string categorysrc = null;
+            const string cardname = "Ankylod"; const string cardextname = "Ankylodocus"; const string defaultEvolutionSrc = null;
             const int attack = 1; const int health = 4; const string desc = "Far less abominable than most of its artificial kin, Ankylodocus can almost be called a gentle giant.";
-            const int cost = 2; const int bloodcost = 0; const int bonecost = 0; const int howMany = 1;
+            const int bloodcost = 2; const int bonecost = 0; const int energycost = 0; const int evolveTurns = 1;
             var picSrc = SauriaCardsMain.Tools.LoadTexture("Sauria_Ankylod.png"); var picEmmSrc = SauriaCardsMain.Tools.LoadTexture("Sauria_Ankylod_emission.png"); var picPixelSrc = SauriaCardsMain.Tools.LoadTexture("Sauria_AnkylodP.png");
             // Sauropod is a special triggered ability. It travels separately from the three
             // sigils, as the last argument of SimpleCard.
             List<CardMetaCategory> metaSrc = null; List<Ability> abilSrc = new List<Ability> {ReturnStrike.ability, void_ThickShell.ability, SplashDamage.ability}; List<SpecialTriggeredAbility> specialSrc = new List<SpecialTriggeredAbility> { Sauropod.ability };
-            List<Tribe> tribeSrc = new List<Tribe> { Tribe.Reptile }; List<Trait> traitSrc = null; const string animBreathSrc = null; const string animTalkSrc = null;
-            List<CardAppearanceBehaviour.Appearance> appearances = new List<CardAppearanceBehaviour.Appearance> { CardAppearanceBehaviour.Appearance.PixelStatIcon }; const string specialStatSrc = null;
-            // Arguments are positional, so they must stay in SimpleCard's order. specialStatSrc is
+            List<Tribe> tribeSrc = new List<Tribe> { Tribe.Reptile }; List<Trait> traitSrc = null; const string tailSrc = null; const string evolveSrc = null;
+            List<CardAppearanceBehaviour.Appearance> appearances = new List<CardAppearanceBehaviour.Appearance> { CardAppearanceBehaviour.Appearance.PixelStatIcon }; const string iceCubeSrc = null;
+            // Arguments are positional, so they must stay in SimpleCard's order. iceCubeSrc is
             // null here, and specialSrc comes after it.
-            SigilSetupUtility.SimpleCard(cardname, cardextname, attack, health, metaSrc, desc, cost, bloodcost, bonecost, abilSrc, picSrc, picEmmSrc, picPixelSrc, appearances, tribeSrc, traitSrc, animBreathSrc, animTalkSrc, categorysrc, howMany, specialStatSrc, specialSrc);
+            SigilSetupUtility.SimpleCard(cardname, cardextname, attack, health, metaSrc, desc, bloodcost, bonecost, energycost, abilSrc, picSrc, picEmmSrc, picPixelSrc, appearances, tribeSrc, traitSrc, tailSrc, evolveSrc, defaultEvolutionSrc, evolveTurns, iceCubeSrc, specialSrc);
         }
     }
 
