@@ -16,14 +16,14 @@ namespace SauriaCards
             string pixelpath = null;
             int attack = 0;
             int health = 1;
-            string tribortext = "Othnielia, hardly more than a snack for more ferocious beasts.";
+            string description = "Othnielia, hardly more than a snack for more ferocious beasts.";
             int bloodcost = 0;
             int bonecost = 3;
             int energycost = 0;
-            int budamount = 1;
-            Texture2D mainspriteRex = SauriaCardsMain.Tools.LoadTexture("Sauria_Othni.png");
-            Texture2D emissionspriteRex = SauriaCardsMain.Tools.LoadTexture("Sauria_Othni_emission.png");
-            Texture2D pixelspriteRex = SauriaCardsMain.Tools.LoadTexture("Sauria_OthniP.png");
+            int evolveTurns = 1;
+            Texture2D portrait = SauriaCardsMain.Tools.LoadTexture("Sauria_Othni.png");
+            Texture2D emission = SauriaCardsMain.Tools.LoadTexture("Sauria_Othni_emission.png");
+            Texture2D pixelPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_OthniP.png");
             List<CardMetaCategory> Categories = new List<CardMetaCategory> { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
 
             List<Ability> Abilities = new List<Ability>()
@@ -38,7 +38,7 @@ namespace SauriaCards
 
             // SetExtendedProperty returns the same CardInfo, so the prepared card is tagged for
             // the theropod pool and then kept for the later steps.
-            CardInfo othnielia = CardExtensions.SetExtendedProperty(SigilSetupUtility.SimpleCardPrep(saurialanguage, englishname, attack, health, Categories, tribortext, bloodcost, bonecost, energycost, Abilities, mainspriteRex, emissionspriteRex, pixelspriteRex, tribes: Tribes, abCost: budamount),
+            CardInfo othnielia = CardExtensions.SetExtendedProperty(SigilSetupUtility.SimpleCardPrep(saurialanguage, englishname, attack, health, Categories, description, bloodcost, bonecost, energycost, Abilities, portrait, emission, pixelPortrait, tribes: Tribes, abCost: evolveTurns),
                 "Sauria_TheropodPool", "true");
 
             // These three keys point gut-producing sigils at Sauria_Meat for this card.

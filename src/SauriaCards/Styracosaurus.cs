@@ -17,15 +17,15 @@ namespace SauriaCards
             string pixelpath = null;
             int attack = 1;
             int health = 4;
-            string tribortext = "The tenacious Styracosaurus. It's not content with simply fending off its attackers.";
+            string description = "The tenacious Styracosaurus. It's not content with simply fending off its attackers.";
             // Costs two blood. Stats are 1 attack and 4 health.
             int bloodcost = 2;
             int bonecost = 0;
             int energycost = 0;
-            int budamount = 1;
-            Texture2D mainspriteRex = Tools.LoadTexture("Sauria_Styra.png");
-            Texture2D emissionspriteRex = Tools.LoadTexture("Sauria_Styra_emission.png");
-            Texture2D pixelspriteRex = Tools.LoadTexture("Sauria_StyraP.png");
+            int evolveTurns = 1;
+            Texture2D portrait = Tools.LoadTexture("Sauria_Styra.png");
+            Texture2D emission = Tools.LoadTexture("Sauria_Styra_emission.png");
+            Texture2D pixelPortrait = Tools.LoadTexture("Sauria_StyraP.png");
             List<CardMetaCategory> Categories = new List<CardMetaCategory> { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
 
             List<Ability> Abilities = new List<Ability>()
@@ -39,7 +39,7 @@ namespace SauriaCards
 
 
             // Tagged for the ceratops pool rather than the theropod pool the other cards use.
-            CardInfo styracosaurus = CardExtensions.SetExtendedProperty(SigilSetupUtility.SimpleCardPrep(saurialanguage, englishname, attack, health, Categories, tribortext, bloodcost, bonecost, energycost, Abilities, mainspriteRex, emissionspriteRex, pixelspriteRex, tribes: Tribes, abCost: budamount),
+            CardInfo styracosaurus = CardExtensions.SetExtendedProperty(SigilSetupUtility.SimpleCardPrep(saurialanguage, englishname, attack, health, Categories, description, bloodcost, bonecost, energycost, Abilities, portrait, emission, pixelPortrait, tribes: Tribes, abCost: evolveTurns),
                 "Sauria_CeratopsPool", "true");
 
             // Registered only after the pool tag is set.

@@ -18,15 +18,15 @@ namespace SauriaCards
             string pixelpath = null;
             int attack = 2;
             int health = 4;
-            string tribortext = "Suchomimus, a beats with a narrow snout that primarily hunts fish. It is no stranger to hunting prey on land, however.";
+            string description = "Suchomimus, a beats with a narrow snout that primarily hunts fish. It is no stranger to hunting prey on land, however.";
             int bloodcost = 0;
             // Costs 7 bones, with no blood or energy.
             int bonecost = 7;
             int energycost = 0;
-            int budamount = 1;
-            Texture2D mainspriteRex = Tools.LoadTexture("Sauria_Sucho.png");
-            Texture2D emissionspriteRex = Tools.LoadTexture("Sauria_Sucho_emission.png");
-            Texture2D pixelspriteRex = Tools.LoadTexture("Sauria_SuchoP.png");
+            int evolveTurns = 1;
+            Texture2D portrait = Tools.LoadTexture("Sauria_Sucho.png");
+            Texture2D emission = Tools.LoadTexture("Sauria_Sucho_emission.png");
+            Texture2D pixelPortrait = Tools.LoadTexture("Sauria_SuchoP.png");
             List<CardMetaCategory> Categories = new List<CardMetaCategory> { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
 
             // MarineShuffle is listed twice, so the card carries two entries of that sigil.
@@ -43,7 +43,7 @@ namespace SauriaCards
 
             // This card has no SauriaFisherOverride, so its MarineShuffle conjures
             // Sauria_Ceratodus.
-            CardInfo suchomimus = CardExtensions.SetExtendedProperty(SigilSetupUtility.SimpleCardPrep(saurialanguage, englishname, attack, health, Categories, tribortext, bloodcost, bonecost, energycost, Abilities, mainspriteRex, emissionspriteRex, pixelspriteRex, tribes: Tribes, abCost: budamount),
+            CardInfo suchomimus = CardExtensions.SetExtendedProperty(SigilSetupUtility.SimpleCardPrep(saurialanguage, englishname, attack, health, Categories, description, bloodcost, bonecost, energycost, Abilities, portrait, emission, pixelPortrait, tribes: Tribes, abCost: evolveTurns),
                 "Sauria_TheropodPool", "true");
 
             // Registered only after the pool tag is applied.

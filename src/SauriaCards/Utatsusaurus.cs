@@ -16,15 +16,15 @@ namespace SauriaCards
             string pixelpath = null;
             int attack = 1;
             int health = 1;
-            string tribortext = "The nimble Utatsusaurus. It has little trouble passing over obstacles.";
+            string description = "The nimble Utatsusaurus. It has little trouble passing over obstacles.";
             // Costs one blood and nothing else.
             int bloodcost = 1;
             int bonecost = 0;
             int energycost = 0;
-            int budamount = 1;
-            Texture2D mainspriteRex = SauriaCardsMain.Tools.LoadTexture("Sauria_Utat.png");
-            Texture2D emissionspriteRex = SauriaCardsMain.Tools.LoadTexture("Sauria_Utat_emission.png");
-            Texture2D pixelspriteRex = SauriaCardsMain.Tools.LoadTexture("Sauria_UtatP.png");
+            int evolveTurns = 1;
+            Texture2D portrait = SauriaCardsMain.Tools.LoadTexture("Sauria_Utat.png");
+            Texture2D emission = SauriaCardsMain.Tools.LoadTexture("Sauria_Utat_emission.png");
+            Texture2D pixelPortrait = SauriaCardsMain.Tools.LoadTexture("Sauria_UtatP.png");
             List<CardMetaCategory> Categories = new List<CardMetaCategory> { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
 
             List<Ability> Abilities = new List<Ability>
@@ -41,7 +41,7 @@ namespace SauriaCards
 
             // SimpleCard prepares and registers in one call. This card has no extended properties,
             // so it gets no pool tag.
-            SigilSetupUtility.SimpleCard(saurialanguage, englishname, attack, health, Categories, tribortext, bloodcost, bonecost, energycost, Abilities, mainspriteRex, emissionspriteRex, pixelspriteRex, tribes: Tribes, abCost: budamount);
+            SigilSetupUtility.SimpleCard(saurialanguage, englishname, attack, health, Categories, description, bloodcost, bonecost, energycost, Abilities, portrait, emission, pixelPortrait, tribes: Tribes, abCost: evolveTurns);
         }
     }
 }

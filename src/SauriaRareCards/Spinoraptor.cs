@@ -19,14 +19,14 @@ namespace SauriaRareCards
             string pixelpath = null;
             int attack = 2;
             int health = 3;
-            string tribortext = "An abomination born of science, Spinoraptor is an adept fisher and hunter.";
+            string description = "An abomination born of science, Spinoraptor is an adept fisher and hunter.";
             int bloodcost = 2;
             int bonecost = 0;
             int energycost = 0;
-            int budamount = 1;
-            Texture2D mainspriteRex = Tools.LoadTexture("Sauria_Spinor.png");
-            Texture2D emissionspriteRex = Tools.LoadTexture("Sauria_Spinor_emission.png");
-            Texture2D pixelspriteRex = Tools.LoadTexture("Sauria_SpinorP.png");
+            int evolveTurns = 1;
+            Texture2D portrait = Tools.LoadTexture("Sauria_Spinor.png");
+            Texture2D emission = Tools.LoadTexture("Sauria_Spinor_emission.png");
+            Texture2D pixelPortrait = Tools.LoadTexture("Sauria_SpinorP.png");
 
             List<Ability> Abilities = new List<Ability>()
             {
@@ -50,7 +50,7 @@ namespace SauriaRareCards
 
             // Null categories keep this card out of choice and trader offers. It also gets no pool
             // tag.
-            CardInfo spinoraptor = SigilSetupUtility.SimpleCardPrep(saurialanguage, englishname, attack, health, null, tribortext, bloodcost, bonecost, energycost, Abilities, mainspriteRex, emissionspriteRex, pixelspriteRex, appearances, Tribes, abCost: budamount, talkingAbility: specialAbilities);
+            CardInfo spinoraptor = SigilSetupUtility.SimpleCardPrep(saurialanguage, englishname, attack, health, null, description, bloodcost, bonecost, energycost, Abilities, portrait, emission, pixelPortrait, appearances, Tribes, abCost: evolveTurns, talkingAbility: specialAbilities);
             // Sigils that read this key, as PartingFish and MarineShuffle do, conjure
             // Sauria_Mawsonia2 for this card instead of Sauria_Ceratodus.
             CardExtensions.SetExtendedProperty(spinoraptor, "SauriaFisherOverride", "Sauria_Mawsonia2");

@@ -17,14 +17,14 @@ namespace SauriaRareCards
             string pixelpath = null;
             int attack = 1;
             int health = 3;
-            string tribortext = "I... uh... I'm afraid there's little I can say to explain this. It was worth the time.";
+            string description = "I... uh... I'm afraid there's little I can say to explain this. It was worth the time.";
             int bloodcost = 0;
             int bonecost = 5;
             int energycost = 0;
-            int budamount = 1;
-            Texture2D mainspriteRex = Tools.LoadTexture("Sauria_Velocip.png");
-            Texture2D emissionspriteRex = Tools.LoadTexture("Sauria_Velocip_emission.png");
-            Texture2D pixelspriteRex = Tools.LoadTexture("Sauria_VelocipP.png");
+            int evolveTurns = 1;
+            Texture2D portrait = Tools.LoadTexture("Sauria_Velocip.png");
+            Texture2D emission = Tools.LoadTexture("Sauria_Velocip_emission.png");
+            Texture2D pixelPortrait = Tools.LoadTexture("Sauria_VelocipP.png");
             // Only GBCPack is listed, so this card is not offered at choice or trader nodes like
             // the other cards.
             List<CardMetaCategory> Categories = new List<CardMetaCategory> { CardMetaCategory.GBCPack };
@@ -50,7 +50,7 @@ namespace SauriaRareCards
             };
 
             // SetOnePerDeck(true) limits a deck to one copy of each form.
-            CardInfo velocipastor = CardExtensions.SetOnePerDeck(SigilSetupUtility.SimpleCardPrep(saurialanguage, englishname, attack, health, Categories, tribortext, bloodcost, bonecost, energycost, Abilities, mainspriteRex, emissionspriteRex, pixelspriteRex, appearances, Tribes, alternatePortraitTex: "Sauria_Bone", abCost: budamount, talkingAbility: SpecialAbilities), true);
+            CardInfo velocipastor = CardExtensions.SetOnePerDeck(SigilSetupUtility.SimpleCardPrep(saurialanguage, englishname, attack, health, Categories, description, bloodcost, bonecost, energycost, Abilities, portrait, emission, pixelPortrait, appearances, Tribes, alternatePortraitTex: "Sauria_Bone", abCost: evolveTurns, talkingAbility: SpecialAbilities), true);
             // The two forms name each other, so TransformerCustom swaps back and forth between
             // Sauria_Velocip and Sauria_Velocip2.
             CardExtensions.SetExtendedProperty(velocipastor, "CustomTransformerTransformation", "Sauria_Velocip2");
@@ -68,7 +68,7 @@ namespace SauriaRareCards
             };
             // The second form has no categories, so it only arises through transformation. It
             // shares the English name, tribe, costs and Raptor special ability, but is 3/3.
-            CardInfo velocip2 = CardExtensions.SetOnePerDeck(SigilSetupUtility.SimpleCardPrep("Velocip2", englishname, 3, 3, null, tribortext, bloodcost, bonecost, energycost, Velocip2Abilities, sauriaCybeckfidence, sauriaCybeckfideommisn, sauriaCybeckcidipixel, appearances, Tribes, abCost: budamount, talkingAbility: SpecialAbilities), true);
+            CardInfo velocip2 = CardExtensions.SetOnePerDeck(SigilSetupUtility.SimpleCardPrep("Velocip2", englishname, 3, 3, null, description, bloodcost, bonecost, energycost, Velocip2Abilities, sauriaCybeckfidence, sauriaCybeckfideommisn, sauriaCybeckcidipixel, appearances, Tribes, abCost: evolveTurns, talkingAbility: SpecialAbilities), true);
             // Points back to the first form to complete the cycle.
             CardExtensions.SetExtendedProperty(velocip2, "CustomTransformerTransformation", "Sauria_Velocip");
             SigilSetupUtility.ACard(velocip2);
