@@ -53,18 +53,18 @@ namespace SauriaCardsSpec
         /// use. The threshold is read from source, the card in play, not from info. The swap copies
         /// info's mods onto the new card.
         /// </summary>
-        public static void DoThing(CardInfo info, PlayableCard source) {
-            var list = info.Mods.Find(x => x.singletonId == "Sauria_Heal");
-            if (list == null) {
-                list = new CardModificationInfo();
-                list.singletonId = "Sauria_Heal";
-                RunState.Run.playerDeck.ModifyCard(info, list);
+        public static void GrowDeckCopy(CardInfo info, PlayableCard source) {
+            var heal = info.Mods.Find(x => x.singletonId == "Sauria_Heal");
+            if (heal == null) {
+                heal = new CardModificationInfo();
+                heal.singletonId = "Sauria_Heal";
+                RunState.Run.playerDeck.ModifyCard(info, heal);
             }
-            list.healthAdjustment++;
-            var lis = source.Info.Mods.Find(x => x.singletonId == "Sauria_Heal");
+            heal.healthAdjustment++;
+            var sourceHeal = source.Info.Mods.Find(x => x.singletonId == "Sauria_Heal");
             // For example, a card in play at 29 max health reaches 30 after its own buff and
             // triggers the swap.
-            if ((lis != null && lis.healthAdjustment >= 29) || source.MaxHealth >= 30) {
+            if ((sourceHeal != null && sourceHeal.healthAdjustment >= 29) || source.MaxHealth >= 30) {
                 var card = CardLoader.GetCardByName("Sauria_IRex").Clone() as CardInfo;
                 card.Mods.AddRange(info.Mods);
                 RunState.Run.playerDeck.RemoveCard(info);
@@ -78,15 +78,15 @@ namespace SauriaCardsSpec
         /// it is a temporary mod on this card.
         /// </summary>
         public CardModificationInfo Buff(bool deck) {
-            var muff = Card.Info.Mods.Find(x => x.singletonId == "Sauria_Heal");
-            if (muff == null) {
-                muff = new CardModificationInfo();
-                muff.singletonId = "Sauria_Heal";
-                if (deck) RunState.Run.playerDeck.ModifyCard(Card.Info, muff);
-                else Card.AddTemporaryMod(muff);
+            var heal = Card.Info.Mods.Find(x => x.singletonId == "Sauria_Heal");
+            if (heal == null) {
+                heal = new CardModificationInfo();
+                heal.singletonId = "Sauria_Heal";
+                if (deck) RunState.Run.playerDeck.ModifyCard(Card.Info, heal);
+                else Card.AddTemporaryMod(heal);
             }
-            muff.healthAdjustment++;
-            return muff;
+            heal.healthAdjustment++;
+            return heal;
         }
 
         public override IEnumerator OnBloodAbilityPostAllSacrifices()
@@ -98,13 +98,13 @@ namespace SauriaCardsSpec
                 // The card in play is not a deck instance, so deck cards with the same name are
                 // grown as well. With no name match, only the card in play grows.
                 if (!RunState.Run.playerDeck.Cards.Contains(info)) {
-                    List<CardInfo> fart = RunState.Run.playerDeck.Cards.FindAll(x => x.name == info.name);
-                    // The card in play is buffed before DoThing, so DoThing's threshold test sees
+                    List<CardInfo> deckCopies = RunState.Run.playerDeck.Cards.FindAll(x => x.name == info.name);
+                    // The card in play is buffed before GrowDeckCopy, so its threshold test sees
                     // the new total.
                     Buff(false);
-                    if (fart.Count > 0) { foreach (var thing in fart) DoThing(thing, Card); }
-                    yield return Do(false);
-                } else { Buff(true); yield return Do(true); }
+                    if (deckCopies.Count > 0) { foreach (var deckCopy in deckCopies) GrowDeckCopy(deckCopy, Card); }
+                    yield return TransformAtThreshold(false);
+                } else { Buff(true); yield return TransformAtThreshold(true); }
             } else {
                 // The one-off path adds +1 health for this battle and negates the sigil, so it can
                 // fire once per battle.
@@ -119,14 +119,14 @@ namespace SauriaCardsSpec
 
         /// <summary>
         /// Does nothing below the threshold: 30 max health, or 29 stored points for a card carrying
-        /// SauriaEggI. Do must follow the buff, because it reads the new health.
+        /// SauriaEggI. TransformAtThreshold must follow the buff, because it reads the new health.
         /// </summary>
-        public IEnumerator Do(bool deck)
+        public IEnumerator TransformAtThreshold(bool deck)
         {
                 Vector3 position = base.Card.transform.position;
-                var list = base.Card.Info.Mods.Find(x => x.singletonId == "Sauria_Heal");
+                var heal = base.Card.Info.Mods.Find(x => x.singletonId == "Sauria_Heal");
                 Card.OnStatsChanged();
-                if ((Indominus && list != null && list.healthAdjustment >= 29) || Card.MaxHealth >= 30) {
+                if ((Indominus && heal != null && heal.healthAdjustment >= 29) || Card.MaxHealth >= 30) {
                     CardInfo newCard = CardLoader.GetCardByName("Sauria_IRex").Clone() as CardInfo;
                     newCard.Mods.AddRange(Card.Info.Mods);
                     // Without this, renamed mods would keep the old name on the hybrid.
