@@ -91,9 +91,9 @@ namespace SauriaCardsMain
         }
         public static void CreateCardInDeck(CardInfo info, bool toSideDeck = false, bool randomizeSide = false)
         {
-            var boardMAN = BoardManager.Instance is BoardManager3D;
+            var is3D = BoardManager.Instance is BoardManager3D;
             // The side deck is used only on a 3D board. Otherwise the card goes to the main deck.
-            if (boardMAN && toSideDeck) // only easy way to check if 3D mode is on
+            if (is3D && toSideDeck) // only easy way to check if 3D mode is on
             {
                 CardDrawPiles3D.Instance.sidePile.CreateCards(1, 15f);
                 CardDrawPiles3D.Instance.SideDeck.AddCard(info);
@@ -108,14 +108,14 @@ namespace SauriaCardsMain
             {
                 // The visual pile card is created only in 3D. The card data is added to the deck
                 // either way.
-                if (boardMAN) CardDrawPiles3D.Instance.pile.CreateCards(1, 15f);
+                if (is3D) CardDrawPiles3D.Instance.pile.CreateCards(1, 15f);
                 CardDrawPiles.Instance.Deck.AddCard(info);
             }
         }
 
         public static IEnumerator MoveCardIntoDeck(PlayableCard card, bool toSideDeck = false, bool randomizeSides = false)
         {
-            var boardMAN = BoardManager.Instance is BoardManager3D;
+            var is3D = BoardManager.Instance is BoardManager3D;
             // When a card is taken from the hand while the view is past Default, the view is first
             // returned to Default, with short pauses around the switch.
             if (PlayerHand.Instance.CardsInHand.Contains(card) && ViewManager.Instance.CurrentView > View.Default)
@@ -127,14 +127,14 @@ namespace SauriaCardsMain
 
             if (PlayerHand.Instance.CardsInHand.Contains(card)) PlayerHand.Instance.RemoveCardFromHand(card);
 
-            if (boardMAN && toSideDeck)
+            if (is3D && toSideDeck)
             {
                 CardDrawPiles3D.Instance.sidePile.MoveCardToPile(card, true, 0, 0.7f);
                 // The object is destroyed after 1 second, leaving time for the 0.7 second move to
                 // the pile.
                 UnityEngine.Object.Destroy(card.gameObject, 1);
             }
-            else if (boardMAN)
+            else if (is3D)
             {
                 CardDrawPiles3D.Instance.pile.MoveCardToPile(card, true, 0, 0.7f);
                 UnityEngine.Object.Destroy(card.gameObject, 1);
