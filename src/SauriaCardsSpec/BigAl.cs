@@ -91,12 +91,8 @@ namespace SauriaCardsSpec
                             {
 								RunState.Run.playerDeck.ModifyCard(card, mod);
 							}
-							PlayableCard.AddTemporaryMod(mod);
                         }
-                        else
-                        {
-							PlayableCard.AddTemporaryMod(mod);
-                        }
+						PlayableCard.AddTemporaryMod(mod);
                     }
 					else
 					{
