@@ -41,26 +41,17 @@ namespace SauriaCards.Tests
             Assert.Single(AudioController.Instance.SFX, c => c.name == "sauria_indominus");
         }
 
-        [Fact]
-        public void BoostingAPyroraptorAtTheCampfireAlsoBoostsADeckCardWithIgnition()
+        [Theory]
+        [InlineData("Sauria_Anky")]
+        [InlineData("Sauria_Pyro")]
+        public void BoostingAPyroraptorAtTheCampfireAlsoBoostsOneDeckCardWithIgnition(string otherName)
         {
-            CardInfo pyro = CardLoader.GetCardByName("Sauria_Pyro"), other = CardLoader.GetCardByName("Sauria_Anky");
+            CardInfo pyro = CardLoader.GetCardByName("Sauria_Pyro"), other = CardLoader.GetCardByName(otherName);
             RunState.Run.playerDeck.AddCard(pyro);
             RunState.Run.playerDeck.AddCard(other);
             CardStatBoostSequencer.Instance.ApplyModToCard(pyro, true);
-            Assert.Equal(CardLoader.GetCardByName("Sauria_Anky").Attack + CardLoader.GetCardByName("Sauria_Pyro").Attack + 2, other.Attack + pyro.Attack);
+            Assert.Equal(CardLoader.GetCardByName(otherName).Attack + CardLoader.GetCardByName("Sauria_Pyro").Attack + 2, other.Attack + pyro.Attack);
             Assert.Single(new[] { pyro, other }, c => c.Mods.Exists(m => m.abilities.Contains(NevernamedsSigils.Ignition.ability)));
-        }
-
-        [Fact]
-        public void TheCampfireBoostsOneExtraCardWhenItPicksAPyroraptorToo()
-        {
-            CardInfo pyro = CardLoader.GetCardByName("Sauria_Pyro"), second = CardLoader.GetCardByName("Sauria_Pyro");
-            RunState.Run.playerDeck.AddCard(pyro);
-            RunState.Run.playerDeck.AddCard(second);
-            CardStatBoostSequencer.Instance.ApplyModToCard(pyro, true);
-            Assert.Equal(2 * CardLoader.GetCardByName("Sauria_Pyro").Attack + 2, pyro.Attack + second.Attack);
-            Assert.Single(new[] { pyro, second }, c => c.Mods.Exists(m => m.abilities.Contains(NevernamedsSigils.Ignition.ability)));
         }
 
         [Fact]
