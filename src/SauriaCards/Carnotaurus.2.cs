@@ -48,7 +48,7 @@ namespace SauriaCards
 
             // SimpleCardPrep returns the CardInfo without the extra step done here. The tag must
             // be set before CardManager.Add so the card carries it when it is added.
-            CardInfo card = SigilSetupUtility.SimpleCardPrep(id, name, attack, health, metaCategories, desc, cost, bloodcost, bonecost, Abilities, tex, emissiveTex, tex_pixel, SpecialAppear, tribes, specialTraits, AltPortrait, AltPixelPortrait, DLCRequirement, energycost, evoName, SpecialAbilities);
+            CardInfo card = SigilSetupUtility.SimpleCardPrep(id, name, attack, health, metaCategories, desc, bloodcost, bonecost, cost, Abilities, tex, emissiveTex, tex_pixel, SpecialAppear, tribes, specialTraits, AltPortrait, AltPixelPortrait, DLCRequirement, energycost, evoName, SpecialAbilities);
             // The value is the string "true", in the same form as the other theropod cards. Keep
             // the key and value identical so every card in the pool matches.
             card.SetExtendedProperty("Sauria_TheropodPool", "true");

@@ -43,7 +43,7 @@ namespace SauriaCards
             List<CardAppearanceBehaviour.Appearance> SpecialAppear = null;
 
 
-            SigilSetupUtility.SimpleCard(id, name, attack, health, metaCategories, desc, cost, bloodcost, bonecost, Abilities, tex, emissiveTex, tex_pixel, SpecialAppear, tribes, specialTraits, AltPortrait, AltPixelPortrait, DLCRequirement, energycost, evoName, SpecialAbilities);
+            SigilSetupUtility.SimpleCard(id, name, attack, health, metaCategories, desc, bloodcost, bonecost, cost, Abilities, tex, emissiveTex, tex_pixel, SpecialAppear, tribes, specialTraits, AltPortrait, AltPixelPortrait, DLCRequirement, energycost, evoName, SpecialAbilities);
         }
     }
 }

@@ -49,7 +49,7 @@ namespace SauriaCards
             List<CardAppearanceBehaviour.Appearance> SpecialAppear = null;
 
 
-            CardInfo card = SigilSetupUtility.SimpleCardPrep(id, name, attack, health, metaCategories, desc, cost, bloodcost, bonecost, Abilities, tex, emissiveTex, tex_pixel, SpecialAppear, tribes, specialTraits, AltPortrait, AltPixelPortrait, DLCRequirement, energycost, evoName, SpecialAbilities);
+            CardInfo card = SigilSetupUtility.SimpleCardPrep(id, name, attack, health, metaCategories, desc, bloodcost, bonecost, cost, Abilities, tex, emissiveTex, tex_pixel, SpecialAppear, tribes, specialTraits, AltPortrait, AltPixelPortrait, DLCRequirement, energycost, evoName, SpecialAbilities);
             // Uses the same string "true" pool tag as the other theropods, so it can also come
             // from Coelophysis's gift pool.
             card.SetExtendedProperty("Sauria_TheropodPool", "true");
