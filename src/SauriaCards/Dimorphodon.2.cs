@@ -50,7 +50,7 @@ namespace SauriaCards
             List<CardMetaCategory> metaCategories = new List<CardMetaCategory> { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer };
 
             // Both sigils are kept in this order on the card.
-            List<Ability> Ability1 = new List<Ability> { Skittish.ability, Ability.Strafe };
+            List<Ability> Ability1 = new List<Ability> { Skittish.ability, Ability.Flying };
             List<SpecialTriggeredAbility> SpecialAbilities = null;
 
             string specIcon = null;

@@ -35,12 +35,12 @@ namespace SauriaCards
 			List<SpecialTriggeredAbility> spAbis = null;
 			List<Tribe> tribes = new List<Tribe>()
 			{ Tribe.Reptile };
-			// Trait.Squirrel is set on the card itself, so game code that checks this trait treats
-			// the card like a squirrel.
+			// SauriaSigils.Plugin.wildborn is a static field read at this moment, so it must already
+			// hold its registered trait.
 			List<Trait> traits = new List<Trait>()
-			{ Trait.Squirrel };
+			{ SauriaSigils.Plugin.wildborn };
 			// traits fills the slot right after tribes. The null slots around it must stay in
-			// place, or the Squirrel trait would land in the wrong parameter.
+			// place, or the trait would land in the wrong parameter.
 			SigilSetupUtility.SimpleCard(cardName, cardNameComplete, cardAtk, cardCost, meta, cardDesc, cardHP, cardBlood, cardBone, abis, tex, GBCtex, pixelTex, null, tribes, traits, null, null, Excl, cardDeath, null, spAbis);
 		}
     }

@@ -21,8 +21,6 @@ namespace SauriaCards
             string Sauria_CardName = "Simo"; //Card name, must be short and without spaces.
             string Sauria_FullName = "Simosuchus"; //Full name of the card.
             string Sauria_IceCubePrefab = null; //What undead card this card turns into through Ice Cube.
-            // With attack 0, AllStrike below has no damage to spread until something raises the
-            // card's attack.
             int Sauria_Attack = 0; //Card attack. Stats can be between 0 and 5.
             int Sauria_Health = 1; //Card health.
             string Sauria_Description = "Simosuchus, an adorable and completely harmless crocodilian. It protects itself with its thick scales."; //Card description.
@@ -34,8 +32,8 @@ namespace SauriaCards
             Texture2D Sauria_Emission = Tools.LoadTexture("Sauria_Simo_emission.png"); //Common cards only, and can only be provided if Sauria_Portrait is provided.
             Texture2D Sauria_Pixel = Tools.LoadTexture("Sauria_SimoP.png"); //Pixel cards only.
             List<CardMetaCategory> Sauria_AppearIn = new List<CardMetaCategory> { CardMetaCategory.ChoiceNode, CardMetaCategory.TraderOffer }; //What decks the card can appear in.
-            // void_ThickShell comes from AllTheSigils. AllStrike is a base-game ability.
-            List<Ability> Sauria_Abilities = new List<Ability> { void_ThickShell.ability, Ability.AllStrike }; //Abilities the card has.
+            // void_ThickShell comes from AllTheSigils. Sharp is a base-game ability.
+            List<Ability> Sauria_Abilities = new List<Ability> { void_ThickShell.ability, Ability.Sharp }; //Abilities the card has.
             List<SpecialTriggeredAbility> Sauria_SpecialAbilities = null; //Special abilities the card has.
             // The card is a Reptile only.
             List<Tribe> Sauria_Tribes = new List<Tribe> { Tribe.Reptile }; //What tribes the card is part of.
