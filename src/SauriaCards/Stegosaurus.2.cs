@@ -50,9 +50,9 @@ namespace SauriaCards
             string animsource = null;
             // With null decorations the card gets no rare background.
             List<CardAppearanceBehaviour.Appearance> decorations = null;
-            // This file calls SimpleCard and then also calls CardManager.Add on the returned card.
-            // The other SimpleCard files do not call Add.
-            CardInfo NewCard = SimpleCard(value, displayname, attack, health, metacategories, description, bloodcost, bonecost, dancost, basesigils, portrait, emission, pixelref, decorations, tribes, traits, evoname, regionspecific, dewscope, oldborder, animsource, specsigil);
+            // This file calls SimpleCardPrep and then CardManager.Add on the returned card, once the
+            // property below is set.
+            CardInfo NewCard = SimpleCardPrep(value, displayname, attack, health, metacategories, description, bloodcost, bonecost, dancost, basesigils, portrait, emission, pixelref, decorations, tribes, traits, evoname, regionspecific, dewscope, oldborder, animsource, specsigil);
             // This sets the same bool key used by the base Spinosaurus.
             NewCard.SetExtendedProperty("SauriaSpecialMerge", true);
             CardManager.Add("Sauria", NewCard);

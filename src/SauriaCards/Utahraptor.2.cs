@@ -13,7 +13,7 @@ namespace SauriaCards
 	internal static class Utahraptor
 	{
 		/// <summary>
-		/// Built with SimpleCard, tagged for the pool, then added.
+		/// Built with SimpleCardPrep, tagged for the pool, then added.
 		/// </summary>
 		public static void Init()
 		{
@@ -47,7 +47,7 @@ namespace SauriaCards
 			List<CardAppearanceBehaviour.Appearance> ptvCoverageAppearances = null;
 
 			// Pool tag value is the string "true".
-			var card = SigilSetupUtility.SimpleCard(name, displayedName, slotStat, hp, metaCategories, description, atk, bloodCost, bonesCost, sigils,
+			var card = SigilSetupUtility.SimpleCardPrep(name, displayedName, slotStat, hp, metaCategories, description, atk, bloodCost, bonesCost, sigils,
 				cardArt, cardArtEmission, portraitTex, ptvCoverageAppearances, tribes, traits, evolveParams, defaultEvolution, titleTextCol, tier, decal, specAb).SetExtendedProperty("Sauria_TheropodPool", "true");
 
 			// Registered under "Sauria" with the name "Utah".

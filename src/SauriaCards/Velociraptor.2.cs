@@ -45,7 +45,7 @@ namespace SauriaCards
 			List<CardAppearanceBehaviour.Appearance> ptvCoverageAppearances = null;
 
 			// The pool tag is set here as the string "true".
-			var card = SigilSetupUtility.SimpleCard(name, displayedName, slotStat, hp, metaCategories, description, atk, bloodCost, bonesCost, sigils,
+			var card = SigilSetupUtility.SimpleCardPrep(name, displayedName, slotStat, hp, metaCategories, description, atk, bloodCost, bonesCost, sigils,
 				cardArt, cardArtEmission, portraitTex, ptvCoverageAppearances, tribes, traits, evolveParams, defaultEvolution, titleTextCol, tier, decal, specAb).SetExtendedProperty("Sauria_TheropodPool", "true");
 
 			// This flag is stored as a bool, not the string "true", so readers must request the

@@ -50,11 +50,11 @@ namespace SauriaRareCards
                 Tribe.Reptile,
                 Tribe.Bird
             };
-            // The argument list is positional, so the order must match SimpleCard's parameters
+            // The argument list is positional, so the order must match SimpleCardPrep's parameters
             // exactly. Appearances go in the slot after the pixel texture, then tribes, then three
             // unused slots, then Excl and cardDeath. Swapping two int locals would compile
             // silently and give the card the wrong stats.
-            CardInfo philo = CardExtensions.SetOnePerDeck(SigilSetupUtility.SimpleCard(cardName, cardNameComplete, cardAtk, cardCost, meta, cardDesc, cardHP, cardBlood, cardBone, abis, tex, GBCtex, pixelTex, apps, tribes, null, null, null, Excl, cardDeath, null, spAbis), true);
+            CardInfo philo = CardExtensions.SetOnePerDeck(SigilSetupUtility.SimpleCardPrep(cardName, cardNameComplete, cardAtk, cardCost, meta, cardDesc, cardHP, cardBlood, cardBone, abis, tex, GBCtex, pixelTex, apps, tribes, null, null, null, Excl, cardDeath, null, spAbis), true);
             // "Sauria" is the mod prefix this card is registered under. Every card in this set
             // uses the same prefix, so changing it here alone would split this card from the
             // others.

@@ -14,7 +14,7 @@ namespace SauriaRareCards
     class Rhedosaurus
     {
         /// <summary>
-        /// Builds the card with SimpleCard, sets one-per-deck, and registers it with
+        /// Builds the card with SimpleCardPrep, sets one-per-deck, and registers it with
         /// CardManager.Add in this method.
         /// </summary>
         public static void Init()
@@ -46,7 +46,7 @@ namespace SauriaRareCards
             List<CardAppearanceBehaviour.Appearance> Sauria_AppearanceBehaviour = new List<CardAppearanceBehaviour.Appearance> { CardAppearanceBehaviour.Appearance.RareCardBackground }; //What extra appearances the card has.
             // SetOnePerDeck(true) is chained onto the result before the card is added, so the copy
             // that gets registered carries the limit.
-            CardInfo Rhed = SigilSetupUtility.SimpleCard(Sauria_CardName, Sauria_FullName, Sauria_Attack, Sauria_Health, Sauria_AppearIn, Sauria_Description, Sauria_BloodCost, Sauria_BoneCost, Sauria_EnergyCost, Sauria_Abilities, Sauria_Portrait, Sauria_Emission, Sauria_Pixel, Sauria_AppearanceBehaviour, Sauria_Tribes, Sauria_Traits, Sauria_BackAnimationController, Sauria_EvolveParams, Sauria_IceCubePrefab, Sauria_GemsCost, Sauria_AttackSoundOverride, Sauria_SpecialAbilities).SetOnePerDeck(true);
+            CardInfo Rhed = SigilSetupUtility.SimpleCardPrep(Sauria_CardName, Sauria_FullName, Sauria_Attack, Sauria_Health, Sauria_AppearIn, Sauria_Description, Sauria_BloodCost, Sauria_BoneCost, Sauria_EnergyCost, Sauria_Abilities, Sauria_Portrait, Sauria_Emission, Sauria_Pixel, Sauria_AppearanceBehaviour, Sauria_Tribes, Sauria_Traits, Sauria_BackAnimationController, Sauria_EvolveParams, Sauria_IceCubePrefab, Sauria_GemsCost, Sauria_AttackSoundOverride, Sauria_SpecialAbilities).SetOnePerDeck(true);
 
             // Registers the card under the "Sauria" prefix. Unlike Spicomellus, this rare card is
             // added explicitly in this method.
